@@ -4,6 +4,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using System.Data;
 namespace GeneXus.Programs {
    public class encuestasabc : GXProcedure
    {
@@ -2516,6 +2517,2369 @@ namespace GeneXus.Programs {
       private string[] P004J88_A1924EAreaId ;
       private short[] P004J88_A1957EAreaPreguntas ;
       private bool[] P004J88_n1957EAreaPreguntas ;
+   }
+
+   public class encuestasabc__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public Object[][] getPrecmdLines( )
+      {
+         return new Object[][]{} ;
+      }
+
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new ForEachCursor(def[0])
+          ,new ForEachCursor(def[1])
+          ,new ForEachCursor(def[2])
+          ,new ForEachCursor(def[3])
+          ,new UpdateCursor(def[4])
+          ,new ForEachCursor(def[5])
+          ,new UpdateCursor(def[6])
+          ,new ForEachCursor(def[7])
+          ,new UpdateCursor(def[8])
+          ,new UpdateCursor(def[9])
+          ,new ForEachCursor(def[10])
+          ,new UpdateCursor(def[11])
+          ,new ForEachCursor(def[12])
+          ,new ForEachCursor(def[13])
+          ,new UpdateCursor(def[14])
+          ,new ForEachCursor(def[15])
+          ,new UpdateCursor(def[16])
+          ,new UpdateCursor(def[17])
+          ,new ForEachCursor(def[18])
+          ,new ForEachCursor(def[19])
+          ,new UpdateCursor(def[20])
+          ,new ForEachCursor(def[21])
+          ,new ForEachCursor(def[22])
+          ,new UpdateCursor(def[23])
+          ,new UpdateCursor(def[24])
+          ,new UpdateCursor(def[25])
+          ,new UpdateCursor(def[26])
+          ,new UpdateCursor(def[27])
+          ,new ForEachCursor(def[28])
+          ,new ForEachCursor(def[29])
+          ,new ForEachCursor(def[30])
+          ,new UpdateCursor(def[31])
+          ,new UpdateCursor(def[32])
+          ,new ForEachCursor(def[33])
+          ,new UpdateCursor(def[34])
+          ,new UpdateCursor(def[35])
+          ,new ForEachCursor(def[36])
+          ,new UpdateCursor(def[37])
+          ,new UpdateCursor(def[38])
+          ,new UpdateCursor(def[39])
+          ,new UpdateCursor(def[40])
+          ,new ForEachCursor(def[41])
+          ,new ForEachCursor(def[42])
+          ,new ForEachCursor(def[43])
+          ,new UpdateCursor(def[44])
+          ,new UpdateCursor(def[45])
+          ,new ForEachCursor(def[46])
+          ,new UpdateCursor(def[47])
+          ,new UpdateCursor(def[48])
+          ,new ForEachCursor(def[49])
+          ,new UpdateCursor(def[50])
+          ,new ForEachCursor(def[51])
+          ,new UpdateCursor(def[52])
+          ,new ForEachCursor(def[53])
+          ,new ForEachCursor(def[54])
+          ,new ForEachCursor(def[55])
+          ,new ForEachCursor(def[56])
+          ,new UpdateCursor(def[57])
+          ,new ForEachCursor(def[58])
+          ,new UpdateCursor(def[59])
+          ,new ForEachCursor(def[60])
+          ,new UpdateCursor(def[61])
+          ,new UpdateCursor(def[62])
+          ,new ForEachCursor(def[63])
+          ,new UpdateCursor(def[64])
+          ,new ForEachCursor(def[65])
+          ,new UpdateCursor(def[66])
+          ,new UpdateCursor(def[67])
+          ,new ForEachCursor(def[68])
+          ,new UpdateCursor(def[69])
+          ,new UpdateCursor(def[70])
+          ,new ForEachCursor(def[71])
+          ,new ForEachCursor(def[72])
+          ,new UpdateCursor(def[73])
+          ,new ForEachCursor(def[74])
+          ,new UpdateCursor(def[75])
+          ,new ForEachCursor(def[76])
+          ,new UpdateCursor(def[77])
+          ,new UpdateCursor(def[78])
+          ,new ForEachCursor(def[79])
+          ,new UpdateCursor(def[80])
+          ,new UpdateCursor(def[81])
+          ,new ForEachCursor(def[82])
+          ,new UpdateCursor(def[83])
+          ,new UpdateCursor(def[84])
+          ,new ForEachCursor(def[85])
+          ,new ForEachCursor(def[86])
+          ,new UpdateCursor(def[87])
+          ,new UpdateCursor(def[88])
+          ,new UpdateCursor(def[89])
+         };
+      }
+
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         lock(this)
+         {
+            if ( def == null )
+            {
+               Object[] prmP004J2;
+               prmP004J2 = new Object[] {
+               new ParDef("EncuestaAdmId",GXType.Int16,4,0) ,
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("EncuestaMes",GXType.Int16,4,0) ,
+               new ParDef("EncuestaAnio",GXType.Int16,4,0)
+               };
+               Object[] prmP004J3;
+               prmP004J3 = new Object[] {
+               new ParDef("EncuestaAdmId",GXType.Int16,4,0) ,
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("EncuestaFormularioId",GXType.NVarChar,50,0) ,
+               new ParDef("EncuestaMes",GXType.Int16,4,0) ,
+               new ParDef("EncuestaAnio",GXType.Int16,4,0)
+               };
+               Object[] prmP004J4;
+               prmP004J4 = new Object[] {
+               };
+               Object[] prmP004J5;
+               prmP004J5 = new Object[] {
+               new ParDef("FormularioId",GXType.NVarChar,50,0)
+               };
+               Object[] prmP004J6;
+               prmP004J6 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EncuestaAdmId",GXType.Int16,4,0) ,
+               new ParDef("ProveedorId",GXType.Int16,4,0) ,
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("EncuestaFaltas",GXType.Int16,4,0) ,
+               new ParDef("EncuestaRetardos",GXType.Int16,4,0) ,
+               new ParDef("EncuestaMes",GXType.Int16,4,0) ,
+               new ParDef("EncuestaAnio",GXType.Int16,4,0) ,
+               new ParDef("EncuestaInicio",GXType.DateTime,8,5) ,
+               new ParDef("EncuestaFin",GXType.DateTime,8,5) ,
+               new ParDef("EncuestaNotas",GXType.NVarChar,500,0) ,
+               new ParDef("EncuestaRolId",GXType.NVarChar,30,0) ,
+               new ParDef("EncuestaFormularioId",GXType.NVarChar,50,0) ,
+               new ParDef("EncuestaFormulario",GXType.NVarChar,100,0) ,
+               new ParDef("EncuestaPresento",GXType.NChar,2,0) ,
+               new ParDef("EncuestaAsistencia",GXType.Date,8,0)
+               };
+               Object[] prmP004J7;
+               prmP004J7 = new Object[] {
+               new ParDef("FormularioId",GXType.NVarChar,50,0)
+               };
+               Object[] prmP004J8;
+               prmP004J8 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EAreaId",GXType.NVarChar,100,0) ,
+               new ParDef("EArea",GXType.NVarChar,150,0) ,
+               new ParDef("EAreaValor",GXType.Decimal,10,2) ,
+               new ParDef("EAreaObtenido",GXType.Decimal,10,2)
+               };
+               Object[] prmP004J9;
+               prmP004J9 = new Object[] {
+               new ParDef("FormularioId",GXType.NVarChar,50,0) ,
+               new ParDef("FormularioArea",GXType.NVarChar,100,0)
+               };
+               Object[] prmP004J10;
+               prmP004J10 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EAreaId",GXType.NVarChar,100,0) ,
+               new ParDef("EAPreguntaId",GXType.Int16,4,0) ,
+               new ParDef("EAPregunta",GXType.NVarChar,500,0) ,
+               new ParDef("EAPreguntaValor",GXType.Decimal,10,2) ,
+               new ParDef("EAPreguntaObtenido",GXType.Decimal,10,2)
+               };
+               Object[] prmP004J11;
+               prmP004J11 = new Object[] {
+               new ParDef("EAreaPreguntas",GXType.Int16,4,0) ,
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EAreaId",GXType.NVarChar,100,0)
+               };
+               Object[] prmP004J12;
+               prmP004J12 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("FormularioId",GXType.NVarChar,50,0)
+               };
+               Object[] prmP004J13;
+               prmP004J13 = new Object[] {
+               new ParDef("EncuestaAreas",GXType.Int16,4,0) ,
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J14;
+               prmP004J14 = new Object[] {
+               new ParDef("ComplejoId",GXType.NChar,15,0)
+               };
+               Object[] prmP004J15;
+               prmP004J15 = new Object[] {
+               new ParDef("MarcaId",GXType.NVarChar,20,0) ,
+               new ParDef("MarcaPrendaTipo",GXType.NVarChar,50,0)
+               };
+               Object[] prmP004J16;
+               prmP004J16 = new Object[] {
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("CinePrendaId",GXType.Int16,4,0) ,
+               new ParDef("CinePrendaDescripcion",GXType.NVarChar,80,0) ,
+               new ParDef("CinePrendaPermitido",GXType.Int64,10,0) ,
+               new ParDef("CinePrendaEstatus",GXType.Boolean,4,0) ,
+               new ParDef("CinePrendaInfo1",GXType.NVarChar,100,0)
+               };
+               Object[] prmP004J17;
+               prmP004J17 = new Object[] {
+               new ParDef("MarcaId",GXType.NVarChar,20,0) ,
+               new ParDef("MarcaPrendaId",GXType.Int16,4,0)
+               };
+               Object[] prmP004J18;
+               prmP004J18 = new Object[] {
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("CinePrendaId",GXType.Int16,4,0) ,
+               new ParDef("CinePmodeloId",GXType.Int16,4,0) ,
+               new ParDef("CinePmodeloClase",GXType.NVarChar,80,0) ,
+               new ParDef("CinePmodeloDescripcion",GXType.NVarChar,80,0) ,
+               new ParDef("CinePmodeloTotal",GXType.Int64,10,0)
+               };
+               Object[] prmP004J19;
+               prmP004J19 = new Object[] {
+               new ParDef("ProveedorId",GXType.Int16,4,0) ,
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("EncuestaFaltas",GXType.Int16,4,0) ,
+               new ParDef("EncuestaRetardos",GXType.Int16,4,0) ,
+               new ParDef("EncuestaMes",GXType.Int16,4,0) ,
+               new ParDef("EncuestaNotas",GXType.NVarChar,500,0) ,
+               new ParDef("EncuestaRolId",GXType.NVarChar,30,0) ,
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J20;
+               prmP004J20 = new Object[] {
+               new ParDef("FormularioId",GXType.NVarChar,50,0) ,
+               new ParDef("FormularioArea",GXType.NVarChar,100,0) ,
+               new ParDef("FormularioAreaReactivo",GXType.Int16,4,0) ,
+               new ParDef("RespuestaId",GXType.NVarChar,20,0)
+               };
+               Object[] prmP004J21;
+               prmP004J21 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EAreaId",GXType.NVarChar,100,0) ,
+               new ParDef("EAPreguntaId",GXType.Int16,4,0)
+               };
+               Object[] prmP004J22;
+               prmP004J22 = new Object[] {
+               new ParDef("EAPRespuestaId",GXType.NVarChar,20,0) ,
+               new ParDef("EAPRespuesta",GXType.NVarChar,250,0) ,
+               new ParDef("EAPreguntaValor",GXType.Decimal,10,2) ,
+               new ParDef("EAPreguntaObtenido",GXType.Decimal,10,2) ,
+               new ParDef("EAPRespuestaAdicional",GXType.NVarChar,500,0) ,
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EAreaId",GXType.NVarChar,100,0) ,
+               new ParDef("EAPreguntaId",GXType.Int16,4,0)
+               };
+               Object[] prmP004J23;
+               prmP004J23 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J24;
+               prmP004J24 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J25;
+               prmP004J25 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EAreaId",GXType.NVarChar,100,0)
+               };
+               Object[] prmP004J26;
+               prmP004J26 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EAreaId",GXType.NVarChar,100,0)
+               };
+               Object[] prmP004J27;
+               prmP004J27 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J28;
+               prmP004J28 = new Object[] {
+               new ParDef("EncuestaFin",GXType.DateTime,8,5) ,
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J29;
+               prmP004J29 = new Object[] {
+               new ParDef("ProveedorId",GXType.Int16,4,0) ,
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("EncuestaFaltas",GXType.Int16,4,0) ,
+               new ParDef("EncuestaRetardos",GXType.Int16,4,0) ,
+               new ParDef("EncuestaMes",GXType.Int16,4,0) ,
+               new ParDef("EncuestaNotas",GXType.NVarChar,500,0) ,
+               new ParDef("EncuestaRolId",GXType.NVarChar,30,0) ,
+               new ParDef("EncuestaFin",GXType.DateTime,8,5) ,
+               new ParDef("EncuestaPresento",GXType.NChar,2,0) ,
+               new ParDef("EncuestaAsistencia",GXType.Date,8,0) ,
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J30;
+               prmP004J30 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J31;
+               prmP004J31 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J32;
+               prmP004J32 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EAreaId",GXType.NVarChar,100,0)
+               };
+               Object[] prmP004J33;
+               prmP004J33 = new Object[] {
+               new ParDef("EAreaObtenido",GXType.Decimal,10,2) ,
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EAreaId",GXType.NVarChar,100,0)
+               };
+               Object[] prmP004J34;
+               prmP004J34 = new Object[] {
+               new ParDef("EncuestaObtenido",GXType.Decimal,10,2) ,
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J35;
+               prmP004J35 = new Object[] {
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("CineEncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J36;
+               prmP004J36 = new Object[] {
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("CineEncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J37;
+               prmP004J37 = new Object[] {
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("CineEncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J38;
+               prmP004J38 = new Object[] {
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("CineEncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J39;
+               prmP004J39 = new Object[] {
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("CineEncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J40;
+               prmP004J40 = new Object[] {
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("CineEncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J41;
+               prmP004J41 = new Object[] {
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("CineEncuestaId",GXType.Int64,10,0) ,
+               new ParDef("CineEncuestaEstatus",GXType.Boolean,4,0)
+               };
+               Object[] prmP004J42;
+               prmP004J42 = new Object[] {
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("CineEncuestaId",GXType.Int64,10,0) ,
+               new ParDef("CineEncProvId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J43;
+               prmP004J43 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J44;
+               prmP004J44 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J45;
+               prmP004J45 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EAreaId",GXType.NVarChar,100,0)
+               };
+               Object[] prmP004J46;
+               prmP004J46 = new Object[] {
+               new ParDef("EAreaObtenido",GXType.Decimal,10,2) ,
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EAreaId",GXType.NVarChar,100,0)
+               };
+               Object[] prmP004J47;
+               prmP004J47 = new Object[] {
+               new ParDef("EncuestaObtenido",GXType.Decimal,10,2) ,
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J48;
+               prmP004J48 = new Object[] {
+               };
+               Object[] prmP004J49;
+               prmP004J49 = new Object[] {
+               new ParDef("ProveedorId",GXType.Int16,4,0) ,
+               new ParDef("ProveedorDescripcion",GXType.NVarChar,100,0) ,
+               new ParDef("ProveedorAlta",GXType.DateTime,8,5) ,
+               new ParDef("ProveedorAltaUsuario",GXType.NVarChar,30,0) ,
+               new ParDef("ProveedorTipo",GXType.NVarChar,50,0) ,
+               new ParDef("ProveedorEstatus",GXType.NVarChar,20,0)
+               };
+               Object[] prmP004J50;
+               prmP004J50 = new Object[] {
+               new ParDef("ProveedorDescripcion",GXType.NVarChar,100,0) ,
+               new ParDef("ProveedorTipo",GXType.NVarChar,50,0) ,
+               new ParDef("ProveedorId",GXType.Int16,4,0)
+               };
+               Object[] prmP004J51;
+               prmP004J51 = new Object[] {
+               new ParDef("ProveedorId",GXType.Int16,4,0)
+               };
+               Object[] prmP004J52;
+               prmP004J52 = new Object[] {
+               new ParDef("ProveedorId",GXType.Int16,4,0)
+               };
+               Object[] prmP004J53;
+               prmP004J53 = new Object[] {
+               new ParDef("ProveedorId",GXType.Int16,4,0)
+               };
+               Object[] prmP004J54;
+               prmP004J54 = new Object[] {
+               new ParDef("ProveedorEstatus",GXType.NVarChar,20,0) ,
+               new ParDef("ProveedorId",GXType.Int16,4,0)
+               };
+               Object[] prmP004J55;
+               prmP004J55 = new Object[] {
+               new ParDef("EncuestaAdmId",GXType.Int16,4,0) ,
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("EncuestaFormularioId",GXType.NVarChar,50,0) ,
+               new ParDef("EncuestaMes",GXType.Int16,4,0) ,
+               new ParDef("EncuestaAnio",GXType.Int16,4,0)
+               };
+               Object[] prmP004J56;
+               prmP004J56 = new Object[] {
+               new ParDef("ComplejoId",GXType.NChar,15,0)
+               };
+               Object[] prmP004J57;
+               prmP004J57 = new Object[] {
+               new ParDef("EncuestaAdmId",GXType.Int16,4,0)
+               };
+               Object[] prmP004J58;
+               prmP004J58 = new Object[] {
+               };
+               Object[] prmP004J59;
+               prmP004J59 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EncuestaAdmId",GXType.Int16,4,0) ,
+               new ParDef("ProveedorId",GXType.Int16,4,0) ,
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("EncuestaFaltas",GXType.Int16,4,0) ,
+               new ParDef("EncuestaRetardos",GXType.Int16,4,0) ,
+               new ParDef("EncuestaMes",GXType.Int16,4,0) ,
+               new ParDef("EncuestaAnio",GXType.Int16,4,0) ,
+               new ParDef("EncuestaInicio",GXType.DateTime,8,5) ,
+               new ParDef("EncuestaFin",GXType.DateTime,8,5) ,
+               new ParDef("EncuestaNotas",GXType.NVarChar,500,0) ,
+               new ParDef("EncuestaRolId",GXType.NVarChar,30,0) ,
+               new ParDef("EncuestaFormularioId",GXType.NVarChar,50,0) ,
+               new ParDef("EncuestaFormulario",GXType.NVarChar,100,0) ,
+               new ParDef("EncuestaPresento",GXType.NChar,2,0) ,
+               new ParDef("EncuestaAsistencia",GXType.Date,8,0)
+               };
+               Object[] prmP004J60;
+               prmP004J60 = new Object[] {
+               new ParDef("MarcaId",GXType.NVarChar,20,0) ,
+               new ParDef("MarcaPrendaTipo",GXType.NVarChar,50,0)
+               };
+               Object[] prmP004J61;
+               prmP004J61 = new Object[] {
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("CinePrendaId",GXType.Int16,4,0) ,
+               new ParDef("CinePrendaDescripcion",GXType.NVarChar,80,0) ,
+               new ParDef("CinePrendaPermitido",GXType.Int64,10,0) ,
+               new ParDef("CinePrendaEstatus",GXType.Boolean,4,0) ,
+               new ParDef("CinePrendaInfo1",GXType.NVarChar,100,0)
+               };
+               Object[] prmP004J62;
+               prmP004J62 = new Object[] {
+               new ParDef("MarcaId",GXType.NVarChar,20,0) ,
+               new ParDef("MarcaPrendaId",GXType.Int16,4,0)
+               };
+               Object[] prmP004J63;
+               prmP004J63 = new Object[] {
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("CinePrendaId",GXType.Int16,4,0) ,
+               new ParDef("CinePmodeloId",GXType.Int16,4,0) ,
+               new ParDef("CinePmodeloClase",GXType.NVarChar,80,0) ,
+               new ParDef("CinePmodeloDescripcion",GXType.NVarChar,80,0) ,
+               new ParDef("CinePmodeloTotal",GXType.Int64,10,0)
+               };
+               Object[] prmP004J64;
+               prmP004J64 = new Object[] {
+               new ParDef("CinePmodeloTotal",GXType.Int64,10,0) ,
+               new ParDef("CinePmodeloNecesidad",GXType.Int64,10,0) ,
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("CinePrendaId",GXType.Int16,4,0) ,
+               new ParDef("CinePmodeloId",GXType.Int16,4,0)
+               };
+               Object[] prmP004J65;
+               prmP004J65 = new Object[] {
+               new ParDef("EncuestaAdmId",GXType.Int16,4,0)
+               };
+               Object[] prmP004J66;
+               prmP004J66 = new Object[] {
+               new ParDef("EncuestaAdmEstatus",GXType.Boolean,4,0) ,
+               new ParDef("EncuestaAdmDel",GXType.Date,8,0) ,
+               new ParDef("EncuestaAdmAl",GXType.Date,8,0) ,
+               new ParDef("EncuestaAdmId",GXType.Int16,4,0)
+               };
+               Object[] prmP004J67;
+               prmP004J67 = new Object[] {
+               };
+               Object[] prmP004J68;
+               prmP004J68 = new Object[] {
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("CineEncuestaId",GXType.Int64,10,0) ,
+               new ParDef("CineEncuestaEstatus",GXType.Boolean,4,0)
+               };
+               Object[] prmP004J69;
+               prmP004J69 = new Object[] {
+               new ParDef("CineEncuestaEstatus",GXType.Boolean,4,0) ,
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("CineEncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J70;
+               prmP004J70 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J71;
+               prmP004J71 = new Object[] {
+               new ParDef("EncuestaFin",GXType.DateTime,8,5) ,
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J72;
+               prmP004J72 = new Object[] {
+               new ParDef("EncuestaAdmDel",GXType.Date,8,0) ,
+               new ParDef("EncuestaAdmAl",GXType.Date,8,0) ,
+               new ParDef("EncuestaAdmId",GXType.Int16,4,0)
+               };
+               Object[] prmP004J73;
+               prmP004J73 = new Object[] {
+               };
+               Object[] prmP004J74;
+               prmP004J74 = new Object[] {
+               };
+               Object[] prmP004J75;
+               prmP004J75 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EncuestaAdmId",GXType.Int16,4,0) ,
+               new ParDef("ProveedorId",GXType.Int16,4,0) ,
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("EncuestaFaltas",GXType.Int16,4,0) ,
+               new ParDef("EncuestaRetardos",GXType.Int16,4,0) ,
+               new ParDef("EncuestaMes",GXType.Int16,4,0) ,
+               new ParDef("EncuestaAnio",GXType.Int16,4,0) ,
+               new ParDef("EncuestaInicio",GXType.DateTime,8,5) ,
+               new ParDef("EncuestaFin",GXType.DateTime,8,5) ,
+               new ParDef("EncuestaNotas",GXType.NVarChar,500,0) ,
+               new ParDef("EncuestaRolId",GXType.NVarChar,30,0) ,
+               new ParDef("EncuestaFormularioId",GXType.NVarChar,50,0) ,
+               new ParDef("EncuestaFormulario",GXType.NVarChar,100,0) ,
+               new ParDef("EncuestaPresento",GXType.NChar,2,0) ,
+               new ParDef("EncuestaAsistencia",GXType.Date,8,0)
+               };
+               Object[] prmP004J76;
+               prmP004J76 = new Object[] {
+               new ParDef("FormularioId",GXType.NVarChar,50,0)
+               };
+               Object[] prmP004J77;
+               prmP004J77 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EAreaId",GXType.NVarChar,100,0) ,
+               new ParDef("EArea",GXType.NVarChar,150,0) ,
+               new ParDef("EAreaValor",GXType.Decimal,10,2) ,
+               new ParDef("EAreaObtenido",GXType.Decimal,10,2)
+               };
+               Object[] prmP004J78;
+               prmP004J78 = new Object[] {
+               new ParDef("FormularioId",GXType.NVarChar,50,0) ,
+               new ParDef("FormularioArea",GXType.NVarChar,100,0)
+               };
+               Object[] prmP004J79;
+               prmP004J79 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EAreaId",GXType.NVarChar,100,0) ,
+               new ParDef("EAPreguntaId",GXType.Int16,4,0) ,
+               new ParDef("EAPregunta",GXType.NVarChar,500,0) ,
+               new ParDef("EAPreguntaValor",GXType.Decimal,10,2) ,
+               new ParDef("EAPreguntaObtenido",GXType.Decimal,10,2)
+               };
+               Object[] prmP004J80;
+               prmP004J80 = new Object[] {
+               new ParDef("EAreaPreguntas",GXType.Int16,4,0) ,
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EAreaId",GXType.NVarChar,100,0)
+               };
+               Object[] prmP004J81;
+               prmP004J81 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("FormularioId",GXType.NVarChar,50,0)
+               };
+               Object[] prmP004J82;
+               prmP004J82 = new Object[] {
+               new ParDef("EncuestaAreas",GXType.Int16,4,0) ,
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J83;
+               prmP004J83 = new Object[] {
+               new ParDef("ProveedorId",GXType.Int16,4,0) ,
+               new ParDef("ComplejoId",GXType.NChar,15,0) ,
+               new ParDef("EncuestaFaltas",GXType.Int16,4,0) ,
+               new ParDef("EncuestaRetardos",GXType.Int16,4,0) ,
+               new ParDef("EncuestaMes",GXType.Int16,4,0) ,
+               new ParDef("EncuestaNotas",GXType.NVarChar,500,0) ,
+               new ParDef("EncuestaRolId",GXType.NVarChar,30,0) ,
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J84;
+               prmP004J84 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J85;
+               prmP004J85 = new Object[] {
+               new ParDef("EAPreguntaObtenido",GXType.Decimal,10,2) ,
+               new ParDef("EAPRespuesta",GXType.NVarChar,250,0) ,
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EAreaId",GXType.NVarChar,100,0) ,
+               new ParDef("EAPreguntaId",GXType.Int16,4,0)
+               };
+               Object[] prmP004J86;
+               prmP004J86 = new Object[] {
+               new ParDef("EncuestaFin",GXType.DateTime,8,5) ,
+               new ParDef("EncuestaFormularioId",GXType.NVarChar,50,0) ,
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J87;
+               prmP004J87 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J88;
+               prmP004J88 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               Object[] prmP004J89;
+               prmP004J89 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EAreaId",GXType.NVarChar,100,0)
+               };
+               Object[] prmP004J90;
+               prmP004J90 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0) ,
+               new ParDef("EAreaId",GXType.NVarChar,100,0)
+               };
+               Object[] prmP004J91;
+               prmP004J91 = new Object[] {
+               new ParDef("EncuestaId",GXType.Int64,10,0)
+               };
+               def= new CursorDef[] {
+                   new CursorDef("P004J2", "SELECT EncuestaFormularioId, EncuestaAnio, EncuestaMes, EncuestaAdmId, ComplejoId, EncuestaId, EncuestaFaltas, EncuestaRetardos, ProveedorId, EncuestaPresento, EncuestaAsistencia, EncuestaNotas FROM dbo.Encuesta WHERE EncuestaAdmId = ? and ComplejoId = ? and EncuestaMes = ? and EncuestaAnio = ? ORDER BY EncuestaId ",false, GxErrorMask.GX_NOMASK, false, this,prmP004J2,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J3", "SELECT EncuestaFormularioId, EncuestaAnio, EncuestaMes, EncuestaAdmId, ComplejoId, EncuestaId, EncuestaFaltas, EncuestaRetardos, ProveedorId, EncuestaPresento, EncuestaAsistencia, EncuestaNotas FROM dbo.Encuesta WHERE EncuestaAdmId = ? and ComplejoId = ? and EncuestaFormularioId = ? and EncuestaMes = ? and EncuestaAnio = ? ORDER BY EncuestaId ",false, GxErrorMask.GX_NOMASK, false, this,prmP004J3,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J4", "SELECT EncuestaRolId, EncuestaId FROM dbo.Encuesta ORDER BY EncuestaId DESC ",false, GxErrorMask.GX_NOMASK, false, this,prmP004J4,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J5", "SELECT FormularioId, FormularioDescripcion FROM dbo.Formulario WHERE FormularioId = ? ORDER BY FormularioId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J5,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J6", "INSERT INTO dbo.Encuesta(EncuestaId, EncuestaAdmId, ProveedorId, ComplejoId, EncuestaFaltas, EncuestaRetardos, EncuestaMes, EncuestaAnio, EncuestaInicio, EncuestaFin, EncuestaNotas, EncuestaRolId, EncuestaFormularioId, EncuestaFormulario, EncuestaPresento, EncuestaAsistencia) VALUES(?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmP004J6)
+                   ,new CursorDef("P004J7", "SELECT FormularioId, FormularioArea, FormularioAreaDescripcion, FormularioAreaValor, FormularioAreaOrden FROM dbo.FormularioArea WHERE FormularioId = ? ORDER BY FormularioId, FormularioAreaOrden ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J7,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J8", "INSERT INTO dbo.EncuestaArea(EncuestaId, EAreaId, EArea, EAreaValor, EAreaObtenido) VALUES(?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmP004J8)
+                   ,new CursorDef("P004J9", "SELECT FormularioId, FormularioArea, FormularioAreaReactivo, FormularioAreaReactivoDescripcion, FormularioAreaReactivoMostrar FROM dbo.FormularioAreaReactivo WHERE FormularioId = ? and FormularioArea = ? ORDER BY FormularioId, FormularioArea, FormularioAreaReactivo ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J9,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J10", "INSERT INTO dbo.EncuestaAreaPregunta(EncuestaId, EAreaId, EAPreguntaId, EAPregunta, EAPreguntaValor, EAPreguntaObtenido) VALUES(?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmP004J10)
+                   ,new CursorDef("P004J11", "UPDATE dbo.EncuestaArea SET EAreaPreguntas=?  WHERE EncuestaId = ? AND EAreaId = ?", GxErrorMask.GX_NOMASK,prmP004J11)
+                   ,new CursorDef("P004J12", "SELECT T1.EncuestaAdmId, T2.FormularioId, T1.EncuestaId, T1.EncuestaAreas FROM (dbo.Encuesta T1 WITH (UPDLOCK) INNER JOIN dbo.EncuestaAdm T2 ON T2.EncuestaAdmId = T1.EncuestaAdmId) WHERE T1.EncuestaId = ? and T2.FormularioId = ? ORDER BY T1.EncuestaId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J12,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J13", "UPDATE dbo.Encuesta SET EncuestaAreas=?  WHERE EncuestaId = ?", GxErrorMask.GX_NOMASK,prmP004J13)
+                   ,new CursorDef("P004J14", "SELECT ComplejoMarcaEstatus, MarcaId, ComplejoId FROM dbo.ComplejoMarca WHERE ComplejoId = ? ORDER BY ComplejoId, MarcaId ",false, GxErrorMask.GX_NOMASK, false, this,prmP004J14,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J15", "SELECT MarcaId, MarcaPrendaId, MarcaPrendaDescripcion, MarcaPrendaTipo FROM dbo.MarcaPrenda WHERE MarcaId = ? and MarcaPrendaTipo = ? ORDER BY MarcaId, MarcaPrendaId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J15,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J16", "INSERT INTO dbo.CinePrenda(ComplejoId, CinePrendaId, CinePrendaDescripcion, CinePrendaPermitido, CinePrendaEstatus, CinePrendaInfo1) VALUES(?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmP004J16)
+                   ,new CursorDef("P004J17", "SELECT MarcaId, MarcaPrendaId, MarcaPrendaTipoId, MarcaPrendaTipoClase, MarcaPrendaTipoDescripcion, MarcaPrendaTipoEstatus FROM dbo.MarcaPrendaTipo WHERE MarcaId = ? and MarcaPrendaId = ? ORDER BY MarcaId, MarcaPrendaId, MarcaPrendaTipoId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J17,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J18", "INSERT INTO dbo.CinePmodelo(ComplejoId, CinePrendaId, CinePmodeloId, CinePmodeloClase, CinePmodeloDescripcion, CinePmodeloTotal) VALUES(?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmP004J18)
+                   ,new CursorDef("P004J19", "UPDATE dbo.Encuesta SET ProveedorId=?, ComplejoId=?, EncuestaFaltas=?, EncuestaRetardos=?, EncuestaMes=?, EncuestaNotas=?, EncuestaRolId=?  WHERE EncuestaId = ?", GxErrorMask.GX_NOMASK,prmP004J19)
+                   ,new CursorDef("P004J20", "SELECT RespuestaId, FormularioAreaReactivo, FormularioArea, FormularioId, RespuestaDescripcion, RespuestaValor FROM dbo.FormularioAreaReactivoRespuesta WHERE FormularioId = ? and FormularioArea = ? and FormularioAreaReactivo = ? and RespuestaId = ? ORDER BY FormularioId, FormularioArea, FormularioAreaReactivo, RespuestaId ",false, GxErrorMask.GX_NOMASK, false, this,prmP004J20,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J21", "SELECT EAPreguntaId, EAreaId, EncuestaId, EAPRespuestaId, EAPRespuesta, EAPreguntaValor, EAPreguntaObtenido, EAPRespuestaAdicional FROM dbo.EncuestaAreaPregunta WITH (UPDLOCK) WHERE EncuestaId = ? and EAreaId = ? and EAPreguntaId = ? ORDER BY EncuestaId, EAreaId, EAPreguntaId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J21,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J22", "UPDATE dbo.EncuestaAreaPregunta SET EAPRespuestaId=?, EAPRespuesta=?, EAPreguntaValor=?, EAPreguntaObtenido=?, EAPRespuestaAdicional=?  WHERE EncuestaId = ? AND EAreaId = ? AND EAPreguntaId = ?", GxErrorMask.GX_NOMASK,prmP004J22)
+                   ,new CursorDef("P004J23", "SELECT EncuestaId FROM dbo.Encuesta WITH (UPDLOCK) WHERE EncuestaId = ? ORDER BY EncuestaId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J23,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J24", "SELECT EncuestaId, EAreaId, EAreaObtenido FROM dbo.EncuestaArea WITH (UPDLOCK) WHERE EncuestaId = ? ORDER BY EncuestaId, EAreaId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J24,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J25", "DELETE FROM dbo.EncuestaAreaPregunta  WHERE EncuestaId = ? AND EAreaId = ?", GxErrorMask.GX_NOMASK,prmP004J25)
+                   ,new CursorDef("P004J26", "DELETE FROM dbo.EncuestaArea  WHERE EncuestaId = ? AND EAreaId = ?", GxErrorMask.GX_NOMASK,prmP004J26)
+                   ,new CursorDef("P004J27", "DELETE FROM dbo.Encuesta  WHERE EncuestaId = ?", GxErrorMask.GX_NOMASK,prmP004J27)
+                   ,new CursorDef("P004J28", "UPDATE dbo.Encuesta SET EncuestaFin=?  WHERE EncuestaId = ?", GxErrorMask.GX_NOMASK,prmP004J28)
+                   ,new CursorDef("P004J29", "UPDATE dbo.Encuesta SET ProveedorId=?, ComplejoId=?, EncuestaFaltas=?, EncuestaRetardos=?, EncuestaMes=?, EncuestaNotas=?, EncuestaRolId=?, EncuestaFin=?, EncuestaPresento=?, EncuestaAsistencia=?  WHERE EncuestaId = ?", GxErrorMask.GX_NOMASK,prmP004J29)
+                   ,new CursorDef("P004J30", "SELECT EncuestaId, EncuestaFin, EncuestaObtenido FROM dbo.Encuesta WITH (UPDLOCK) WHERE EncuestaId = ? ORDER BY EncuestaId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J30,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J31", "SELECT EncuestaId, EAreaId, EAreaObtenido, EAreaPreguntas, EAreaValor FROM dbo.EncuestaArea WITH (UPDLOCK) WHERE EncuestaId = ? ORDER BY EncuestaId, EAreaId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J31,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J32", "SELECT SUM(EAPreguntaValor) FROM dbo.EncuestaAreaPregunta WHERE EncuestaId = ? and EAreaId = ? ",false, GxErrorMask.GX_NOMASK, false, this,prmP004J32,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J33", "UPDATE dbo.EncuestaArea SET EAreaObtenido=?  WHERE EncuestaId = ? AND EAreaId = ?", GxErrorMask.GX_NOMASK,prmP004J33)
+                   ,new CursorDef("P004J34", "UPDATE dbo.Encuesta SET EncuestaObtenido=?  WHERE EncuestaId = ?", GxErrorMask.GX_NOMASK,prmP004J34)
+                   ,new CursorDef("P004J35", "SELECT CineEncuestaId, ComplejoId FROM dbo.CineEncuesta WITH (UPDLOCK) WHERE ComplejoId = ? and CineEncuestaId = ? ORDER BY ComplejoId, CineEncuestaId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J35,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J36", "DELETE FROM dbo.CineEncuestaProveedor  WHERE ComplejoId = ? AND CineEncuestaId = ?", GxErrorMask.GX_NOMASK,prmP004J36)
+                   ,new CursorDef("P004J37", "DELETE FROM dbo.CineEncuesta  WHERE ComplejoId = ? AND CineEncuestaId = ?", GxErrorMask.GX_NOMASK,prmP004J37)
+                   ,new CursorDef("P004J38", "SELECT CineEncuestaId, ComplejoId FROM dbo.CineEncuesta WITH (UPDLOCK) WHERE ComplejoId = ? and CineEncuestaId = ? ORDER BY ComplejoId, CineEncuestaId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J38,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J39", "DELETE FROM dbo.CineEncuestaProveedor  WHERE ComplejoId = ? AND CineEncuestaId = ?", GxErrorMask.GX_NOMASK,prmP004J39)
+                   ,new CursorDef("P004J40", "DELETE FROM dbo.CineEncuesta  WHERE ComplejoId = ? AND CineEncuestaId = ?", GxErrorMask.GX_NOMASK,prmP004J40)
+                   ,new CursorDef("P004J41", "INSERT INTO dbo.CineEncuesta(ComplejoId, CineEncuestaId, CineEncuestaEstatus) VALUES(?, ?, ?)", GxErrorMask.GX_NOMASK,prmP004J41)
+                   ,new CursorDef("P004J42", "INSERT INTO dbo.CineEncuestaProveedor(ComplejoId, CineEncuestaId, CineEncProvId) VALUES(?, ?, ?)", GxErrorMask.GX_NOMASK,prmP004J42)
+                   ,new CursorDef("P004J43", "SELECT EncuestaId, EncuestaFin, EncuestaObtenido FROM dbo.Encuesta WITH (UPDLOCK) WHERE EncuestaId = ? ORDER BY EncuestaId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J43,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J44", "SELECT EncuestaId, EAreaId, EAreaObtenido, EAreaPreguntas, EAreaValor FROM dbo.EncuestaArea WITH (UPDLOCK) WHERE EncuestaId = ? ORDER BY EncuestaId, EAreaId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J44,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J45", "SELECT SUM(EAPreguntaValor) FROM dbo.EncuestaAreaPregunta WHERE EncuestaId = ? and EAreaId = ? ",false, GxErrorMask.GX_NOMASK, false, this,prmP004J45,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J46", "UPDATE dbo.EncuestaArea SET EAreaObtenido=?  WHERE EncuestaId = ? AND EAreaId = ?", GxErrorMask.GX_NOMASK,prmP004J46)
+                   ,new CursorDef("P004J47", "UPDATE dbo.Encuesta SET EncuestaObtenido=?  WHERE EncuestaId = ?", GxErrorMask.GX_NOMASK,prmP004J47)
+                   ,new CursorDef("P004J48", "SELECT ProveedorId FROM dbo.Proveedor ORDER BY ProveedorId DESC ",false, GxErrorMask.GX_NOMASK, false, this,prmP004J48,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J49", "INSERT INTO dbo.Proveedor(ProveedorId, ProveedorDescripcion, ProveedorAlta, ProveedorAltaUsuario, ProveedorTipo, ProveedorEstatus) VALUES(?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmP004J49)
+                   ,new CursorDef("P004J50", "UPDATE dbo.Proveedor SET ProveedorDescripcion=?, ProveedorTipo=?  WHERE ProveedorId = ?", GxErrorMask.GX_NOMASK,prmP004J50)
+                   ,new CursorDef("P004J51", "SELECT ProveedorId, EncuestaObtenido, EncuestaId FROM dbo.Encuesta WHERE ProveedorId = ? ORDER BY ProveedorId ",false, GxErrorMask.GX_NOMASK, false, this,prmP004J51,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J52", "DELETE FROM dbo.Proveedor  WHERE ProveedorId = ?", GxErrorMask.GX_NOMASK,prmP004J52)
+                   ,new CursorDef("P004J53", "SELECT ProveedorId, ProveedorEstatus FROM dbo.Proveedor WITH (UPDLOCK) WHERE ProveedorId = ? ORDER BY ProveedorId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J53,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J54", "UPDATE dbo.Proveedor SET ProveedorEstatus=?  WHERE ProveedorId = ?", GxErrorMask.GX_NOMASK,prmP004J54)
+                   ,new CursorDef("P004J55", "SELECT EncuestaFormularioId, EncuestaAnio, EncuestaMes, EncuestaAdmId, ComplejoId, EncuestaId FROM dbo.Encuesta WHERE EncuestaAdmId = ? and ComplejoId = ? and EncuestaFormularioId = ? and EncuestaMes = ? and EncuestaAnio = ? ORDER BY EncuestaId ",false, GxErrorMask.GX_NOMASK, false, this,prmP004J55,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J56", "SELECT ComplejoMarcaEstatus, MarcaId, ComplejoId FROM dbo.ComplejoMarca WHERE ComplejoId = ? ORDER BY ComplejoId, MarcaId ",false, GxErrorMask.GX_NOMASK, false, this,prmP004J56,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J57", "SELECT EncuestaAdmId, EncuestaAdmDescripcion FROM dbo.EncuestaAdm WHERE EncuestaAdmId = ? ORDER BY EncuestaAdmId ",false, GxErrorMask.GX_NOMASK, false, this,prmP004J57,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J58", "SELECT EncuestaRolId, EncuestaId FROM dbo.Encuesta ORDER BY EncuestaId DESC ",false, GxErrorMask.GX_NOMASK, false, this,prmP004J58,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J59", "INSERT INTO dbo.Encuesta(EncuestaId, EncuestaAdmId, ProveedorId, ComplejoId, EncuestaFaltas, EncuestaRetardos, EncuestaMes, EncuestaAnio, EncuestaInicio, EncuestaFin, EncuestaNotas, EncuestaRolId, EncuestaFormularioId, EncuestaFormulario, EncuestaPresento, EncuestaAsistencia) VALUES(?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmP004J59)
+                   ,new CursorDef("P004J60", "SELECT MarcaId, MarcaPrendaId, MarcaPrendaDescripcion, MarcaPrendaTipo FROM dbo.MarcaPrenda WHERE MarcaId = ? and MarcaPrendaTipo = ? ORDER BY MarcaId, MarcaPrendaId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J60,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J61", "INSERT INTO dbo.CinePrenda(ComplejoId, CinePrendaId, CinePrendaDescripcion, CinePrendaPermitido, CinePrendaEstatus, CinePrendaInfo1) VALUES(?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmP004J61)
+                   ,new CursorDef("P004J62", "SELECT MarcaId, MarcaPrendaId, MarcaPrendaTipoId, MarcaPrendaTipoClase, MarcaPrendaTipoDescripcion, MarcaPrendaTipoEstatus FROM dbo.MarcaPrendaTipo WHERE MarcaId = ? and MarcaPrendaId = ? ORDER BY MarcaId, MarcaPrendaId, MarcaPrendaTipoId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J62,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J63", "INSERT INTO dbo.CinePmodelo(ComplejoId, CinePrendaId, CinePmodeloId, CinePmodeloClase, CinePmodeloDescripcion, CinePmodeloTotal) VALUES(?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmP004J63)
+                   ,new CursorDef("P004J64", "UPDATE dbo.CinePmodelo SET CinePmodeloTotal=?, CinePmodeloNecesidad=?  WHERE ComplejoId = ? AND CinePrendaId = ? AND CinePmodeloId = ?", GxErrorMask.GX_NOMASK,prmP004J64)
+                   ,new CursorDef("P004J65", "SELECT EncuestaAdmId, EncuestaAdmEstatus, EncuestaAdmDel, EncuestaAdmAl FROM dbo.EncuestaAdm WITH (UPDLOCK) WHERE EncuestaAdmId = ? ORDER BY EncuestaAdmId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J65,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J66", "UPDATE dbo.EncuestaAdm SET EncuestaAdmEstatus=?, EncuestaAdmDel=?, EncuestaAdmAl=?  WHERE EncuestaAdmId = ?", GxErrorMask.GX_NOMASK,prmP004J66)
+                   ,new CursorDef("P004J67", "SELECT ComplejoId, ComplejoIdBase, ComplejoRegionPais, ComplejoEstatus FROM dbo.Complejo ORDER BY ComplejoId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J67,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J68", "INSERT INTO dbo.CineEncuesta(ComplejoId, CineEncuestaId, CineEncuestaEstatus) VALUES(?, ?, ?)", GxErrorMask.GX_NOMASK,prmP004J68)
+                   ,new CursorDef("P004J69", "UPDATE dbo.CineEncuesta SET CineEncuestaEstatus=?  WHERE ComplejoId = ? AND CineEncuestaId = ?", GxErrorMask.GX_NOMASK,prmP004J69)
+                   ,new CursorDef("P004J70", "SELECT EncuestaId, EncuestaFin FROM dbo.Encuesta WITH (UPDLOCK) WHERE EncuestaId = ? ORDER BY EncuestaId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J70,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J71", "UPDATE dbo.Encuesta SET EncuestaFin=?  WHERE EncuestaId = ?", GxErrorMask.GX_NOMASK,prmP004J71)
+                   ,new CursorDef("P004J72", "UPDATE dbo.EncuestaAdm SET EncuestaAdmDel=?, EncuestaAdmAl=?  WHERE EncuestaAdmId = ?", GxErrorMask.GX_NOMASK,prmP004J72)
+                   ,new CursorDef("P004J73", "SELECT EncuestaRolId, EncuestaId FROM dbo.Encuesta ORDER BY EncuestaId DESC ",false, GxErrorMask.GX_NOMASK, false, this,prmP004J73,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J74", "SELECT FormularioId, FormularioDescripcion FROM dbo.Formulario ORDER BY FormularioId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J74,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J75", "INSERT INTO dbo.Encuesta(EncuestaId, EncuestaAdmId, ProveedorId, ComplejoId, EncuestaFaltas, EncuestaRetardos, EncuestaMes, EncuestaAnio, EncuestaInicio, EncuestaFin, EncuestaNotas, EncuestaRolId, EncuestaFormularioId, EncuestaFormulario, EncuestaPresento, EncuestaAsistencia) VALUES(?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmP004J75)
+                   ,new CursorDef("P004J76", "SELECT FormularioId, FormularioArea, FormularioAreaDescripcion, FormularioAreaValor, FormularioAreaOrden FROM dbo.FormularioArea WHERE FormularioId = ? ORDER BY FormularioId, FormularioAreaOrden ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J76,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J77", "INSERT INTO dbo.EncuestaArea(EncuestaId, EAreaId, EArea, EAreaValor, EAreaObtenido) VALUES(?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmP004J77)
+                   ,new CursorDef("P004J78", "SELECT FormularioId, FormularioArea, FormularioAreaReactivo, FormularioAreaReactivoDescripcion, FormularioAreaReactivoMostrar FROM dbo.FormularioAreaReactivo WHERE FormularioId = ? and FormularioArea = ? ORDER BY FormularioId, FormularioArea, FormularioAreaReactivo ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J78,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J79", "INSERT INTO dbo.EncuestaAreaPregunta(EncuestaId, EAreaId, EAPreguntaId, EAPregunta, EAPreguntaValor, EAPreguntaObtenido) VALUES(?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmP004J79)
+                   ,new CursorDef("P004J80", "UPDATE dbo.EncuestaArea SET EAreaPreguntas=?  WHERE EncuestaId = ? AND EAreaId = ?", GxErrorMask.GX_NOMASK,prmP004J80)
+                   ,new CursorDef("P004J81", "SELECT T1.EncuestaAdmId, T2.FormularioId, T1.EncuestaId, T1.EncuestaAreas FROM (dbo.Encuesta T1 WITH (UPDLOCK) INNER JOIN dbo.EncuestaAdm T2 ON T2.EncuestaAdmId = T1.EncuestaAdmId) WHERE T1.EncuestaId = ? and T2.FormularioId = ? ORDER BY T1.EncuestaId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J81,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J82", "UPDATE dbo.Encuesta SET EncuestaAreas=?  WHERE EncuestaId = ?", GxErrorMask.GX_NOMASK,prmP004J82)
+                   ,new CursorDef("P004J83", "UPDATE dbo.Encuesta SET ProveedorId=?, ComplejoId=?, EncuestaFaltas=?, EncuestaRetardos=?, EncuestaMes=?, EncuestaNotas=?, EncuestaRolId=?  WHERE EncuestaId = ?", GxErrorMask.GX_NOMASK,prmP004J83)
+                   ,new CursorDef("P004J84", "SELECT EncuestaId, EncuestaFin, EncuestaFormularioId FROM dbo.Encuesta WITH (UPDLOCK) WHERE EncuestaId = ? ORDER BY EncuestaId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J84,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J85", "UPDATE dbo.EncuestaAreaPregunta SET EAPreguntaObtenido=?, EAPRespuesta=?  WHERE EncuestaId = ? AND EAreaId = ? AND EAPreguntaId = ?", GxErrorMask.GX_NOMASK,prmP004J85)
+                   ,new CursorDef("P004J86", "UPDATE dbo.Encuesta SET EncuestaFin=?, EncuestaFormularioId=?  WHERE EncuestaId = ?", GxErrorMask.GX_NOMASK,prmP004J86)
+                   ,new CursorDef("P004J87", "SELECT EncuestaId FROM dbo.Encuesta WITH (UPDLOCK) WHERE EncuestaId = ? ORDER BY EncuestaId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J87,1, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J88", "SELECT EncuestaId, EAreaId, EAreaPreguntas FROM dbo.EncuestaArea WITH (UPDLOCK) WHERE EncuestaId = ? ORDER BY EncuestaId, EAreaId ",true, GxErrorMask.GX_NOMASK, false, this,prmP004J88,100, GxCacheFrequency.OFF ,false,false )
+                   ,new CursorDef("P004J89", "DELETE FROM dbo.EncuestaAreaPregunta  WHERE EncuestaId = ? AND EAreaId = ?", GxErrorMask.GX_NOMASK,prmP004J89)
+                   ,new CursorDef("P004J90", "DELETE FROM dbo.EncuestaArea  WHERE EncuestaId = ? AND EAreaId = ?", GxErrorMask.GX_NOMASK,prmP004J90)
+                   ,new CursorDef("P004J91", "DELETE FROM dbo.Encuesta  WHERE EncuestaId = ?", GxErrorMask.GX_NOMASK,prmP004J91)
+               };
+            }
+         }
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull();
+                  ((short[]) buf[2])[0] = rslt.getShort(2);
+                  ((bool[]) buf[3])[0] = rslt.wasNull();
+                  ((short[]) buf[4])[0] = rslt.getShort(3);
+                  ((bool[]) buf[5])[0] = rslt.wasNull();
+                  ((short[]) buf[6])[0] = rslt.getShort(4);
+                  ((string[]) buf[7])[0] = rslt.getString(5, 15);
+                  ((long[]) buf[8])[0] = rslt.getLong(6);
+                  ((short[]) buf[9])[0] = rslt.getShort(7);
+                  ((bool[]) buf[10])[0] = rslt.wasNull();
+                  ((short[]) buf[11])[0] = rslt.getShort(8);
+                  ((bool[]) buf[12])[0] = rslt.wasNull();
+                  ((short[]) buf[13])[0] = rslt.getShort(9);
+                  ((string[]) buf[14])[0] = rslt.getString(10, 2);
+                  ((bool[]) buf[15])[0] = rslt.wasNull();
+                  ((DateTime[]) buf[16])[0] = rslt.getGXDate(11);
+                  ((bool[]) buf[17])[0] = rslt.wasNull();
+                  ((string[]) buf[18])[0] = rslt.getVarchar(12);
+                  ((bool[]) buf[19])[0] = rslt.wasNull();
+                  return;
+               case 1 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull();
+                  ((short[]) buf[2])[0] = rslt.getShort(2);
+                  ((bool[]) buf[3])[0] = rslt.wasNull();
+                  ((short[]) buf[4])[0] = rslt.getShort(3);
+                  ((bool[]) buf[5])[0] = rslt.wasNull();
+                  ((short[]) buf[6])[0] = rslt.getShort(4);
+                  ((string[]) buf[7])[0] = rslt.getString(5, 15);
+                  ((long[]) buf[8])[0] = rslt.getLong(6);
+                  ((short[]) buf[9])[0] = rslt.getShort(7);
+                  ((bool[]) buf[10])[0] = rslt.wasNull();
+                  ((short[]) buf[11])[0] = rslt.getShort(8);
+                  ((bool[]) buf[12])[0] = rslt.wasNull();
+                  ((short[]) buf[13])[0] = rslt.getShort(9);
+                  ((string[]) buf[14])[0] = rslt.getString(10, 2);
+                  ((bool[]) buf[15])[0] = rslt.wasNull();
+                  ((DateTime[]) buf[16])[0] = rslt.getGXDate(11);
+                  ((bool[]) buf[17])[0] = rslt.wasNull();
+                  ((string[]) buf[18])[0] = rslt.getVarchar(12);
+                  ((bool[]) buf[19])[0] = rslt.wasNull();
+                  return;
+               case 2 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull();
+                  ((long[]) buf[2])[0] = rslt.getLong(2);
+                  return;
+               case 3 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull();
+                  return;
+               case 5 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                  ((bool[]) buf[3])[0] = rslt.wasNull();
+                  ((decimal[]) buf[4])[0] = rslt.getDecimal(4);
+                  ((bool[]) buf[5])[0] = rslt.wasNull();
+                  ((long[]) buf[6])[0] = rslt.getLong(5);
+                  ((bool[]) buf[7])[0] = rslt.wasNull();
+                  return;
+               case 7 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((short[]) buf[2])[0] = rslt.getShort(3);
+                  ((string[]) buf[3])[0] = rslt.getVarchar(4);
+                  ((bool[]) buf[4])[0] = rslt.wasNull();
+                  ((string[]) buf[5])[0] = rslt.getVarchar(5);
+                  ((bool[]) buf[6])[0] = rslt.wasNull();
+                  return;
+               case 10 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((long[]) buf[2])[0] = rslt.getLong(3);
+                  ((short[]) buf[3])[0] = rslt.getShort(4);
+                  ((bool[]) buf[4])[0] = rslt.wasNull();
+                  return;
+               case 12 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull();
+                  ((string[]) buf[2])[0] = rslt.getVarchar(2);
+                  ((string[]) buf[3])[0] = rslt.getString(3, 15);
+                  return;
+               case 13 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((short[]) buf[1])[0] = rslt.getShort(2);
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                  ((bool[]) buf[3])[0] = rslt.wasNull();
+                  ((string[]) buf[4])[0] = rslt.getVarchar(4);
+                  ((bool[]) buf[5])[0] = rslt.wasNull();
+                  return;
+               case 15 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((short[]) buf[1])[0] = rslt.getShort(2);
+                  ((short[]) buf[2])[0] = rslt.getShort(3);
+                  ((string[]) buf[3])[0] = rslt.getVarchar(4);
+                  ((bool[]) buf[4])[0] = rslt.wasNull();
+                  ((string[]) buf[5])[0] = rslt.getVarchar(5);
+                  ((bool[]) buf[6])[0] = rslt.wasNull();
+                  ((bool[]) buf[7])[0] = rslt.getBool(6);
+                  ((bool[]) buf[8])[0] = rslt.wasNull();
+                  return;
+               case 18 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((short[]) buf[1])[0] = rslt.getShort(2);
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                  ((string[]) buf[3])[0] = rslt.getVarchar(4);
+                  ((string[]) buf[4])[0] = rslt.getVarchar(5);
+                  ((bool[]) buf[5])[0] = rslt.wasNull();
+                  ((decimal[]) buf[6])[0] = rslt.getDecimal(6);
+                  ((bool[]) buf[7])[0] = rslt.wasNull();
+                  return;
+               case 19 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((long[]) buf[2])[0] = rslt.getLong(3);
+                  ((string[]) buf[3])[0] = rslt.getVarchar(4);
+                  ((bool[]) buf[4])[0] = rslt.wasNull();
+                  ((string[]) buf[5])[0] = rslt.getVarchar(5);
+                  ((bool[]) buf[6])[0] = rslt.wasNull();
+                  ((decimal[]) buf[7])[0] = rslt.getDecimal(6);
+                  ((bool[]) buf[8])[0] = rslt.wasNull();
+                  ((decimal[]) buf[9])[0] = rslt.getDecimal(7);
+                  ((bool[]) buf[10])[0] = rslt.wasNull();
+                  ((string[]) buf[11])[0] = rslt.getVarchar(8);
+                  ((bool[]) buf[12])[0] = rslt.wasNull();
+                  return;
+               case 21 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  return;
+               case 22 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((decimal[]) buf[2])[0] = rslt.getDecimal(3);
+                  ((bool[]) buf[3])[0] = rslt.wasNull();
+                  return;
+               case 28 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  ((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull();
+                  ((decimal[]) buf[3])[0] = rslt.getDecimal(3);
+                  ((bool[]) buf[4])[0] = rslt.wasNull();
+                  return;
+               case 29 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((decimal[]) buf[2])[0] = rslt.getDecimal(3);
+                  ((bool[]) buf[3])[0] = rslt.wasNull();
+                  ((short[]) buf[4])[0] = rslt.getShort(4);
+                  ((bool[]) buf[5])[0] = rslt.wasNull();
+                  ((decimal[]) buf[6])[0] = rslt.getDecimal(5);
+                  ((bool[]) buf[7])[0] = rslt.wasNull();
+                  return;
+               case 30 :
+                  ((decimal[]) buf[0])[0] = rslt.getDecimal(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull();
+                  return;
+               case 33 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 15);
+                  return;
+               case 36 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 15);
+                  return;
+               case 41 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  ((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull();
+                  ((decimal[]) buf[3])[0] = rslt.getDecimal(3);
+                  ((bool[]) buf[4])[0] = rslt.wasNull();
+                  return;
+               case 42 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((decimal[]) buf[2])[0] = rslt.getDecimal(3);
+                  ((bool[]) buf[3])[0] = rslt.wasNull();
+                  ((short[]) buf[4])[0] = rslt.getShort(4);
+                  ((bool[]) buf[5])[0] = rslt.wasNull();
+                  ((decimal[]) buf[6])[0] = rslt.getDecimal(5);
+                  ((bool[]) buf[7])[0] = rslt.wasNull();
+                  return;
+               case 43 :
+                  ((decimal[]) buf[0])[0] = rslt.getDecimal(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull();
+                  return;
+               case 46 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  return;
+               case 49 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  ((decimal[]) buf[1])[0] = rslt.getDecimal(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull();
+                  ((long[]) buf[3])[0] = rslt.getLong(3);
+                  return;
+               case 51 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull();
+                  return;
+               case 53 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull();
+                  ((short[]) buf[2])[0] = rslt.getShort(2);
+                  ((bool[]) buf[3])[0] = rslt.wasNull();
+                  ((short[]) buf[4])[0] = rslt.getShort(3);
+                  ((bool[]) buf[5])[0] = rslt.wasNull();
+                  ((short[]) buf[6])[0] = rslt.getShort(4);
+                  ((string[]) buf[7])[0] = rslt.getString(5, 15);
+                  ((long[]) buf[8])[0] = rslt.getLong(6);
+                  return;
+               case 54 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull();
+                  ((string[]) buf[2])[0] = rslt.getVarchar(2);
+                  ((string[]) buf[3])[0] = rslt.getString(3, 15);
+                  return;
+               case 55 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull();
+                  return;
+               case 56 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull();
+                  ((long[]) buf[2])[0] = rslt.getLong(2);
+                  return;
+               case 58 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((short[]) buf[1])[0] = rslt.getShort(2);
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                  ((bool[]) buf[3])[0] = rslt.wasNull();
+                  ((string[]) buf[4])[0] = rslt.getVarchar(4);
+                  ((bool[]) buf[5])[0] = rslt.wasNull();
+                  return;
+               case 60 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((short[]) buf[1])[0] = rslt.getShort(2);
+                  ((short[]) buf[2])[0] = rslt.getShort(3);
+                  ((string[]) buf[3])[0] = rslt.getVarchar(4);
+                  ((bool[]) buf[4])[0] = rslt.wasNull();
+                  ((string[]) buf[5])[0] = rslt.getVarchar(5);
+                  ((bool[]) buf[6])[0] = rslt.wasNull();
+                  ((bool[]) buf[7])[0] = rslt.getBool(6);
+                  ((bool[]) buf[8])[0] = rslt.wasNull();
+                  return;
+               case 63 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  ((bool[]) buf[1])[0] = rslt.getBool(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull();
+                  ((DateTime[]) buf[3])[0] = rslt.getGXDate(3);
+                  ((bool[]) buf[4])[0] = rslt.wasNull();
+                  ((DateTime[]) buf[5])[0] = rslt.getGXDate(4);
+                  ((bool[]) buf[6])[0] = rslt.wasNull();
+                  return;
+               case 65 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 15);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull();
+                  ((string[]) buf[3])[0] = rslt.getString(3, 3);
+                  ((string[]) buf[4])[0] = rslt.getVarchar(4);
+                  ((bool[]) buf[5])[0] = rslt.wasNull();
+                  return;
+               case 68 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  ((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull();
+                  return;
+               case 71 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull();
+                  ((long[]) buf[2])[0] = rslt.getLong(2);
+                  return;
+               case 72 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull();
+                  return;
+               case 74 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                  ((bool[]) buf[3])[0] = rslt.wasNull();
+                  ((decimal[]) buf[4])[0] = rslt.getDecimal(4);
+                  ((bool[]) buf[5])[0] = rslt.wasNull();
+                  ((long[]) buf[6])[0] = rslt.getLong(5);
+                  ((bool[]) buf[7])[0] = rslt.wasNull();
+                  return;
+               case 76 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((short[]) buf[2])[0] = rslt.getShort(3);
+                  ((string[]) buf[3])[0] = rslt.getVarchar(4);
+                  ((bool[]) buf[4])[0] = rslt.wasNull();
+                  ((string[]) buf[5])[0] = rslt.getVarchar(5);
+                  ((bool[]) buf[6])[0] = rslt.wasNull();
+                  return;
+               case 79 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((long[]) buf[2])[0] = rslt.getLong(3);
+                  ((short[]) buf[3])[0] = rslt.getShort(4);
+                  ((bool[]) buf[4])[0] = rslt.wasNull();
+                  return;
+               case 82 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  ((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull();
+                  ((string[]) buf[3])[0] = rslt.getVarchar(3);
+                  ((bool[]) buf[4])[0] = rslt.wasNull();
+                  return;
+               case 85 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  return;
+               case 86 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((short[]) buf[2])[0] = rslt.getShort(3);
+                  ((bool[]) buf[3])[0] = rslt.wasNull();
+                  return;
+         }
+      }
+
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  stmt.SetParameter(3, (short)parms[2]);
+                  stmt.SetParameter(4, (short)parms[3]);
+                  return;
+               case 1 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  stmt.SetParameter(3, (string)parms[2]);
+                  stmt.SetParameter(4, (short)parms[3]);
+                  stmt.SetParameter(5, (short)parms[4]);
+                  return;
+               case 2 :
+                  return;
+               case 3 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  return;
+               case 4 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (short)parms[1]);
+                  stmt.SetParameter(3, (short)parms[2]);
+                  stmt.SetParameter(4, (string)parms[3]);
+                  if ( (bool)parms[4] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (short)parms[5]);
+                  }
+                  if ( (bool)parms[6] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (short)parms[7]);
+                  }
+                  if ( (bool)parms[8] )
+                  {
+                     stmt.setNull( 7 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(7, (short)parms[9]);
+                  }
+                  if ( (bool)parms[10] )
+                  {
+                     stmt.setNull( 8 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(8, (short)parms[11]);
+                  }
+                  if ( (bool)parms[12] )
+                  {
+                     stmt.setNull( 9 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(9, (DateTime)parms[13]);
+                  }
+                  if ( (bool)parms[14] )
+                  {
+                     stmt.setNull( 10 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(10, (DateTime)parms[15]);
+                  }
+                  if ( (bool)parms[16] )
+                  {
+                     stmt.setNull( 11 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(11, (string)parms[17]);
+                  }
+                  if ( (bool)parms[18] )
+                  {
+                     stmt.setNull( 12 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(12, (string)parms[19]);
+                  }
+                  if ( (bool)parms[20] )
+                  {
+                     stmt.setNull( 13 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(13, (string)parms[21]);
+                  }
+                  if ( (bool)parms[22] )
+                  {
+                     stmt.setNull( 14 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(14, (string)parms[23]);
+                  }
+                  if ( (bool)parms[24] )
+                  {
+                     stmt.setNull( 15 , SqlDbType.NChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(15, (string)parms[25]);
+                  }
+                  if ( (bool)parms[26] )
+                  {
+                     stmt.setNull( 16 , SqlDbType.Date );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(16, (DateTime)parms[27]);
+                  }
+                  return;
+               case 5 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  return;
+               case 6 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 3 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(3, (string)parms[3]);
+                  }
+                  if ( (bool)parms[4] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.Decimal );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (decimal)parms[5]);
+                  }
+                  if ( (bool)parms[6] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.Decimal );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (decimal)parms[7]);
+                  }
+                  return;
+               case 7 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  return;
+               case 8 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  stmt.SetParameter(3, (short)parms[2]);
+                  if ( (bool)parms[3] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (string)parms[4]);
+                  }
+                  if ( (bool)parms[5] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.Decimal );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (decimal)parms[6]);
+                  }
+                  if ( (bool)parms[7] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.Decimal );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (decimal)parms[8]);
+                  }
+                  return;
+               case 9 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (short)parms[1]);
+                  }
+                  stmt.SetParameter(2, (long)parms[2]);
+                  stmt.SetParameter(3, (string)parms[3]);
+                  return;
+               case 10 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  return;
+               case 11 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (short)parms[1]);
+                  }
+                  stmt.SetParameter(2, (long)parms[2]);
+                  return;
+               case 12 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  return;
+               case 13 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  return;
+               case 14 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (short)parms[1]);
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 3 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(3, (string)parms[3]);
+                  }
+                  if ( (bool)parms[4] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.BigInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (long)parms[5]);
+                  }
+                  if ( (bool)parms[6] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.Bit );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (bool)parms[7]);
+                  }
+                  if ( (bool)parms[8] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (string)parms[9]);
+                  }
+                  return;
+               case 15 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (short)parms[1]);
+                  return;
+               case 16 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (short)parms[1]);
+                  stmt.SetParameter(3, (short)parms[2]);
+                  if ( (bool)parms[3] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (string)parms[4]);
+                  }
+                  if ( (bool)parms[5] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (string)parms[6]);
+                  }
+                  if ( (bool)parms[7] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.BigInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (long)parms[8]);
+                  }
+                  return;
+               case 17 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 3 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(3, (short)parms[3]);
+                  }
+                  if ( (bool)parms[4] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (short)parms[5]);
+                  }
+                  if ( (bool)parms[6] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (short)parms[7]);
+                  }
+                  if ( (bool)parms[8] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (string)parms[9]);
+                  }
+                  if ( (bool)parms[10] )
+                  {
+                     stmt.setNull( 7 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(7, (string)parms[11]);
+                  }
+                  stmt.SetParameter(8, (long)parms[12]);
+                  return;
+               case 18 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  stmt.SetParameter(3, (short)parms[2]);
+                  stmt.SetParameter(4, (string)parms[3]);
+                  return;
+               case 19 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  stmt.SetParameter(3, (short)parms[2]);
+                  return;
+               case 20 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (string)parms[1]);
+                  }
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (string)parms[3]);
+                  }
+                  if ( (bool)parms[4] )
+                  {
+                     stmt.setNull( 3 , SqlDbType.Decimal );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(3, (decimal)parms[5]);
+                  }
+                  if ( (bool)parms[6] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.Decimal );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (decimal)parms[7]);
+                  }
+                  if ( (bool)parms[8] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (string)parms[9]);
+                  }
+                  stmt.SetParameter(6, (long)parms[10]);
+                  stmt.SetParameter(7, (string)parms[11]);
+                  stmt.SetParameter(8, (short)parms[12]);
+                  return;
+               case 21 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  return;
+               case 22 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  return;
+               case 23 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  return;
+               case 24 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  return;
+               case 25 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  return;
+               case 26 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (DateTime)parms[1]);
+                  }
+                  stmt.SetParameter(2, (long)parms[2]);
+                  return;
+               case 27 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 3 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(3, (short)parms[3]);
+                  }
+                  if ( (bool)parms[4] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (short)parms[5]);
+                  }
+                  if ( (bool)parms[6] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (short)parms[7]);
+                  }
+                  if ( (bool)parms[8] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (string)parms[9]);
+                  }
+                  if ( (bool)parms[10] )
+                  {
+                     stmt.setNull( 7 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(7, (string)parms[11]);
+                  }
+                  if ( (bool)parms[12] )
+                  {
+                     stmt.setNull( 8 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(8, (DateTime)parms[13]);
+                  }
+                  if ( (bool)parms[14] )
+                  {
+                     stmt.setNull( 9 , SqlDbType.NChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(9, (string)parms[15]);
+                  }
+                  if ( (bool)parms[16] )
+                  {
+                     stmt.setNull( 10 , SqlDbType.Date );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(10, (DateTime)parms[17]);
+                  }
+                  stmt.SetParameter(11, (long)parms[18]);
+                  return;
+               case 28 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  return;
+               case 29 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  return;
+               case 30 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  return;
+               case 31 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.Decimal );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (decimal)parms[1]);
+                  }
+                  stmt.SetParameter(2, (long)parms[2]);
+                  stmt.SetParameter(3, (string)parms[3]);
+                  return;
+               case 32 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.Decimal );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (decimal)parms[1]);
+                  }
+                  stmt.SetParameter(2, (long)parms[2]);
+                  return;
+               case 33 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (long)parms[1]);
+                  return;
+               case 34 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (long)parms[1]);
+                  return;
+               case 35 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (long)parms[1]);
+                  return;
+               case 36 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (long)parms[1]);
+                  return;
+               case 37 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (long)parms[1]);
+                  return;
+               case 38 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (long)parms[1]);
+                  return;
+               case 39 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (long)parms[1]);
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 3 , SqlDbType.Bit );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(3, (bool)parms[3]);
+                  }
+                  return;
+               case 40 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (long)parms[1]);
+                  stmt.SetParameter(3, (long)parms[2]);
+                  return;
+               case 41 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  return;
+               case 42 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  return;
+               case 43 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  return;
+               case 44 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.Decimal );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (decimal)parms[1]);
+                  }
+                  stmt.SetParameter(2, (long)parms[2]);
+                  stmt.SetParameter(3, (string)parms[3]);
+                  return;
+               case 45 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.Decimal );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (decimal)parms[1]);
+                  }
+                  stmt.SetParameter(2, (long)parms[2]);
+                  return;
+               case 46 :
+                  return;
+               case 47 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  if ( (bool)parms[1] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (string)parms[2]);
+                  }
+                  if ( (bool)parms[3] )
+                  {
+                     stmt.setNull( 3 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(3, (DateTime)parms[4]);
+                  }
+                  if ( (bool)parms[5] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (string)parms[6]);
+                  }
+                  if ( (bool)parms[7] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (string)parms[8]);
+                  }
+                  if ( (bool)parms[9] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (string)parms[10]);
+                  }
+                  return;
+               case 48 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  stmt.SetParameter(3, (short)parms[2]);
+                  return;
+               case 49 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  return;
+               case 50 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  return;
+               case 51 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  return;
+               case 52 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (string)parms[1]);
+                  }
+                  stmt.SetParameter(2, (short)parms[2]);
+                  return;
+               case 53 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  stmt.SetParameter(3, (string)parms[2]);
+                  stmt.SetParameter(4, (short)parms[3]);
+                  stmt.SetParameter(5, (short)parms[4]);
+                  return;
+               case 54 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  return;
+               case 55 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  return;
+               case 56 :
+                  return;
+               case 57 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (short)parms[1]);
+                  stmt.SetParameter(3, (short)parms[2]);
+                  stmt.SetParameter(4, (string)parms[3]);
+                  if ( (bool)parms[4] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (short)parms[5]);
+                  }
+                  if ( (bool)parms[6] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (short)parms[7]);
+                  }
+                  if ( (bool)parms[8] )
+                  {
+                     stmt.setNull( 7 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(7, (short)parms[9]);
+                  }
+                  if ( (bool)parms[10] )
+                  {
+                     stmt.setNull( 8 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(8, (short)parms[11]);
+                  }
+                  if ( (bool)parms[12] )
+                  {
+                     stmt.setNull( 9 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(9, (DateTime)parms[13]);
+                  }
+                  if ( (bool)parms[14] )
+                  {
+                     stmt.setNull( 10 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(10, (DateTime)parms[15]);
+                  }
+                  if ( (bool)parms[16] )
+                  {
+                     stmt.setNull( 11 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(11, (string)parms[17]);
+                  }
+                  if ( (bool)parms[18] )
+                  {
+                     stmt.setNull( 12 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(12, (string)parms[19]);
+                  }
+                  if ( (bool)parms[20] )
+                  {
+                     stmt.setNull( 13 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(13, (string)parms[21]);
+                  }
+                  if ( (bool)parms[22] )
+                  {
+                     stmt.setNull( 14 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(14, (string)parms[23]);
+                  }
+                  if ( (bool)parms[24] )
+                  {
+                     stmt.setNull( 15 , SqlDbType.NChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(15, (string)parms[25]);
+                  }
+                  if ( (bool)parms[26] )
+                  {
+                     stmt.setNull( 16 , SqlDbType.Date );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(16, (DateTime)parms[27]);
+                  }
+                  return;
+               case 58 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  return;
+               case 59 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (short)parms[1]);
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 3 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(3, (string)parms[3]);
+                  }
+                  if ( (bool)parms[4] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.BigInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (long)parms[5]);
+                  }
+                  if ( (bool)parms[6] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.Bit );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (bool)parms[7]);
+                  }
+                  if ( (bool)parms[8] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (string)parms[9]);
+                  }
+                  return;
+               case 60 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (short)parms[1]);
+                  return;
+               case 61 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (short)parms[1]);
+                  stmt.SetParameter(3, (short)parms[2]);
+                  if ( (bool)parms[3] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (string)parms[4]);
+                  }
+                  if ( (bool)parms[5] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (string)parms[6]);
+                  }
+                  if ( (bool)parms[7] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.BigInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (long)parms[8]);
+                  }
+                  return;
+               case 62 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.BigInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (long)parms[1]);
+                  }
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.BigInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (long)parms[3]);
+                  }
+                  stmt.SetParameter(3, (string)parms[4]);
+                  stmt.SetParameter(4, (long)parms[5]);
+                  stmt.SetParameter(5, (short)parms[6]);
+                  return;
+               case 63 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  return;
+               case 64 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.Bit );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (bool)parms[1]);
+                  }
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.Date );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (DateTime)parms[3]);
+                  }
+                  if ( (bool)parms[4] )
+                  {
+                     stmt.setNull( 3 , SqlDbType.Date );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(3, (DateTime)parms[5]);
+                  }
+                  stmt.SetParameter(4, (short)parms[6]);
+                  return;
+               case 65 :
+                  return;
+               case 66 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (long)parms[1]);
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 3 , SqlDbType.Bit );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(3, (bool)parms[3]);
+                  }
+                  return;
+               case 67 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.Bit );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (bool)parms[1]);
+                  }
+                  stmt.SetParameter(2, (string)parms[2]);
+                  stmt.SetParameter(3, (long)parms[3]);
+                  return;
+               case 68 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  return;
+               case 69 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (DateTime)parms[1]);
+                  }
+                  stmt.SetParameter(2, (long)parms[2]);
+                  return;
+               case 70 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.Date );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (DateTime)parms[1]);
+                  }
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.Date );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (DateTime)parms[3]);
+                  }
+                  stmt.SetParameter(3, (short)parms[4]);
+                  return;
+               case 71 :
+                  return;
+               case 72 :
+                  return;
+               case 73 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (short)parms[1]);
+                  stmt.SetParameter(3, (short)parms[2]);
+                  stmt.SetParameter(4, (string)parms[3]);
+                  if ( (bool)parms[4] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (short)parms[5]);
+                  }
+                  if ( (bool)parms[6] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (short)parms[7]);
+                  }
+                  if ( (bool)parms[8] )
+                  {
+                     stmt.setNull( 7 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(7, (short)parms[9]);
+                  }
+                  if ( (bool)parms[10] )
+                  {
+                     stmt.setNull( 8 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(8, (short)parms[11]);
+                  }
+                  if ( (bool)parms[12] )
+                  {
+                     stmt.setNull( 9 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(9, (DateTime)parms[13]);
+                  }
+                  if ( (bool)parms[14] )
+                  {
+                     stmt.setNull( 10 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(10, (DateTime)parms[15]);
+                  }
+                  if ( (bool)parms[16] )
+                  {
+                     stmt.setNull( 11 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(11, (string)parms[17]);
+                  }
+                  if ( (bool)parms[18] )
+                  {
+                     stmt.setNull( 12 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(12, (string)parms[19]);
+                  }
+                  if ( (bool)parms[20] )
+                  {
+                     stmt.setNull( 13 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(13, (string)parms[21]);
+                  }
+                  if ( (bool)parms[22] )
+                  {
+                     stmt.setNull( 14 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(14, (string)parms[23]);
+                  }
+                  if ( (bool)parms[24] )
+                  {
+                     stmt.setNull( 15 , SqlDbType.NChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(15, (string)parms[25]);
+                  }
+                  if ( (bool)parms[26] )
+                  {
+                     stmt.setNull( 16 , SqlDbType.Date );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(16, (DateTime)parms[27]);
+                  }
+                  return;
+               case 74 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  return;
+               case 75 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 3 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(3, (string)parms[3]);
+                  }
+                  if ( (bool)parms[4] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.Decimal );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (decimal)parms[5]);
+                  }
+                  if ( (bool)parms[6] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.Decimal );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (decimal)parms[7]);
+                  }
+                  return;
+               case 76 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  return;
+               case 77 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  stmt.SetParameter(3, (short)parms[2]);
+                  if ( (bool)parms[3] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (string)parms[4]);
+                  }
+                  if ( (bool)parms[5] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.Decimal );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (decimal)parms[6]);
+                  }
+                  if ( (bool)parms[7] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.Decimal );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (decimal)parms[8]);
+                  }
+                  return;
+               case 78 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (short)parms[1]);
+                  }
+                  stmt.SetParameter(2, (long)parms[2]);
+                  stmt.SetParameter(3, (string)parms[3]);
+                  return;
+               case 79 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  return;
+               case 80 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (short)parms[1]);
+                  }
+                  stmt.SetParameter(2, (long)parms[2]);
+                  return;
+               case 81 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 3 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(3, (short)parms[3]);
+                  }
+                  if ( (bool)parms[4] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (short)parms[5]);
+                  }
+                  if ( (bool)parms[6] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (short)parms[7]);
+                  }
+                  if ( (bool)parms[8] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (string)parms[9]);
+                  }
+                  if ( (bool)parms[10] )
+                  {
+                     stmt.setNull( 7 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(7, (string)parms[11]);
+                  }
+                  stmt.SetParameter(8, (long)parms[12]);
+                  return;
+               case 82 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  return;
+               case 83 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.Decimal );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (decimal)parms[1]);
+                  }
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (string)parms[3]);
+                  }
+                  stmt.SetParameter(3, (long)parms[4]);
+                  stmt.SetParameter(4, (string)parms[5]);
+                  stmt.SetParameter(5, (short)parms[6]);
+                  return;
+               case 84 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (DateTime)parms[1]);
+                  }
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (string)parms[3]);
+                  }
+                  stmt.SetParameter(3, (long)parms[4]);
+                  return;
+               case 85 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  return;
+               case 86 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  return;
+               case 87 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  return;
+               case 88 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  return;
+               case 89 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  return;
+         }
+      }
+
    }
 
 }
