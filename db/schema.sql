@@ -1,0 +1,80 @@
+-- The tables and columns that the program's cursors use (SQLite; attached as dbo at run time).
+CREATE TABLE IF NOT EXISTS Usuario (
+  UsuarioId INTEGER PRIMARY KEY,
+  UsuarioAlias VARCHAR(30) COLLATE RTRIM,
+  UsuarioIdioma CHAR(3) COLLATE RTRIM,
+  RolId CHAR(30) COLLATE RTRIM,
+  PaisUsuario CHAR(3) COLLATE RTRIM,
+  UsuarioZonaId CHAR(2) COLLATE RTRIM,
+  UsuarioRegionId INTEGER,
+  UsuarioRegionFijo CHAR(1) COLLATE RTRIM
+);
+CREATE TABLE IF NOT EXISTS UsuarioAcceso (
+  UsuarioId INTEGER NOT NULL,
+  UsuarioAccesoFecha DATE NOT NULL,
+  PRIMARY KEY (UsuarioId, UsuarioAccesoFecha)
+);
+CREATE TABLE IF NOT EXISTS UsuarioPagina (
+  UsuarioId INTEGER NOT NULL,
+  UsuarioAccesoFecha DATE NOT NULL,
+  UsuarioPaginaId SMALLINT NOT NULL,
+  UsuarioPaginaVista CHAR(50) COLLATE RTRIM,
+  UsuarioPaginaHora DATETIME,
+  PRIMARY KEY (UsuarioId, UsuarioAccesoFecha, UsuarioPaginaId)
+);
+CREATE TABLE IF NOT EXISTS GerenteZona (
+  GerenteZona INTEGER PRIMARY KEY,
+  UsuarioId INTEGER,
+  PaisId CHAR(3) COLLATE RTRIM,
+  PaisZonaId CHAR(2) COLLATE RTRIM
+);
+CREATE TABLE IF NOT EXISTS Gerente (
+  Gerente INTEGER PRIMARY KEY,
+  UsuarioId INTEGER,
+  PaisId CHAR(3) COLLATE RTRIM,
+  PaisZonaId CHAR(2) COLLATE RTRIM,
+  RegionId SMALLINT,
+  GerenteRol VARCHAR(50) COLLATE RTRIM
+);
+CREATE TABLE IF NOT EXISTS Menu (
+  MenuId SMALLINT PRIMARY KEY,
+  MenuIcono VARCHAR(150) COLLATE RTRIM,
+  MenuUrl VARCHAR(255) COLLATE RTRIM,
+  MenuDescripcion VARCHAR(50) COLLATE RTRIM,
+  MenuOrden SMALLINT
+);
+CREATE TABLE IF NOT EXISTS MenuRol (
+  MenuId SMALLINT NOT NULL,
+  RolId CHAR(30) NOT NULL COLLATE RTRIM,
+  PRIMARY KEY (MenuId, RolId)
+);
+CREATE TABLE IF NOT EXISTS MenuPais (
+  MenuId SMALLINT NOT NULL,
+  UsuarioIdioma CHAR(3) NOT NULL COLLATE RTRIM,
+  PaisId CHAR(25) COLLATE RTRIM,
+  MenuPaisTitulo VARCHAR(50) COLLATE RTRIM,
+  PRIMARY KEY (MenuId, UsuarioIdioma)
+);
+CREATE TABLE IF NOT EXISTS MenuSub (
+  MenuId SMALLINT NOT NULL,
+  MenuSubId SMALLINT NOT NULL,
+  MenuSubIcono VARCHAR(150) COLLATE RTRIM,
+  MenuSubUrl VARCHAR(255) COLLATE RTRIM,
+  MenuSubDescripcion VARCHAR(50) COLLATE RTRIM,
+  MenuSubOrden SMALLINT,
+  PRIMARY KEY (MenuId, MenuSubId)
+);
+CREATE TABLE IF NOT EXISTS MenuSubRol (
+  MenuId SMALLINT NOT NULL,
+  MenuSubId SMALLINT NOT NULL,
+  MenuSubRol CHAR(30) NOT NULL COLLATE RTRIM,
+  PRIMARY KEY (MenuId, MenuSubId, MenuSubRol)
+);
+CREATE TABLE IF NOT EXISTS MenuSubPais (
+  MenuId SMALLINT NOT NULL,
+  MenuSubId SMALLINT NOT NULL,
+  UsuarioIdioma CHAR(3) NOT NULL COLLATE RTRIM,
+  MenuSubPaisId CHAR(2) COLLATE RTRIM,
+  MenuSubPaisVerTitulo VARCHAR(150) COLLATE RTRIM,
+  PRIMARY KEY (MenuId, MenuSubId, UsuarioIdioma)
+);
