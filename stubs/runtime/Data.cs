@@ -27,10 +27,11 @@ namespace GeneXus.Data
       public GxDataStore(string name) { Name = name; }
       public string Name { get; private set; }
 
-      /// The database file: the setting DatabaseFile, or the environment variable GX_DATABASE_FILE.
+      /// The database file: the environment variable GX_DATABASE_FILE, else the setting DatabaseFile
+      /// (relative to the application folder).
       public static string DatabaseFile
       {
-         get { return Environment.GetEnvironmentVariable("GX_DATABASE_FILE") ?? ConfigurationManager.AppSettings["DatabaseFile"]; }
+         get { return Environment.GetEnvironmentVariable("GX_DATABASE_FILE") ?? System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["DatabaseFile"]); }
       }
 
       public SqliteConnection Connection
