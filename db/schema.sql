@@ -123,6 +123,7 @@ CREATE TABLE IF NOT EXISTS EncuestaAreaPregunta (
 CREATE TABLE IF NOT EXISTS EncuestaAdm (
   EncuestaAdmId SMALLINT PRIMARY KEY,
   EncuestaAdmDescripcion VARCHAR(100) COLLATE RTRIM,
+  EncuestaAdmProveedor VARCHAR(40) COLLATE RTRIM,
   EncuestaAdmEstatus BOOLEAN,
   EncuestaAdmDel DATE,
   EncuestaAdmAl DATE,
@@ -155,6 +156,7 @@ CREATE TABLE IF NOT EXISTS FormularioAreaReactivoRespuesta (
   RespuestaId VARCHAR(20) NOT NULL COLLATE RTRIM,
   RespuestaDescripcion VARCHAR(250) COLLATE RTRIM,
   RespuestaValor DECIMAL(10,2),
+  RespuestaOrden INTEGER,
   PRIMARY KEY (FormularioId, FormularioArea, FormularioAreaReactivo, RespuestaId)
 );
 CREATE TABLE IF NOT EXISTS Proveedor (
@@ -169,6 +171,8 @@ CREATE TABLE IF NOT EXISTS Complejo (
   ComplejoId CHAR(15) PRIMARY KEY COLLATE RTRIM,
   ComplejoIdBase VARCHAR(15) COLLATE RTRIM,
   ComplejoRegionPais CHAR(3) COLLATE RTRIM,
+  ComplejoDescripcion VARCHAR(50) COLLATE RTRIM,
+  Administrador INTEGER,
   ComplejoEstatus VARCHAR(20) COLLATE RTRIM
 );
 CREATE TABLE IF NOT EXISTS ComplejoMarca (
@@ -223,4 +227,51 @@ CREATE TABLE IF NOT EXISTS CineEncuestaProveedor (
   CineEncuestaId INTEGER NOT NULL,
   CineEncProvId INTEGER NOT NULL,
   PRIMARY KEY (ComplejoId, CineEncuestaId, CineEncProvId)
+);
+-- encuestas (page)
+CREATE TABLE IF NOT EXISTS FormularioAreaNotas (
+  FormularioId VARCHAR(50) NOT NULL COLLATE RTRIM,
+  FormularioArea VARCHAR(100) NOT NULL COLLATE RTRIM,
+  FormularioAreaNotasId INTEGER NOT NULL,
+  FormularioAreaNotas CHAR(500) COLLATE RTRIM,
+  PRIMARY KEY (FormularioId, FormularioArea, FormularioAreaNotasId)
+);
+CREATE TABLE IF NOT EXISTS Configuracion (
+  ConfiguracionId SMALLINT PRIMARY KEY,
+  ConfiguracionEncuestaReinicio SMALLINT
+);
+CREATE TABLE IF NOT EXISTS Pais (
+  PaisId CHAR(3) PRIMARY KEY COLLATE RTRIM,
+  PaisDescripcion VARCHAR(50) COLLATE RTRIM
+);
+CREATE TABLE IF NOT EXISTS TcPais (
+  UsuarioId INTEGER NOT NULL,
+  TcPaisId CHAR(3) NOT NULL COLLATE RTRIM,
+  TcPaisDescripcion VARCHAR(50) COLLATE RTRIM,
+  PRIMARY KEY (UsuarioId, TcPaisId)
+);
+CREATE TABLE IF NOT EXISTS TcPaisZona (
+  UsuarioId INTEGER NOT NULL,
+  TcPaisZonaPaisId CHAR(3) NOT NULL COLLATE RTRIM,
+  TcPaisZonaId CHAR(2) NOT NULL COLLATE RTRIM,
+  TcPaisZonaDescripcion VARCHAR(50) COLLATE RTRIM,
+  PRIMARY KEY (UsuarioId, TcPaisZonaPaisId, TcPaisZonaId)
+);
+CREATE TABLE IF NOT EXISTS TcRegion (
+  UsuarioId INTEGER NOT NULL,
+  TcRegionPaisId CHAR(3) NOT NULL COLLATE RTRIM,
+  TcRegionZonaId CHAR(2) NOT NULL COLLATE RTRIM,
+  TcRegionId SMALLINT NOT NULL,
+  TcRegionDescripcion VARCHAR(50) COLLATE RTRIM,
+  PRIMARY KEY (UsuarioId, TcRegionPaisId, TcRegionZonaId, TcRegionId)
+);
+CREATE TABLE IF NOT EXISTS TcComplejo (
+  UsuarioId INTEGER NOT NULL,
+  TcComplejoMarcaId VARCHAR(20) NOT NULL COLLATE RTRIM,
+  TcComplejoId CHAR(15) NOT NULL COLLATE RTRIM,
+  TcComplejoDescripcion VARCHAR(50) COLLATE RTRIM,
+  TcComplejoPaisId CHAR(3) COLLATE RTRIM,
+  TcComplejoZonaId CHAR(2) COLLATE RTRIM,
+  TcComplejoRegionId SMALLINT,
+  PRIMARY KEY (UsuarioId, TcComplejoMarcaId, TcComplejoId)
 );
