@@ -22,9 +22,9 @@ namespace Tests
          db.Exec(@"INSERT INTO Formulario VALUES ('F1', 'Servicio'), ('ECC', 'Cortesias'), ('UNI', 'Uniformes');
             INSERT INTO FormularioArea VALUES ('F1', 'A1', 'Limpieza', 60, 1), ('F1', 'A2', 'Atencion', 40, 2), ('ECC', 'C1', 'Cortesia', 100, 1);
             INSERT INTO FormularioAreaReactivo VALUES ('F1', 'A1', 1, 'Pisos', 'SI'), ('F1', 'A1', 2, 'Banos', 'SI'), ('F1', 'A2', 1, 'Trato', 'SI'), ('ECC', 'C1', 1, 'Entregadas', 'SI');
-            INSERT INTO FormularioAreaReactivoRespuesta VALUES ('F1', 'A1', 1, 'SI', 'Si', 100), ('F1', 'A1', 2, 'NO', 'No', 0), ('F1', 'A2', 1, 'SI', 'Si', 100);
-            INSERT INTO EncuestaAdm VALUES (1, 'Servicio mensual', 0, NULL, NULL, 'F1'), (12, 'Uniformes', 0, NULL, NULL, 'UNI'), (20, 'Cortesias', 0, NULL, NULL, 'ECC');
-            INSERT INTO Complejo VALUES ('1020033', '1020033', 'MX', 'ACTIVO');
+            INSERT INTO FormularioAreaReactivoRespuesta VALUES ('F1', 'A1', 1, 'SI', 'Si', 100, NULL), ('F1', 'A1', 2, 'NO', 'No', 0, NULL), ('F1', 'A2', 1, 'SI', 'Si', 100, NULL);
+            INSERT INTO EncuestaAdm VALUES (1, 'Servicio mensual', NULL, 0, NULL, NULL, 'F1'), (12, 'Uniformes', NULL, 0, NULL, NULL, 'UNI'), (20, 'Cortesias', NULL, 0, NULL, NULL, 'ECC');
+            INSERT INTO Complejo (ComplejoId, ComplejoIdBase, ComplejoRegionPais, ComplejoEstatus) VALUES ('1020033', '1020033', 'MX', 'ACTIVO');
             INSERT INTO ComplejoMarca VALUES ('1020033', 'CIN', 'ACTIVO');
             INSERT INTO MarcaPrenda VALUES ('CIN', 1, 'Camisa', 'UNI');
             INSERT INTO MarcaPrendaTipo VALUES ('CIN', 1, 1, 'M', 'Manga larga', 1);
