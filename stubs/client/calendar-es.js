@@ -1,0 +1,1 @@
+/* Stand-in for the runtime's date picker script (calendar-es.js): the page's date fields call only gx.date.valid_date (gxgral.js). */

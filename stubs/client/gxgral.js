@@ -1,0 +1,66 @@
+/* Stand-in for the generator runtime's client script (gxgral.js), which cannot be had here.
+   Only what the page's HTML calls: the gx.* settings and handlers that the page writes, showing the
+   body, drawing the grids that the page sends as JSON in <Grid>ContainerData hidden fields, and
+   posting the form when a control with data-gx-evt fires (see stubs/runtime/WebStd.cs). */
+var gx = {
+  thousandSeparator: ",", decimalPoint: ".", dateFormat: "DMY", timeFormat: 12, centuryFirstYear: 40,
+  staticDirectory: "/", languageCode: "", blankWhenEmptyDate: false,
+  gen: { net: false },
+  text: { chr: function (n) { return String.fromCharCode(n); } },
+  setLanguageCode: function (v) { gx.languageCode = v; },
+  setDateFormat: function (v) { gx.dateFormat = v; },
+  setTimeFormat: function (v) { gx.timeFormat = v; },
+  setCenturyFirstYear: function (v) { gx.centuryFirstYear = v; },
+  setDecimalPoint: function (v) { gx.decimalPoint = v; },
+  setThousandSeparator: function (v) { gx.thousandSeparator = v; },
+  setStaticDirectory: function (v) { gx.staticDirectory = v; },
+  setBlankWhenEmptyDate: function (v) { gx.blankWhenEmptyDate = v; },
+  num: { valid_integer: function () { return true; } },
+  date: { valid_date: function () { return true; } },
+  csv: { validForm: function () { gx.usercontrols.save(); return true; } },
+  evt: {
+    onfocus: function () {}, onchange: function () {}, onblur: function () {},
+    onkeyup: function () {}, onkeypress: function () { return true; },
+    /* Posts the form for the event that el carries, once its confirm (if any) says yes. */
+    fire: function (el) {
+      var confirmExpr = el.getAttribute("data-gx-jsonclick");
+      if (confirmExpr && !eval(confirmExpr)) return;
+      var form = document.forms.MAINFORM, grid = el.closest("[gxgridid]"), row = el.closest("[gxrow]");
+      form.elements._EventName.value = el.getAttribute("data-gx-evt");
+      form.elements._EventGridId.value = grid ? grid.getAttribute("gxgridid") : "";
+      form.elements._EventRowId.value = row ? row.getAttribute("gxrow") : "";
+      gx.usercontrols.save();
+      form.submit();
+    }
+  },
+  /* Puts each grid's rows (the Html of its ContainerData JSON) into its ContainerDiv, outer grids first. */
+  drawGrids: function () {
+    var pending = Array.prototype.slice.call(document.querySelectorAll("input[type=hidden][name*=ContainerData]"))
+      .filter(function (f) { return /ContainerData(_\d+)?$/.test(f.name); });
+    for (var drawn = true; drawn && pending.length; ) {
+      drawn = false;
+      pending = pending.filter(function (f) {
+        var div = document.getElementById(f.name.replace("ContainerData", "ContainerDiv"));
+        if (!div) return true;
+        div.innerHTML = JSON.parse(f.value).Html || "";
+        drawn = true;
+        return false;
+      });
+    }
+  },
+  usercontrols: { render: [], save: function () { gx.usercontrols.render.forEach(function (u) { u.save(); }); } }
+};
+
+document.addEventListener("DOMContentLoaded", function () {
+  gx.drawGrids();
+  gx.usercontrols.render.forEach(function (u) { u.draw(); });
+  document.body.style.opacity = 1;
+});
+document.addEventListener("click", function (e) {
+  var el = e.target.closest("[data-gx-evt]");
+  if (el && !/^(SELECT|INPUT)$/.test(el.tagName)) { e.preventDefault(); gx.evt.fire(el); }
+});
+document.addEventListener("change", function (e) {
+  var el = e.target.closest("[data-gx-evt]");
+  if (el && /^(SELECT|INPUT)$/.test(el.tagName)) gx.evt.fire(el);
+});
