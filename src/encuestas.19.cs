@@ -47,8 +47,10 @@ namespace GeneXus.Programs
          bttBtndescarga_Internalname = "BTNDESCARGA";
          tblTable8_Internalname = "TABLE8";
          tblTable10_Internalname = "TABLE10";
+         imgEncuestaestatus_Internalname = "vENCUESTAESTATUS";
          tblTblfiltros_Internalname = "TBLFILTROS";
          tblTblseleccion_Internalname = "TBLSELECCION";
+         imgNueva_Internalname = "vNUEVA";
          tblTblcatalogo_Internalname = "TBLCATALOGO";
          lblTxtdetalle_Internalname = "TXTDETALLE";
          lblTextblock19_Internalname = "TEXTBLOCK19";
