@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
          this.context = context;
       }
 
-      public override void ComponentInit( )
+      public override void initialize( )
       {
          sCmpPrefix = "";
          AV8UsuarioAlias = "";
@@ -64,15 +64,6 @@ namespace GeneXus.Programs {
       /// The header has no client script of its own.
       /// </summary>
       public override void componentjscripts( )
-      {
-      }
-
-      /// <summary>
-      /// The header fires no events.
-      /// </summary>
-      public override void componentprocess( string sPPrefix ,
-                                             string sPSFPrefix ,
-                                             string sCompEvt )
       {
       }
 

@@ -150,19 +150,14 @@ namespace GeneXus.Programs {
             }
             else if ( ( StringUtil.StrCmp(sEvtType, "W") == 0 ) && ( StringUtil.Len( sEvt) >= 4 ) )
             {
-               // An embedded component's event: "W", the component's four-digit number, and the
-               // component's own event.
+               // An event of an embedded component: "W" and the component's four-digit number, then
+               // the component's own event. The header (W0006) and the footer (W0421) run their
+               // events themselves when RFCM2 starts them (componentstart); here the event is only
+               // marked as taken, so that it is not run as one of the page's.
                nCmpId = (short)(NumberUtil.Val( StringUtil.Substring( sEvt, 1, 4), "."));
-               sEvt = StringUtil.Substring( sEvt, 5, StringUtil.Len( sEvt)-4);
-               if ( nCmpId == 6 )
+               if ( ( nCmpId == 6 ) || ( nCmpId == 421 ) )
                {
                   context.wbHandled = 1;
-                  WebComp_Wcencabezado.componentprocess("W0006", "", sEvt);
-               }
-               else if ( nCmpId == 421 )
-               {
-                  context.wbHandled = 1;
-                  WebComp_Wcpie.componentprocess("W0421", "", sEvt);
                }
             }
          }

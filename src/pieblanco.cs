@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
          this.context = context;
       }
 
-      public override void ComponentInit( )
+      public override void initialize( )
       {
       }
 
@@ -39,12 +39,6 @@ namespace GeneXus.Programs {
       }
 
       public override void componentjscripts( )
-      {
-      }
-
-      public override void componentprocess( string sPPrefix ,
-                                             string sPSFPrefix ,
-                                             string sCompEvt )
       {
       }
 
