@@ -1,19 +1,9 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Http.Session;
-using GeneXus.Http.TimeZone;
-using GeneXus.Mime.Wrappers;
 using GeneXus.Utils;
-using GeneXus.Report;
-using GeneXus.Utility;
 using GeneXus.WebControls;
-using GeneXus.XML;
-using GeneXus.Metadata;
 using System.Web.SessionState;
 using System.Web.UI;
 namespace GeneXus.Programs {

@@ -7,19 +7,11 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Http;
-using GeneXus.Http.HttpRequest;
-using GeneXus.Http.HttpResponse;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs
 {
    public partial class encuestas : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState

@@ -1,15 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Windows;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Resources;
-using GeneXus.XML;
 using GeneXus.Encryption;
 using System.Web.SessionState;
 using System.Web;

@@ -1,11 +1,6 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.WebControls;
 using System;
 using System.Web;

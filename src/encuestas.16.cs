@@ -9,14 +9,11 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Storage;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {

@@ -1,21 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Encryption;
-using GeneXus.Images;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Metadata;
-using GeneXus.Xml;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GxClasses.Web;
-using GxClasses.Helpers;
 using GeneXus.WebControls;
 using System.Web;
 using System.Web.UI;
@@ -23,7 +13,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using System.Web.Security;
-using System.Web.Services;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
    public partial class encuestas : GXHttpHandler, System.Web.SessionState.IRequiresSessionState

@@ -5,7 +5,6 @@ using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs
 {
    public partial class encuestas : GXHttpHandler, System.Web.SessionState.IRequiresSessionState

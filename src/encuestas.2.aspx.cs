@@ -3,14 +3,11 @@ using System.Web;
 using System.Web.SessionState;
 using System.Data.SqlClient;
 using GeneXus.Procedure;
-using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
 using GeneXus.WebControls;
 using GeneXus.Programs;
 using GeneXus.Http;
-using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs {
 	public partial class encuestas : GXHttpHandler, IRequiresSessionState
 	{

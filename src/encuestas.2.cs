@@ -2,14 +2,10 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Web;
 using GeneXus.WebControls;
 using System.Web.SessionState;
-using GeneXus.Storage;
 namespace GeneXus.Programs {
 	public partial class encuestas : GXHttpHandler, IRequiresSessionState
 	{

@@ -1,14 +1,8 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Http.Client;
-using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.XML;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs
@@ -40,7 +34,7 @@ namespace GeneXus.Programs
 				// Codes and descriptions are both escaped with EncodeJSConstant before being
 				// placed inside double quotes, so any quote in a description cannot end the
 				// literal early.
-				context.GX_webresponse.AddString(gxwrpcisep+"{"+"c:\""+GXutil.EncodeJSConstant(gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\""+",d:\""+GXutil.EncodeJSConstant(gxdynajaxctrldescr.Item(gxdynajaxindex))+"\""+"}");
+				context.GX_webresponse.AddString(gxwrpcisep+"{"+"c:\""+GXUtil.EncodeJSConstant(gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\""+",d:\""+GXUtil.EncodeJSConstant(gxdynajaxctrldescr.Item(gxdynajaxindex))+"\""+"}");
 				gxdynajaxindex = (int)(gxdynajaxindex+1);
 				// The separator becomes a comma only after the first item is written. This field
 				// is not reset inside this method.
@@ -129,7 +123,7 @@ namespace GeneXus.Programs
 			gxdynajaxindex = 1;
 			while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
 			{
-				context.GX_webresponse.AddString(gxwrpcisep+"{"+"c:\""+GXutil.EncodeJSConstant(gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\""+",d:\""+GXutil.EncodeJSConstant(gxdynajaxctrldescr.Item(gxdynajaxindex))+"\""+"}");
+				context.GX_webresponse.AddString(gxwrpcisep+"{"+"c:\""+GXUtil.EncodeJSConstant(gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\""+",d:\""+GXUtil.EncodeJSConstant(gxdynajaxctrldescr.Item(gxdynajaxindex))+"\""+"}");
 				gxdynajaxindex = (int)(gxdynajaxindex+1);
 				gxwrpcisep = ",";
 			}

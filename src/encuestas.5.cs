@@ -1,7 +1,4 @@
-using GeneXus.Configuration;
-using GeneXus.Metadata;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -10,8 +7,6 @@ using GeneXus.Application;
 using System;
 using System.Web.UI;
 using System.Xml.Serialization;
-using System.Runtime.Caching;
-using Jayrock.Json;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.Security;

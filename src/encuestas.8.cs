@@ -4,10 +4,7 @@ using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
-using GeneXus.Storage;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
 public partial class encuestas : GeneXus.Http.GXHttpHandler, IRequiresSessionState

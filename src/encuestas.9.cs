@@ -1,15 +1,10 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Help;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Mail;
 using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Crypto;
 using GeneXus.Utils;
-using GeneXus.XMLSerializer;
 using GeneXus.Encryption;
 using System.Web.SessionState;
 namespace GeneXus.Programs {

@@ -1,18 +1,12 @@
 using System;
 using System.ComponentModel;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {

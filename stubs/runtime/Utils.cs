@@ -50,7 +50,7 @@ namespace GeneXus.Utils
    }
 
    /// A collection of the program's structured items; Add(item, 0) appends.
-   public class GxObjectCollection : ArrayList, IGxCollection
+   public partial class GxObjectCollection : ArrayList, IGxCollection
    {
       public void Add(object item, int index)
       {
