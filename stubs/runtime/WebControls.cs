@@ -8,11 +8,11 @@
 // grid nested in the row), then AddRow.
 // - Wrapped grid (GetWrapped() == 1): each part is written into the page at once (the page writes
 //   the <tr> of the row and closes the layout with CloseTag).
-// - Otherwise the rows are kept, each as HTML: <tr data-gx-row="0001"> with one <td> per control
+// - Otherwise the rows are kept, each as HTML: <tr gxrow="<row suffix>"> with one <td> per control
 //   (free-style: one <td> holding a table of the row's layout; a nested layout table is closed when
 //   a cell or row follows a cell of it that has content). ToJavascriptSource() answers the grid as
 //   JSON: its object properties (GridName, ...), "Rows" (the row count) and "Html" (the grid as a
-//   <table class="gx-grid" data-gx-grid="<grid number>"> with a title row when columns have Title,
+//   <table class="gx-grid" gxgridid="<grid number>"> with a title row when columns have Title,
 //   then the rows). The page writes it in the hidden field <GridName>ContainerData[_<row suffix of
 //   the outer grid>]: the client puts Html into the element of id <GridName>ContainerDiv[_<suffix>]
 //   (a nested grid's element is written by its outer row's "subfile" part). GridValuesHidden()
@@ -185,7 +185,7 @@ namespace GeneXus.WebControls
          StringBuilder sb = new StringBuilder("<table class=\"gx-grid\"");
          string name = properties.Find(p => p.Key == "GridName").Value;
          if (!string.IsNullOrEmpty(name)) sb.Append(" id=\"").Append(GxWebStd.Attr(name)).Append("Table\"");
-         if (GridId != 0) sb.Append(" data-gx-grid=\"").Append(GridId).Append('"');
+         if (GridId != 0) sb.Append(" gxgridid=\"").Append(GridId).Append('"');
          sb.Append('>');
          if (columns.Exists(c => c.Properties.ContainsKey("Title")))
          {
@@ -229,6 +229,7 @@ namespace GeneXus.WebControls
       bool closed;
 
       class Subfile { public string Container; public GXWebGrid Grid; }
+      class RowStart { }
 
       public GXWebRow() { }
 
@@ -254,6 +255,7 @@ namespace GeneXus.WebControls
       {
          IGxContext context = grid.Context;
          if (!Wrapped && parts.Count == 0) Open();
+         if (props.Length > 0) Named(props[0] as string ?? (props.Length > 1 ? props[1] as string : null));
          switch (type)
          {
             case "row":
@@ -313,13 +315,29 @@ namespace GeneXus.WebControls
          }
       }
 
-      string Suffix { get { return index.ToString("0000"); } }
+      /// The row's suffix: the one its controls' names end with (after the last '_'), else its
+      /// position in the grid (0001, ...).
+      string Suffix
+      {
+         get
+         {
+            int i = firstName == null ? -1 : firstName.LastIndexOf('_');
+            return i >= 0 && i < firstName.Length - 1 ? firstName.Substring(i + 1) : index.ToString("0000");
+         }
+      }
+
+      string firstName;
+
+      void Named(string name)
+      {
+         if (firstName == null && !string.IsNullOrEmpty(name) && name.IndexOf('_') >= 0) firstName = name;
+      }
 
       bool[] Level { get { return levels[levels.Count - 1]; } }
 
       void Open()
       {
-         parts.Add("<tr data-gx-row=\"" + Suffix + "\">");
+         parts.Add(new RowStart());
          if (grid.Freestyle)
          {
             parts.Add("<td><table class=\"gx-freestyle-row\">");
@@ -376,6 +394,7 @@ namespace GeneXus.WebControls
          StringBuilder sb = new StringBuilder();
          foreach (object part in parts)
          {
+            if (part is RowStart) { sb.Append("<tr gxrow=\"").Append(GxWebStd.Attr(Suffix)).Append("\">"); continue; }
             Subfile s = part as Subfile;
             if (s == null) { sb.Append((string)part); continue; }
             sb.Append("<div id=\"").Append(GxWebStd.Attr(s.Container)).Append("Div_").Append(Suffix).Append("\">");

@@ -58,11 +58,12 @@ namespace GeneXus.Http
          return nextPar < parms.Count ? parms[nextPar++] : "";
       }
 
-      /// A posted form field; "" when it was not posted.
+      /// A posted form field as it was posted (the page escapes what it writes); "" when it was not
+      /// posted.
       protected string cgiGet(string name)
       {
          if (context.HttpContext == null) return "";
-         return context.HttpContext.Request.Form[name] ?? "";
+         return context.HttpContext.Request.Unvalidated.Form[name] ?? "";
       }
 
       protected bool isAjaxCallMode() { return ajaxCallMode; }

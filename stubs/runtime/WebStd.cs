@@ -10,9 +10,10 @@
 //   images and labels fire on click; combo boxes, check boxes and radios on change.
 // - It may carry data-gx-jsonclick="<JavaScript expression>" (e.g. a confirm(...)): the event is
 //   posted only when the expression is true.
-// - _EventGridId is the data-gx-grid attribute of the nearest enclosing element that has one (a
-//   grid's table: the grid's number, as its rows' edits give it), _EventRowId the data-gx-row of the
-//   nearest enclosing row (the row's four-digit suffix, 0001...); "" when there is none.
+// - _EventGridId is the gxgridid attribute of the nearest enclosing element that has one (a grid:
+//   the grid's number, e.g. 130), _EventRowId the gxrow attribute of the nearest enclosing row (the
+//   row's suffix, e.g. 0001, as its controls' names end); "" when there is none. (The page writes
+//   the same attributes on the grids and rows it writes itself.)
 // - Posting: set the three hidden fields (written by the page's form: _EventName, _EventGridId,
 //   _EventRowId) and submit the form MAINFORM.
 // A control that is not enabled is written read-only but still posts its value (an edit as a
@@ -37,10 +38,12 @@ namespace GeneXus.Utils
          if (cache == 0) response.AppendHeader("Cache-Control", "no-cache, no-store");
       }
 
-      /// The page's start up to its head's meta tags (the scripts and </head> follow).
+      /// The page's start up to its head's meta tags (the scripts and </head> follow); an Ajax
+      /// answer gets the response headers only.
       public static void gx_html_headers(IGxContext context, int cache, string charset, string contentType, GxMetaCollection meta, GxMetaCollection metaequiv, string compatibility)
       {
          set_html_headers(context, cache, charset, contentType);
+         if (context.isAjaxRequest()) return;
          context.WriteHtmlTextNl("<!DOCTYPE html>");
          context.WriteHtmlTextNl("<html>");
          context.WriteHtmlTextNl("<head>");
@@ -68,8 +71,9 @@ namespace GeneXus.Utils
          else context.WriteHtmlText(Hidden(name, value, true));
       }
 
-      /// The start of a table (its rows and </table> are written by the page).
-      public static void gx_table_start(IGxContext context, string ctrlName, string internalName, string tags, string cssClass, int border, string align, string background, int cellpadding, int cellspacing, string style, string rules, int gridId)
+      /// The start of a table (its rows and </table> are written by the page); a hidden table has
+      /// display:none in its style.
+      public static void gx_table_start(IGxContext context, string ctrlName, string internalName, string tags, string cssClass, int border, string align, string background, int cellpadding, int cellspacing, string style, string rules, int p13)
       {
          context.WriteHtmlText(table_start_html(internalName, cssClass, border, align, background, cellpadding, cellspacing, style, rules, tags));
       }
@@ -173,7 +177,8 @@ namespace GeneXus.Utils
       }
 
       /// A combo box of the control's items, the item of value selected (values compared without
-      /// trailing blanks); it fires eventName on change when given.
+      /// leading and trailing blanks, as numbers are written padded); it fires eventName on change
+      /// when given.
       public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string name, string value, int p4, string jsonclick, int eventType, string eventName, string dataType, string tooltip, int visible, int enabled, int p12, int p13, int width, string widthUnit, int height, string heightUnit, string style, string cssClass, string tags, string p21, bool p22)
       {
          context.WriteHtmlText(combobox_html(combo, name, value, jsonclick, eventName, tooltip, visible, enabled, width, widthUnit, style, cssClass, tags));
@@ -190,7 +195,7 @@ namespace GeneXus.Utils
          {
             string v = combo.getItemValue(i);
             sb.Append("<option value=\"").Append(Attr(v)).Append('"');
-            if (StringUtil.RTrim(v) == StringUtil.RTrim(value)) sb.Append(" selected=\"selected\"");
+            if (StringUtil.Trim(v) == StringUtil.Trim(value)) sb.Append(" selected=\"selected\"");
             sb.Append('>').Append(HttpUtility.HtmlEncode(combo.getItemText(i))).Append("</option>");
          }
          sb.Append("</select>");
@@ -199,7 +204,7 @@ namespace GeneXus.Utils
       }
 
       /// Radio buttons of the control's items, named name (ids name_1, name_2, ...), the item of value
-      /// checked; in a span of id name.
+      /// checked (compared as the combo box's); in a span of id name.
       public static void gx_radio_ctrl(IGxContext context, GXRadio radio, string name, string value, string p4, int visible, int enabled, int p7, int p8, string style, string cssClass, int p11, string jsonclick, string eventName, string tags)
       {
          context.WriteHtmlText(radio_html(radio, name, value, visible, enabled, style, cssClass, jsonclick, eventName, tags));
@@ -217,7 +222,7 @@ namespace GeneXus.Utils
             if (enabled != 0) sb.Append(" name=\"").Append(Attr(name)).Append('"');
             else sb.Append(" disabled=\"disabled\"");
             sb.Append(" value=\"").Append(Attr(v)).Append('"');
-            if (StringUtil.RTrim(v) == StringUtil.RTrim(value)) sb.Append(" checked=\"checked\"");
+            if (StringUtil.Trim(v) == StringUtil.Trim(value)) sb.Append(" checked=\"checked\"");
             Common(sb, "", "", "", eventName, jsonclick, tags);
             sb.Append("/><label for=\"").Append(Attr(id)).Append("\">").Append(HttpUtility.HtmlEncode(radio.getItemText(i))).Append("</label>");
          }
