@@ -5,7 +5,6 @@ using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs
 {
    public partial class encuestas : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
@@ -47,8 +46,10 @@ namespace GeneXus.Programs
          bttBtndescarga_Internalname = "BTNDESCARGA";
          tblTable8_Internalname = "TABLE8";
          tblTable10_Internalname = "TABLE10";
+         imgEncuestaestatus_Internalname = "vENCUESTAESTATUS";
          tblTblfiltros_Internalname = "TBLFILTROS";
          tblTblseleccion_Internalname = "TBLSELECCION";
+         imgNueva_Internalname = "vNUEVA";
          tblTblcatalogo_Internalname = "TBLCATALOGO";
          lblTxtdetalle_Internalname = "TXTDETALLE";
          lblTextblock19_Internalname = "TEXTBLOCK19";
