@@ -353,8 +353,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             // The check box posts "SI" when ticked; STRUPCM0 takes any other value as "NO".
-            context.WriteHtmlText( "<input type=\"checkbox\" id=\""+chkavDetallereporte_Internalname+"\" name=\""+chkavDetallereporte_Internalname+"\" value=\"SI\" class=\"Check\""+((StringUtil.StrCmp(AV62DetalleReporte, "SI")==0) ? " checked=\"checked\"" : "")+"/>") ;
-            WriteLabel( chkavDetallereporte_Internalname+"_CAPTION", chkavDetallereporte.Caption, 1, 1) ;
+            GxWebStd.gx_checkbox_ctrl( context, chkavDetallereporte, chkavDetallereporte_Internalname, AV62DetalleReporte, chkavDetallereporte.Caption, "SI", 1, 1, "", "", "", "Check", "");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             WriteTableEnd( ) ;
@@ -387,10 +386,10 @@ namespace GeneXus.Programs {
             WriteTableStart( tblTable8_Internalname, 1) ;
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<td>") ;
-            WriteButton( bttBtnactualizar_Internalname, context.GetMessage( "Actualizar", ""), bttBtnactualizar_Jsonclick, "REFRESH.") ;
+            WriteButton( bttBtnactualizar_Internalname, context.GetMessage( "Actualizar", ""), bttBtnactualizar_Jsonclick, "EREFRESH.") ;
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
-            WriteButton( bttBtndescarga_Internalname, context.GetMessage( "Descargar", ""), bttBtndescarga_Jsonclick, "\\'REPORTEEXCEL\\'.") ;
+            WriteButton( bttBtndescarga_Internalname, context.GetMessage( "Descargar", ""), bttBtndescarga_Jsonclick, "E'REPORTEEXCEL'.") ;
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             WriteTableEnd( ) ;
@@ -590,7 +589,7 @@ namespace GeneXus.Programs {
             WriteCombo( cmbavAnioservicio, cmbavAnioservicio_Internalname) ;
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
-            WriteButton( bttButton4_Internalname, context.GetMessage( "Nueva encuesta", ""), bttButton4_Jsonclick, "\\'NUEVAENCUESTA\\'.") ;
+            WriteButton( bttButton4_Internalname, context.GetMessage( "Nueva encuesta", ""), bttButton4_Jsonclick, "E'NUEVAENCUESTA'.") ;
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             WriteTableEnd( ) ;
@@ -750,13 +749,13 @@ namespace GeneXus.Programs {
             WriteTableStart( tblTblacciones_Internalname, tblTblacciones_Visible) ;
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<td>") ;
-            WriteButton( bttBtncancelar_Internalname, context.GetMessage( "Cancelar", ""), bttBtncancelar_Jsonclick, "\\'BAJAREGISTRO\\'.") ;
+            WriteButton( bttBtncancelar_Internalname, context.GetMessage( "Cancelar", ""), bttBtncancelar_Jsonclick, "E'BAJAREGISTRO'.") ;
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
-            WriteButton( bttButton1_Internalname, context.GetMessage( "Guardar", ""), bttButton1_Jsonclick, "\\'GUARDAR\\'.") ;
+            WriteButton( bttButton1_Internalname, context.GetMessage( "Guardar", ""), bttButton1_Jsonclick, "E'GUARDAR'.") ;
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
-            WriteButton( bttBtnguardafinalizar_Internalname, context.GetMessage( "Guardar y finalizar", ""), bttBtnguardafinalizar_Jsonclick, "\\'FINALIZAR\\'.") ;
+            WriteButton( bttBtnguardafinalizar_Internalname, context.GetMessage( "Guardar y finalizar", ""), bttBtnguardafinalizar_Jsonclick, "E'FINALIZAR'.") ;
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             WriteTableEnd( ) ;
@@ -777,13 +776,13 @@ namespace GeneXus.Programs {
             WriteTableStart( tblTblacciones2_Internalname, tblTblacciones2_Visible) ;
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<td>") ;
-            WriteButton( bttBtncancelar1_Internalname, context.GetMessage( "Cancelar", ""), bttBtncancelar1_Jsonclick, "\\'BAJAREGISTRO\\'.") ;
+            WriteButton( bttBtncancelar1_Internalname, context.GetMessage( "Cancelar", ""), bttBtncancelar1_Jsonclick, "E'BAJAREGISTRO'.") ;
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
-            WriteButton( bttButton3_Internalname, context.GetMessage( "Guardar", ""), bttButton3_Jsonclick, "\\'GUARDAR\\'.") ;
+            WriteButton( bttButton3_Internalname, context.GetMessage( "Guardar", ""), bttButton3_Jsonclick, "E'GUARDAR'.") ;
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
-            WriteButton( bttButton2_Internalname, context.GetMessage( "Finalizar", ""), bttButton2_Jsonclick, "\\'FINALIZAR\\'.") ;
+            WriteButton( bttButton2_Internalname, context.GetMessage( "Finalizar", ""), bttButton2_Jsonclick, "E'FINALIZAR'.") ;
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             WriteTableEnd( ) ;
@@ -1011,7 +1010,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            context.WriteHtmlText( "<span id=\""+sCtrlName+"\" class=\"TextBlock\""+((nVisible==0) ? " style=\"display:none;\"" : "")+">"+sCaption+"</span>") ;
+            GxWebStd.gx_label_ctrl( context, sCtrlName, sCaption, "", "", "", "", "", "TextBlock", 0, "", nVisible, 1, 1);
          }
       }
 
@@ -1023,43 +1022,23 @@ namespace GeneXus.Programs {
                               string sValue ,
                               int nEnabled )
       {
-         context.WriteHtmlText( "<input type=\"text\" id=\""+sCtrlName+"\" name=\""+sCtrlName+"\" value=\""+System.Web.HttpUtility.HtmlAttributeEncode( sValue)+"\" class=\"Attribute\""+((nEnabled==0) ? " readonly=\"readonly\"" : "")+"/>") ;
+         GxWebStd.gx_single_line_edit( context, sCtrlName, sValue, sValue, "", "", "", "", "", "", 0, "Attribute", "", "Attribute", 1, nEnabled, 0, 0, "px", 0, "px", 0, 0, 0, 0, 1, 1, true, "left");
       }
 
       /// <summary>
       /// Writes a combo box with its items, the item equal to CurrentValue (blanks aside) selected.
-      /// A disabled combo also writes its value in a hidden field of the same name, since a
-      /// disabled select is not posted.
       /// </summary>
       private void WriteCombo( GXCombobox cmbCtrl ,
                                string sCtrlName )
       {
-         context.WriteHtmlText( "<select id=\""+sCtrlName+"\" name=\""+sCtrlName+"\" class=\"Attribute\""+((cmbCtrl.Enabled==0) ? " disabled=\"disabled\"" : "")+">") ;
-         idxLst = 1;
-         while ( idxLst <= cmbCtrl.ItemCount )
-         {
-            context.WriteHtmlText( "<option value=\""+System.Web.HttpUtility.HtmlAttributeEncode( cmbCtrl.getItemValue(idxLst))+"\""+((StringUtil.StrCmp(StringUtil.Trim( cmbCtrl.getItemValue(idxLst)), StringUtil.Trim( cmbCtrl.CurrentValue))==0) ? " selected=\"selected\"" : "")+">"+System.Web.HttpUtility.HtmlEncode( cmbCtrl.getItemText(idxLst))+"</option>") ;
-            idxLst = (int)(idxLst+1);
-         }
-         context.WriteHtmlText( "</select>") ;
-         if ( cmbCtrl.Enabled == 0 )
-         {
-            context.WriteHtmlText( "<input type=\"hidden\" name=\""+sCtrlName+"\" value=\""+System.Web.HttpUtility.HtmlAttributeEncode( cmbCtrl.CurrentValue)+"\"/>") ;
-         }
+         GxWebStd.gx_combobox_ctrl1( context, cmbCtrl, sCtrlName, cmbCtrl.CurrentValue, 1, "", 0, "", "char", "", 1, cmbCtrl.Enabled, 0, 0, 0, "px", 0, "px", "", "Attribute", "", "", true);
       }
 
       private void WriteRadio( GXRadio radCtrl ,
                                string sCtrlName ,
                                string sValue )
       {
-         context.WriteHtmlText( "<span id=\""+sCtrlName+"\" class=\"Check\">") ;
-         idxLst = 1;
-         while ( idxLst <= radCtrl.ItemCount )
-         {
-            context.WriteHtmlText( "<input type=\"radio\" name=\""+sCtrlName+"\" value=\""+System.Web.HttpUtility.HtmlAttributeEncode( radCtrl.getItemValue(idxLst))+"\""+((StringUtil.StrCmp(StringUtil.Trim( radCtrl.getItemValue(idxLst)), StringUtil.Trim( sValue))==0) ? " checked=\"checked\"" : "")+((radCtrl.Enabled==0) ? " disabled=\"disabled\"" : "")+"/>"+System.Web.HttpUtility.HtmlEncode( radCtrl.getItemText(idxLst))) ;
-            idxLst = (int)(idxLst+1);
-         }
-         context.WriteHtmlText( "</span>") ;
+         GxWebStd.gx_radio_ctrl( context, radCtrl, sCtrlName, sValue, "", 1, radCtrl.Enabled, 0, 0, "", "Check", 0, "", "", "");
       }
 
       /// <summary>
@@ -1071,7 +1050,7 @@ namespace GeneXus.Programs {
                                 string sJsonclick ,
                                 string sEvent )
       {
-         context.WriteHtmlText( "<input type=\"button\" id=\""+sCtrlName+"\" name=\""+sCtrlName+"\" value=\""+System.Web.HttpUtility.HtmlAttributeEncode( sCaption)+"\" onclick=\""+System.Web.HttpUtility.HtmlAttributeEncode( ((StringUtil.Len( sJsonclick)!=0) ? "if(!("+sJsonclick+")){return false;}" : "")+"var f=document.forms['MAINFORM'];f.elements['_EventName'].value='E"+sEvent+"';f.submit();return false;")+"\"/>") ;
+         GxWebStd.gx_button_ctrl( context, sCtrlName, sCaption, sEvent, sJsonclick, 1, 1, "", "BtnText", "", "");
       }
 
       /// <summary>
@@ -1081,24 +1060,23 @@ namespace GeneXus.Programs {
                                string sBitmap ,
                                string sEvent )
       {
-         context.WriteHtmlText( "<img id=\""+sCtrlName+"\" src=\""+System.Web.HttpUtility.HtmlAttributeEncode( context.convertURL( sBitmap))+"\" alt=\"\" class=\"Image\""+((StringUtil.Len( sEvent)!=0) ? " style=\"cursor:pointer;\" onclick=\""+System.Web.HttpUtility.HtmlAttributeEncode( "var f=document.forms['MAINFORM'];f.elements['_EventName'].value='"+sEvent+"';f.submit();return false;")+"\"" : "")+"/>") ;
+         GxWebStd.gx_bitmap( context, sCtrlName, sBitmap, "", "", "", "", 1, 1, "", "", 0, 0, 0, "px", 0, "px", 0, 0, 5, "", sEvent, "", "Image", "", "", "", "");
       }
 
       /// <summary>
-      /// The page's style sheets, linked in the head of the page.
+      /// The page's style sheet (app/encuestas.css), linked in the head of the page.
       /// </summary>
       protected void define_styles( )
       {
-         context.WriteHtmlText( "<link rel=\"stylesheet\" type=\"text/css\" href=\""+"GeneXusX.css"+"\"/>") ;
-         context.WriteHtmlText( "<link rel=\"stylesheet\" type=\"text/css\" href=\""+"calendar-system.css"+"\"/>") ;
+         context.WriteHtmlText( "<link rel=\"stylesheet\" type=\"text/css\" href=\""+context.convertURL( "encuestas.css")+"\"/>") ;
       }
 
       /// <summary>
-      /// The page's own client script, loaded after the form is closed.
+      /// The page has no client script of its own: the runtime's scripts, loaded in the head, draw
+      /// its grids and post its events.
       /// </summary>
       protected void include_jscripts( )
       {
-         context.AddJavascriptSource("encuestas.js", "?58720");
       }
 
    }

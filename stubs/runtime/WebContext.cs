@@ -68,7 +68,7 @@ namespace GeneXus.Application
       public GxContext(HttpContext httpContext)
       {
          HttpContext = httpContext;
-         httpAjaxContext = new HttpAjaxContext();
+         httpAjaxContext = new HttpAjaxContext(this);
          localUtil = new LocalUtil(this);
          GX_webresponse = new GxHttpResponse(this);
          GX_msglist = new msglist();
@@ -176,11 +176,11 @@ namespace GeneXus.Application
          return text;
       }
 
-      /// An image of the application by its id: the file Resources/<theme>/<id>.png of the
+      /// An image of the application by its id: the file Resources/<id>.png of the
       /// application's folder.
       public string GetImagePath(string id, string name, string theme)
       {
-         return "Resources/" + theme + "/" + id + ".png";
+         return "Resources/" + id + ".png";
       }
 
       /// A path of the application's folder (either slash) as a URL relative to the page.
@@ -253,6 +253,8 @@ namespace GeneXus.Application
       Dictionary<string, string> components = new Dictionary<string, string>();
       List<KeyValuePair<string, string>> commands = new List<KeyValuePair<string, string>>();
       Stack<KeyValuePair<string, StringBuilder>> captures = new Stack<KeyValuePair<string, StringBuilder>>();
+      GxContext context;
+      internal HttpAjaxContext(GxContext context) { this.context = context; }
 
       public void ajax_rsp_assign_attri(string cmpCtx, bool sendAjax, string name, string value)
       {
@@ -268,7 +270,8 @@ namespace GeneXus.Application
 
       public void ajax_rsp_assign_hidden(string name, string value) { hiddens[name] = value; }
 
-      /// What is written until ajax_rspEndCmp is the HTML of the component drawn in element `id`.
+      /// What is written until ajax_rspEndCmp is the HTML of the component drawn in element `id`;
+      /// a whole page also gets it where it was written.
       public void ajax_rspStartCmp(string id)
       {
          captures.Push(new KeyValuePair<string, StringBuilder>(id, new StringBuilder()));
@@ -279,6 +282,7 @@ namespace GeneXus.Application
          KeyValuePair<string, StringBuilder> c = captures.Pop();
          components[c.Key] = c.Value.ToString();
          if (Capturing) Capture(c.Value.ToString());
+         else context.WriteHtmlText(c.Value.ToString());
       }
 
       internal bool Capturing { get { return captures.Count > 0; } }
