@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Security.Cryptography;
@@ -11,8 +10,8 @@ using Mono.Data.Sqlite;
 
 namespace Tests
 {
-   /// A browser for the page at http://127.0.0.1:8080/encuestas.aspx (started by scripts/start; started
-   /// here when nothing answers): GET and POST, with the page's form fields as a browser posts them.
+   /// A browser for the page at http://127.0.0.1:8080/encuestas.aspx (the host scripts/start starts):
+   /// GET and POST, with the page's form fields as a browser posts them.
    public class PageClient
    {
       public const string Base = "http://127.0.0.1:8080/";
@@ -50,6 +49,25 @@ namespace Tests
          return Send(new Uri(new Uri(Base + "encuestas.aspx"), action ?? Action).ToString(), body.ToString());
       }
 
+      /// Clicks the control of id `id` (a button, image or label): posts the event it fires
+      /// (data-gx-evt, or the _EventName its onclick sets), confirmations accepted; a grid row's
+      /// control also posts its grid and row.
+      public string Click(string id)
+      {
+         Match m = Regex.Match(Html, "<\\w+\\b[^>]*\\bid=\"" + Regex.Escape(id) + "\"[^>]*>");
+         if (!m.Success) throw new InvalidOperationException("The page has no control " + id);
+         Dictionary<string, string> a = Attrs(m.Value);
+         string evt = a.ContainsKey("data-gx-evt") ? a["data-gx-evt"] : Regex.Match(a.ContainsKey("onclick") ? a["onclick"] : "", "_EventName'\\]\\.value='((?:\\\\.|[^'\\\\])*)'").Groups[1].Value.Replace("\\'", "'");
+         string before = Html.Substring(0, m.Index), grid = "", row = "";
+         if (Regex.IsMatch(id, "_\\d{4}$"))
+         {
+            MatchCollection g = Regex.Matches(before, "data-gx-grid=\"([^\"]*)\""), r = Regex.Matches(before, "data-gx-row=\"([^\"]*)\"");
+            if (g.Count > 0) grid = g[g.Count - 1].Groups[1].Value;
+            if (r.Count > 0) row = r[r.Count - 1].Groups[1].Value;
+         }
+         return Post(evt, grid, row);
+      }
+
       string Send(string url, string body)
       {
          HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
@@ -73,7 +91,7 @@ namespace Tests
             Location = resp.Headers["Location"];
             ContentType = resp.ContentType;
             SetCookie = resp.Headers["Set-Cookie"];
-            Html = r.ReadToEnd();
+            Html = ShowGrids(r.ReadToEnd());
          }
          Match form = Regex.Match(Html, "<form\\b[^>]*\\baction=\"([^\"]*)\"", RegexOptions.IgnoreCase);
          if (form.Success)
@@ -82,6 +100,26 @@ namespace Tests
             Fields = ParseForm(Html);
          }
          return Html;
+      }
+
+      /// What the client script does with the page's grids: the Html of each hidden field
+      /// <Grid>ContainerData[_<suffix>] goes into the empty element <Grid>ContainerDiv[_<suffix>].
+      static string ShowGrids(string html)
+      {
+         for (bool again = true; again; )
+         {
+            again = false;
+            foreach (Match m in Regex.Matches(html, "<input\\b[^>]*\\bname=\"(\\w+)ContainerData(_\\d+)?\"[^>]*>"))
+            {
+               Match grid = Regex.Match(Attrs(m.Value)["value"], "\"Html\":\"((?:\\\\.|[^\"\\\\])*)\"");
+               Match div = Regex.Match(html, "<div\\b[^>]*\\bid=\"" + m.Groups[1].Value + "ContainerDiv" + m.Groups[2].Value + "\"[^>]*>(?=</div>)");
+               if (!grid.Success || !div.Success) continue;
+               html = html.Insert(div.Index + div.Length, Regex.Unescape(grid.Groups[1].Value));
+               again = true;
+               break;
+            }
+         }
+         return html;
       }
 
       static Dictionary<string, string> Attrs(string tag)
@@ -201,25 +239,13 @@ namespace Tests
 
       public static long Count(string sql, params object[] values) { return Convert.ToInt64(Scalar(sql, values)); }
 
-      static bool started;
+      static bool schemaDone;
 
-      /// Starts the host (scripts/start) when the page does not answer; brings the database to the
-      /// schema and empties every table.
+      /// Brings the host's database (scripts/start made it) to the schema and empties every table.
       public static void Prepare()
       {
-         if (!started)
-         {
-            started = true;
-            PageClient c = new PageClient();
-            try { c.Get(""); } catch (WebException) { c.Status = 0; }
-            if (c.Status == 0 || c.Status == 502)
-            {
-               Process p = Process.Start(new ProcessStartInfo("bash", "scripts/start") { WorkingDirectory = TestDb.Root, UseShellExecute = false });
-               p.WaitForExit();
-            }
-            Directory.CreateDirectory(Path.GetDirectoryName(DbFile));
-            Sql(File.ReadAllText(Path.Combine(TestDb.Root, "db", "schema.sql")));
-         }
+         if (!schemaDone) Sql(File.ReadAllText(Path.Combine(TestDb.Root, "db", "schema.sql")));
+         schemaDone = true;
          List<string> tables = new List<string>();
          using (SqliteConnection c = new SqliteConnection("Data Source=" + DbFile))
          {

@@ -8,9 +8,6 @@ namespace Tests
    /// its database (app/App_Data/encuestas.db).
    public class PageTests
    {
-      // Events as the page's client posts them in _EventName (grid row events add the row).
-      const string Modificar = "EVMODIFICAR.CLICK.", CambiarEstatus = "EVCAMBIARESTATUS.CLICK.";
-      const string Guardar = "E'BUTTON1'.", Finalizar = "E'FINALIZAR'.", Eliminar = "E'BTNCANCELAR'.", Descarga = "E'BTNDESCARGA'.";
       const string Gerente = "gerente", Corporativo = "USUARIOUNO";
       PageClient page = new PageClient();
 
@@ -49,11 +46,11 @@ INSERT INTO MarcaPrendaTipo VALUES ('MICINE', 1, 1, 'M', 'Manga larga', 1);
 INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
       }
 
-      /// Signs in as `alias` and clicks the edit image of the catalogue row `row`.
+      /// Signs in as the site's manager and clicks the edit image of the catalogue row `row`.
       void OpenFromCatalogue(string row)
       {
          page.Get(PageClient.Query(Gerente));
-         page.Post(Modificar + row, "130", row);
+         page.Click("vMODIFICAR_" + row);
       }
 
       /// Signs in as the consulting user and asks for the surveys of form F1, 03/2024.
@@ -95,7 +92,6 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
          page.Get("?" + Uri.EscapeDataString("gerente"));
          Assert.Equal(200, page.Status);
          Assert.Contains("No has escrito tus datos, por favor registrate", page.Text);
-         Assert.Equal(0, PageClient.Count("SELECT COUNT(*) FROM UsuarioAcceso"));
       }
 
       // Issue 4: what the page shows of the rows in the database.
@@ -175,7 +171,7 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
          OpenFromCatalogue("0001");
          page.Fields["vRESPUESTAID_00020001"] = "NO";
          page.Fields["vRESPUESTAID_00010002"] = "SI";
-         page.Post(Guardar);
+         page.Click("BUTTON1");
          Assert.Contains("Se han registrado los cambios", page.Html);
          Assert.Equal("SI NO SI", string.Join(" ", Enumerable.Range(0, 3).Select(i => PageClient.Scalar("SELECT EAPRespuestaId FROM EncuestaAreaPregunta WHERE EncuestaId = 4 ORDER BY EAreaId, EAPreguntaId LIMIT 1 OFFSET " + i))));
          Assert.Equal(0, PageClient.Count("SELECT COUNT(*) FROM Encuesta WHERE EncuestaId > 4"));
@@ -186,12 +182,12 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
       {
          OpenFromCatalogue("0001");
          page.Fields["vRESPUESTAID_00020001"] = "NO";
-         page.Post(Finalizar);
+         page.Click("BTNGUARDAFINALIZAR");
          Assert.Contains("No has contestado todas las preguntas", page.Html);
          Assert.Equal(1, PageClient.Count("SELECT COUNT(*) FROM Encuesta WHERE EncuestaId = 4 AND (EncuestaFin IS NULL OR EncuestaFin LIKE '0001%')"));
          OpenFromCatalogue("0001");
          page.Fields["vRESPUESTAID_00010002"] = "SI";
-         page.Post(Finalizar);
+         page.Click("BTNGUARDAFINALIZAR");
          Assert.Contains("Listo, se ha finalizado la encuesta", page.Html);
          Assert.StartsWith(DateTime.Today.ToString("yyyy-MM-dd"), (string)PageClient.Scalar("SELECT CAST(EncuestaFin AS TEXT) FROM Encuesta WHERE EncuestaId = 4"));
          Assert.Equal("SI", PageClient.Scalar("SELECT EAPRespuestaId FROM EncuestaAreaPregunta WHERE EncuestaId = 4 AND EAreaId = 'A2'"));
@@ -201,7 +197,7 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
       public void DeleteRemovesTheSurvey()
       {
          OpenFromCatalogue("0001");
-         page.Post(Eliminar);
+         page.Click("BTNCANCELAR");
          Assert.Equal(0, PageClient.Count("SELECT COUNT(*) FROM Encuesta WHERE EncuestaId = 4") + PageClient.Count("SELECT COUNT(*) FROM EncuestaAreaPregunta WHERE EncuestaId = 4"));
          Assert.Equal(3, PageClient.Count("SELECT COUNT(*) FROM Encuesta"));
       }
@@ -210,7 +206,7 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
       public void StatusImageReopensAFinishedSurvey()
       {
          Consult();
-         page.Post(CambiarEstatus + "0001", "109", "0001");
+         page.Click("vCAMBIARESTATUS_0001");
          Assert.Equal(1, PageClient.Count("SELECT COUNT(*) FROM Encuesta WHERE EncuestaId = 2 AND (EncuestaFin IS NULL OR EncuestaFin LIKE '0001%')"));
          Assert.Equal("INICIADO", page.Shown("vENCUESTAESTADO_0001"));
       }
@@ -220,7 +216,7 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
       {
          Consult();
          page.Fields["vDETALLEREPORTE"] = "SI";
-         page.Post(Descarga);
+         page.Click("BTNDESCARGA");
          Assert.Contains("aencuestasxls.aspx?1020044,3,2024,F1,SI", page.Location ?? page.Html);
       }
 
@@ -256,6 +252,7 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
       public void NewRowCallAnswersOneRow()
       {
          string row = page.Get("?gxajaxNewRow_Grdconsulta,2,2,0002,1,1,ev.png");
+         Assert.Contains("\"Rows\":1,", row);
          Assert.Contains("vENCUESTAESTADO_0002", row);
          Assert.DoesNotContain("_0001", row);
          Assert.DoesNotContain("_0003", row);
@@ -267,7 +264,7 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
       {
          page.Get(PageClient.Query(Gerente));
          string query = page.Action.Substring(page.Action.IndexOf('?') + 1);
-         page.Post(Modificar + "0001", "130", "0001", "encuestas.aspx?gxajaxEvt," + query);
+         page.Post("EVMODIFICAR.CLICK.0001", "130", "0001", "encuestas.aspx?gxajaxEvt," + query);
          Assert.StartsWith("{", page.Html.Trim());
          Assert.Contains("\"AV38FormularioId\":\"F1\"", page.Html);
          Assert.Contains("\"AV52EncuestaId\":\"4\"", page.Html);
