@@ -61,7 +61,7 @@ namespace Tests
          string before = Html.Substring(0, m.Index), grid = "", row = "";
          if (Regex.IsMatch(id, "_\\d{4}$"))
          {
-            MatchCollection g = Regex.Matches(before, "data-gx-grid=\"([^\"]*)\""), r = Regex.Matches(before, "data-gx-row=\"([^\"]*)\"");
+            MatchCollection g = Regex.Matches(before, "gxgridid=\"([^\"]*)\""), r = Regex.Matches(before, "gxrow=\"([^\"]*)\"");
             if (g.Count > 0) grid = g[g.Count - 1].Groups[1].Value;
             if (r.Count > 0) row = r[r.Count - 1].Groups[1].Value;
          }
