@@ -57,7 +57,7 @@ namespace Tests
          Match m = Regex.Match(Html, "<\\w+\\b[^>]*\\bid=\"" + Regex.Escape(id) + "\"[^>]*>");
          if (!m.Success) throw new InvalidOperationException("The page has no control " + id);
          Dictionary<string, string> a = Attrs(m.Value);
-         string evt = a.ContainsKey("data-gx-evt") ? a["data-gx-evt"] : Regex.Match(a.ContainsKey("onclick") ? a["onclick"] : "", "_EventName'\\]\\.value='((?:\\\\.|[^'\\\\])*)'").Groups[1].Value.Replace("\\'", "'");
+         string evt = a["data-gx-evt"];
          string before = Html.Substring(0, m.Index), grid = "", row = "";
          if (Regex.IsMatch(id, "_\\d{4}$"))
          {
@@ -157,6 +157,11 @@ namespace Tests
             Dictionary<string, string> a = Attrs(m.Groups[1].Value);
             if (a.ContainsKey("name") && !a.ContainsKey("disabled")) f[a["name"]] = HttpUtility.HtmlDecode(m.Groups[2].Value);
          }
+         // As the client script does: each variable's last value in GXState (AV<n><Name>) goes into its control v<NAME>.
+         Match state = Regex.Match(html, "<input\\b[^>]*\\bname=\"GXState\"[^>]*>");
+         if (state.Success)
+            foreach (Match v in Regex.Matches(Attrs(state.Value)["value"], "\"AV\\d+(\\w+)\":\"((?:\\\\.|[^\"\\\\])*)\""))
+               if (f.ContainsKey("v" + v.Groups[1].Value.ToUpperInvariant())) f["v" + v.Groups[1].Value.ToUpperInvariant()] = Regex.Unescape(v.Groups[2].Value);
          return f;
       }
 

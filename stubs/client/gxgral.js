@@ -1,7 +1,8 @@
 /* Stand-in for the generator runtime's client script (gxgral.js), which cannot be had here.
    Only what the page's HTML calls: the gx.* settings and handlers that the page writes, showing the
-   body, drawing the grids that the page sends as JSON in <Grid>ContainerData hidden fields, and
-   posting the form when a control with data-gx-evt fires (see stubs/runtime/WebStd.cs). */
+   body, drawing the grids that the page sends as JSON in <Grid>ContainerData hidden fields, putting
+   each variable's final value (GXState: AV<n><Name>) into its control (v<NAME>), and posting the form
+   when a control with data-gx-evt fires (see stubs/runtime/WebStd.cs). */
 var gx = {
   thousandSeparator: ",", decimalPoint: ".", dateFormat: "DMY", timeFormat: 12, centuryFirstYear: 40,
   staticDirectory: "/", languageCode: "", blankWhenEmptyDate: false,
@@ -48,11 +49,24 @@ var gx = {
       });
     }
   },
+  /* Values assigned after a control was drawn reach it here, as the state holds each one's last value. */
+  applyState: function () {
+    var state = document.forms.MAINFORM.elements.GXState, values = state ? JSON.parse(state.value) : {};
+    Object.keys(values).forEach(function (key) {
+      var m = /^AV\d+(\w+)$/.exec(key), v = String(values[key]).trim();
+      if (m) document.getElementsByName("v" + m[1].toUpperCase()).forEach(function (el) {
+        if (el.type === "radio" || el.type === "checkbox") el.checked = el.value.trim() === v;
+        else if (el.tagName === "SELECT") Array.prototype.forEach.call(el.options, function (o) { if (o.value.trim() === v) el.value = o.value; });
+        else if (el.type !== "button") el.value = values[key];
+      });
+    });
+  },
   usercontrols: { render: [], save: function () { gx.usercontrols.render.forEach(function (u) { u.save(); }); } }
 };
 
 document.addEventListener("DOMContentLoaded", function () {
   gx.drawGrids();
+  gx.applyState();
   gx.usercontrols.render.forEach(function (u) { u.draw(); });
   document.body.style.opacity = 1;
 });
