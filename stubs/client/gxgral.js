@@ -70,11 +70,13 @@ document.addEventListener("DOMContentLoaded", function () {
   gx.usercontrols.render.forEach(function (u) { u.draw(); });
   document.body.style.opacity = 1;
 });
+/* Selects, check boxes and radios fire on change; buttons, images and labels on click. */
+function gxFiresOnChange(el) { return el.tagName === "SELECT" || el.type === "checkbox" || el.type === "radio"; }
 document.addEventListener("click", function (e) {
   var el = e.target.closest("[data-gx-evt]");
-  if (el && !/^(SELECT|INPUT)$/.test(el.tagName)) { e.preventDefault(); gx.evt.fire(el); }
+  if (el && !gxFiresOnChange(el)) { e.preventDefault(); gx.evt.fire(el); }
 });
 document.addEventListener("change", function (e) {
   var el = e.target.closest("[data-gx-evt]");
-  if (el && /^(SELECT|INPUT)$/.test(el.tagName)) gx.evt.fire(el);
+  if (el && gxFiresOnChange(el)) gx.evt.fire(el);
 });
