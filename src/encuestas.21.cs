@@ -890,89 +890,25 @@ namespace GeneXus.Programs {
          {
             wbEnd = 0;
             nRC_Grdconsulta = (short)(nGXsfl_109_idx-1);
-            if ( GrdconsultaContainer.GetWrapped() == 1 )
-            {
-               context.WriteHtmlText( "</table>") ;
-               context.WriteHtmlText( "</div>") ;
-            }
-            else
-            {
-               GxWebStd.gx_hidden_field( context, "GrdconsultaContainerData", GrdconsultaContainer.ToJavascriptSource());
-               if ( context.isAjaxRequest( ) )
-               {
-                  GxWebStd.gx_hidden_field( context, "GrdconsultaContainerDataV", GrdconsultaContainer.GridValuesHidden());
-               }
-               else
-               {
-                  context.WriteHtmlText( "<input type=\"hidden\" "+"name=\""+"GrdconsultaContainerDataV"+"\" value='"+GrdconsultaContainer.GridValuesHidden()+"'>") ;
-               }
-            }
+            SendGridContainer( GrdconsultaContainer, "Grdconsulta") ;
          }
          if ( wbEnd == 130 )
          {
             wbEnd = 0;
             nRC_Grdcatalogo = (short)(nGXsfl_130_idx-1);
-            if ( GrdcatalogoContainer.GetWrapped() == 1 )
-            {
-               context.WriteHtmlText( "</table>") ;
-               context.WriteHtmlText( "</div>") ;
-            }
-            else
-            {
-               GxWebStd.gx_hidden_field( context, "GrdcatalogoContainerData", GrdcatalogoContainer.ToJavascriptSource());
-               if ( context.isAjaxRequest( ) )
-               {
-                  GxWebStd.gx_hidden_field( context, "GrdcatalogoContainerDataV", GrdcatalogoContainer.GridValuesHidden());
-               }
-               else
-               {
-                  context.WriteHtmlText( "<input type=\"hidden\" "+"name=\""+"GrdcatalogoContainerDataV"+"\" value='"+GrdcatalogoContainer.GridValuesHidden()+"'>") ;
-               }
-            }
+            SendGridContainer( GrdcatalogoContainer, "Grdcatalogo") ;
          }
          if ( wbEnd == 240 )
          {
             wbEnd = 0;
             nRC_Grdencuesta = (short)(nGXsfl_240_idx-1);
-            if ( GrdencuestaContainer.GetWrapped() == 1 )
-            {
-               context.WriteHtmlText( "</table>") ;
-               context.WriteHtmlText( "</div>") ;
-            }
-            else
-            {
-               GxWebStd.gx_hidden_field( context, "GrdencuestaContainerData", GrdencuestaContainer.ToJavascriptSource());
-               if ( context.isAjaxRequest( ) )
-               {
-                  GxWebStd.gx_hidden_field( context, "GrdencuestaContainerDataV", GrdencuestaContainer.GridValuesHidden());
-               }
-               else
-               {
-                  context.WriteHtmlText( "<input type=\"hidden\" "+"name=\""+"GrdencuestaContainerDataV"+"\" value='"+GrdencuestaContainer.GridValuesHidden()+"'>") ;
-               }
-            }
+            SendGridContainer( GrdencuestaContainer, "Grdencuesta") ;
          }
          if ( wbEnd == 327 )
          {
             wbEnd = 0;
             nRC_Grdencuestaprendas = (short)(nGXsfl_327_idx-1);
-            if ( GrdencuestaprendasContainer.GetWrapped() == 1 )
-            {
-               context.WriteHtmlText( "</table>") ;
-               context.WriteHtmlText( "</div>") ;
-            }
-            else
-            {
-               GxWebStd.gx_hidden_field( context, "GrdencuestaprendasContainerData", GrdencuestaprendasContainer.ToJavascriptSource());
-               if ( context.isAjaxRequest( ) )
-               {
-                  GxWebStd.gx_hidden_field( context, "GrdencuestaprendasContainerDataV", GrdencuestaprendasContainer.GridValuesHidden());
-               }
-               else
-               {
-                  context.WriteHtmlText( "<input type=\"hidden\" "+"name=\""+"GrdencuestaprendasContainerDataV"+"\" value='"+GrdencuestaprendasContainer.GridValuesHidden()+"'>") ;
-               }
-            }
+            SendGridContainer( GrdencuestaprendasContainer, "Grdencuestaprendas") ;
          }
          wb_table2_9_CM2e( wbgen) ;
       }
@@ -993,6 +929,32 @@ namespace GeneXus.Programs {
       {
          context.WriteHtmlText( "</tbody>") ;
          context.WriteHtmlText( "</table>") ;
+      }
+
+      /// <summary>
+      /// Ends a top-level grid whose rows have all been sent: a wrapped grid closes its table, any
+      /// other sends its container data in hidden fields, as sendrow_2408 does for the nested grids.
+      /// </summary>
+      private void SendGridContainer( GXWebGrid gridContainer ,
+                                      string sGridName )
+      {
+         if ( gridContainer.GetWrapped() == 1 )
+         {
+            context.WriteHtmlText( "</table>") ;
+            context.WriteHtmlText( "</div>") ;
+         }
+         else
+         {
+            GxWebStd.gx_hidden_field( context, sGridName+"ContainerData", gridContainer.ToJavascriptSource());
+            if ( context.isAjaxRequest( ) )
+            {
+               GxWebStd.gx_hidden_field( context, sGridName+"ContainerDataV", gridContainer.GridValuesHidden());
+            }
+            else
+            {
+               context.WriteHtmlText( "<input type=\"hidden\" "+"name=\""+sGridName+"ContainerDataV"+"\" value='"+gridContainer.GridValuesHidden()+"'>") ;
+            }
+         }
       }
 
       /// <summary>

@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Web;
-using Mono.Data.Sqlite;
 
 namespace Tests
 {
@@ -214,33 +213,9 @@ namespace Tests
       /// The page's text without tags (entities decoded), for what a user reads.
       public string Text { get { return HttpUtility.HtmlDecode(Regex.Replace(Html, "<[^>]*>", " ")); } }
 
-      public static void Sql(string sql, params object[] values)
-      {
-         using (SqliteConnection c = new SqliteConnection("Data Source=" + DbFile))
-         {
-            c.Open();
-            using (SqliteCommand cmd = c.CreateCommand())
-            {
-               cmd.CommandText = sql;
-               foreach (object v in values) cmd.Parameters.Add(new SqliteParameter { Value = v });
-               cmd.ExecuteNonQuery();
-            }
-         }
-      }
+      public static void Sql(string sql, params object[] values) { TestDb.Run(DbFile, false, sql, values); }
 
-      public static object Scalar(string sql, params object[] values)
-      {
-         using (SqliteConnection c = new SqliteConnection("Data Source=" + DbFile))
-         {
-            c.Open();
-            using (SqliteCommand cmd = c.CreateCommand())
-            {
-               cmd.CommandText = sql;
-               foreach (object v in values) cmd.Parameters.Add(new SqliteParameter { Value = v });
-               return cmd.ExecuteScalar();
-            }
-         }
-      }
+      public static object Scalar(string sql, params object[] values) { return TestDb.Run(DbFile, true, sql, values); }
 
       public static long Count(string sql, params object[] values) { return Convert.ToInt64(Scalar(sql, values)); }
 
@@ -251,17 +226,8 @@ namespace Tests
       {
          if (!schemaDone) Sql(File.ReadAllText(Path.Combine(TestDb.Root, "db", "schema.sql")));
          schemaDone = true;
-         List<string> tables = new List<string>();
-         using (SqliteConnection c = new SqliteConnection("Data Source=" + DbFile))
-         {
-            c.Open();
-            using (SqliteCommand cmd = c.CreateCommand())
-            {
-               cmd.CommandText = "SELECT name FROM sqlite_master WHERE type = 'table'";
-               using (SqliteDataReader r = cmd.ExecuteReader()) while (r.Read()) tables.Add(r.GetString(0));
-            }
-         }
-         foreach (string t in tables) Sql("DELETE FROM " + t);
+         string tables = (string)Scalar("SELECT group_concat(name) FROM sqlite_master WHERE type = 'table'");
+         foreach (string t in tables.Split(',')) Sql("DELETE FROM " + t);
       }
    }
 }

@@ -28,33 +28,25 @@ namespace Tests
          Environment.SetEnvironmentVariable("GX_DATABASE_FILE", File);
       }
 
-      public void Exec(string sql, params object[] values)
+      /// Runs sql on a database file, values bound in order to its ? parameters; a scalar query
+      /// returns its first value.
+      public static object Run(string file, bool scalar, string sql, object[] values)
       {
-         using (SqliteConnection c = new SqliteConnection("Data Source=" + File))
+         using (SqliteConnection c = new SqliteConnection("Data Source=" + file))
          {
             c.Open();
             using (SqliteCommand cmd = c.CreateCommand())
             {
                cmd.CommandText = sql;
                foreach (object v in values) cmd.Parameters.Add(new SqliteParameter { Value = v });
-               cmd.ExecuteNonQuery();
+               return scalar ? cmd.ExecuteScalar() : cmd.ExecuteNonQuery();
             }
          }
       }
 
-      public object Scalar(string sql, params object[] values)
-      {
-         using (SqliteConnection c = new SqliteConnection("Data Source=" + File))
-         {
-            c.Open();
-            using (SqliteCommand cmd = c.CreateCommand())
-            {
-               cmd.CommandText = sql;
-               foreach (object v in values) cmd.Parameters.Add(new SqliteParameter { Value = v });
-               return cmd.ExecuteScalar();
-            }
-         }
-      }
+      public void Exec(string sql, params object[] values) { Run(File, false, sql, values); }
+
+      public object Scalar(string sql, params object[] values) { return Run(File, true, sql, values); }
 
       public long Count(string sql, params object[] values) { return Convert.ToInt64(Scalar(sql, values)); }
 
