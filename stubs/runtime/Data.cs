@@ -11,7 +11,7 @@ using Mono.Data.Sqlite;
 
 namespace GeneXus.Data
 {
-   public enum GxErrorMask { GX_NOMASK = 0, GX_MASKNOTFOUND = 1, GX_MASKLOOPLOCK = 2 }
+   public enum GxErrorMask { GX_NOMASK = 0 }
    public enum GxCacheFrequency { OFF = 0 }
 
    public interface IGxDataStore
@@ -63,7 +63,7 @@ namespace GeneXus.Data
 
 namespace GeneXus.Data.NTier
 {
-   public enum GXType { Int16, Int32, Int64, Number, Decimal, Char, NChar, VarChar, NVarChar, LongVarChar, NText, Date, DateTime, DateTime2, Boolean, Byte }
+   public enum GXType { Int16, Int64, Decimal, NChar, NVarChar, Date, DateTime, Boolean }
 
    public class ParDef
    {
@@ -93,12 +93,9 @@ namespace GeneXus.Data.NTier
    {
       string getString(int col, int len);
       string getVarchar(int col);
-      string getLongVarchar(int col);
       short getShort(int col);
-      int getInt(int col);
       long getLong(int col);
       decimal getDecimal(int col);
-      double getDouble(int col);
       bool getBool(int col);
       DateTime getGXDate(int col);
       DateTime getGXDateTime(int col);
@@ -233,12 +230,9 @@ namespace GeneXus.Data.NTier
          public bool wasNull() { return lastNull; }
          public string getString(int col, int len) { object v = Get(col); return v == null ? "" : Convert.ToString(v); }
          public string getVarchar(int col) { return getString(col, 0); }
-         public string getLongVarchar(int col) { return getString(col, 0); }
          public short getShort(int col) { object v = Get(col); return v == null ? (short)0 : Convert.ToInt16(v); }
-         public int getInt(int col) { object v = Get(col); return v == null ? 0 : Convert.ToInt32(v); }
          public long getLong(int col) { object v = Get(col); return v == null ? 0 : Convert.ToInt64(v); }
          public decimal getDecimal(int col) { object v = Get(col); return v == null ? 0 : Convert.ToDecimal(v); }
-         public double getDouble(int col) { object v = Get(col); return v == null ? 0 : Convert.ToDouble(v); }
          public bool getBool(int col) { object v = Get(col); return v != null && Convert.ToInt64(v) != 0; }
          public DateTime getGXDate(int col) { return getGXDateTime(col).Date; }
          public DateTime getGXDateTime(int col)

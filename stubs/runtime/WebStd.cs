@@ -133,12 +133,7 @@ namespace GeneXus.Utils
       }
 
       /// A multi-line text shown as a block (format 1 HTML, 0 plain text), with a hidden field of its
-      /// name carrying the value.
-      public static void gx_html_textarea(IGxContext context, string name, string value, string link, string linkTarget, int format, int visible, int enabled, int p8, int width, string widthUnit, int height, string heightUnit, string style, string cssClass, string maxLength, int p16, string tags, bool p18)
-      {
-         context.WriteHtmlText(html_textarea_html(name, value, format, visible, width, widthUnit, style, cssClass, tags));
-      }
-
+      /// name carrying the value (a grid row's "html_textarea").
       internal static string html_textarea_html(string name, string value, int format, int visible, int width, string widthUnit, string style, string cssClass, string tags)
       {
          StringBuilder sb = new StringBuilder("<div id=\"").Append(Attr(name)).Append('"');
