@@ -38,10 +38,15 @@ namespace GeneXus.Utils
 
    public partial class msglist
    {
-      List<string> items = new List<string>();
-      public void addItem(string text) { items.Add(text); }
+      class Message { public string Text, Att; public int Type; }
+      List<Message> items = new List<Message>();
+      public void addItem(string text) { addItem(text, 0, ""); }
+
+      /// A message of a type (0 information, 1 error) about the control att.
+      public void addItem(string text, int type, string att) { items.Add(new Message { Text = text, Type = type, Att = att }); }
+
       public int ItemCount { get { return items.Count; } }
-      public string getItemText(int i) { return items[i - 1]; }
+      public string getItemText(int i) { return items[i - 1].Text; }
    }
 
    public interface IGxCollection : IList
