@@ -36,8 +36,21 @@ namespace GeneXus.Application
 
       public void SetTheme(string theme) { }
 
-      /// Messages are not translated: the id is the text.
-      public string GetMessage(string id, string language) { return id; }
+      /// The runtime's own messages that the program asks for by id, in the page's language
+      /// (Spanish); %1 is the field's name. The program's own texts are their own ids.
+      static readonly Dictionary<string, string> RuntimeMessages = new Dictionary<string, string>
+      {
+         { "GXM_faildate", "%1 no es una fecha válida" },
+         { "GXM_baddatetime", "%1 no es una fecha y hora válida" },
+         { "GXM_badnum", "El número no es válido" },
+         { "GXM_noupdate", "No se pudo guardar el registro" },
+      };
+
+      public string GetMessage(string id, string language)
+      {
+         string text;
+         return RuntimeMessages.TryGetValue(id, out text) ? text : id;
+      }
 
       public string GetLanguage() { return language; }
 

@@ -9,8 +9,9 @@
 // - Wrapped grid (GetWrapped() == 1): each part is written into the page at once (the page writes
 //   the <tr> of the row and closes the layout with CloseTag).
 // - Otherwise the rows are kept, each as HTML: <tr gxrow="<row suffix>"> with one <td> per control
-//   (free-style: one <td> holding a table of the row's layout; a nested layout table is closed when
-//   a cell or row follows a cell of it that has content). ToJavascriptSource() answers the grid as
+//   (display:none where its column has Visible 0; free-style: one <td> holding a table of the row's
+//   layout; a nested layout table is closed when a cell or row follows a cell of it that has
+//   content). ToJavascriptSource() answers the grid as
 //   JSON: its object properties (GridName, ...), "Rows" (the row count) and "Html" (the grid as a
 //   <table class="gx-grid" gxgridid="<grid number>"> with a title row when columns have Title,
 //   then the rows). The page writes it in the hidden field <GridName>ContainerData[_<row suffix of
@@ -190,17 +191,23 @@ namespace GeneXus.WebControls
          if (columns.Exists(c => c.Properties.ContainsKey("Title")))
          {
             sb.Append("<tr class=\"gx-grid-title\">");
-            foreach (GXWebColumn c in columns)
+            for (int i = 0; i < columns.Count; i++)
             {
-               string title, visible;
-               c.Properties.TryGetValue("Title", out title);
-               bool hidden = c.Properties.TryGetValue("Visible", out visible) && StringUtil.Trim(visible) == "0";
-               sb.Append(hidden ? "<th style=\"display:none;\">" : "<th>").Append(System.Web.HttpUtility.HtmlEncode(title ?? "")).Append("</th>");
+               string title;
+               columns[i].Properties.TryGetValue("Title", out title);
+               sb.Append(ColumnHidden(i) ? "<th style=\"display:none;\">" : "<th>").Append(System.Web.HttpUtility.HtmlEncode(title ?? "")).Append("</th>");
             }
             sb.Append("</tr>");
          }
          foreach (GXWebRow r in rows) sb.Append(r.Html());
          return sb.Append("</table>").ToString();
+      }
+
+      /// Whether column i (from 0) has Visible 0: its header and its cell in each row are hidden.
+      internal bool ColumnHidden(int i)
+      {
+         string visible;
+         return i < columns.Count && columns[i].Properties.TryGetValue("Visible", out visible) && StringUtil.Trim(visible) == "0";
       }
 
       /// The rows' control values: [{name: value, ...}, ...].
@@ -229,6 +236,7 @@ namespace GeneXus.WebControls
       bool closed;
 
       class Subfile { public string Container; public GXWebGrid Grid; }
+      class Cell { public string Html; }
       class RowStart { }
 
       public GXWebRow() { }
@@ -348,7 +356,7 @@ namespace GeneXus.WebControls
       /// A control: in its own cell in a kept row of a grid that is not free-style.
       void Control(string html)
       {
-         if (!Wrapped && !grid.Freestyle) { parts.Add("<td>" + html + "</td>"); return; }
+         if (!Wrapped && !grid.Freestyle) { parts.Add(new Cell { Html = html }); return; }
          if (!Wrapped) Content();
          Write(html);
       }
@@ -392,9 +400,12 @@ namespace GeneXus.WebControls
       internal string Html()
       {
          StringBuilder sb = new StringBuilder();
+         int column = 0;
          foreach (object part in parts)
          {
             if (part is RowStart) { sb.Append("<tr gxrow=\"").Append(GxWebStd.Attr(Suffix)).Append("\">"); continue; }
+            Cell c = part as Cell;
+            if (c != null) { sb.Append(grid.ColumnHidden(column++) ? "<td style=\"display:none;\">" : "<td>").Append(c.Html).Append("</td>"); continue; }
             Subfile s = part as Subfile;
             if (s == null) { sb.Append((string)part); continue; }
             sb.Append("<div id=\"").Append(GxWebStd.Attr(s.Container)).Append("Div_").Append(Suffix).Append("\">");
