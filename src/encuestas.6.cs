@@ -300,6 +300,7 @@ namespace GeneXus.Programs
 				// These hidden values are read without any checks, so an empty post leaves them
 				// empty.
 				AV41EncuestaNotas = cgiGet( "vENCUESTANOTAS");
+				AV86ExisteProveedor = cgiGet( "vEXISTEPROVEEDOR");
 				A611FormularioId = cgiGet( "FORMULARIOID");
 				// W0006 holds the name of the header component that was loaded on the previous
 				// render.

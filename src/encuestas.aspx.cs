@@ -26,6 +26,9 @@ namespace GeneXus.Programs
 			GxWebStd.gx_hidden_field( context, "nRC_Grdencuesta", StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_Grdencuesta), 4, 0, context.GetLanguageProperty( "decimal_point"), "")));
 			GxWebStd.gx_hidden_field( context, "nRC_Grdencuestaprendas", StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_Grdencuestaprendas), 4, 0, context.GetLanguageProperty( "decimal_point"), "")));
 			GxWebStd.gx_hidden_field( context, "vENCUESTANOTAS", AV41EncuestaNotas);
+			// Whether the site had no supplier when the survey was opened (S142): the Refresh
+			// (E11CM2) of each later event reads it to keep the supplier combo open.
+			GxWebStd.gx_hidden_field( context, "vEXISTEPROVEEDOR", StringUtil.RTrim( AV86ExisteProveedor));
 			GxWebStd.gx_hidden_field( context, "FORMULARIOID", StringUtil.RTrim( A611FormularioId));
 			GxWebStd.gx_hidden_field( context, "COMPLEJODESCRIPCION", StringUtil.RTrim( A279ComplejoDescripcion));
 			GxWebStd.gx_hidden_field( context, "EAPRESPUESTA", StringUtil.RTrim( A1933EAPRespuesta));

@@ -1,24 +1,36 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Web;
+using System.Web.Script.Serialization;
+using HtmlAgilityPack;
 
 namespace Tests
 {
-   /// A browser for the page at http://127.0.0.1:8080/encuestas.aspx (the host scripts/start starts):
-   /// GET and POST, with the page's form fields as a browser posts them.
+   /// A browser for the page at http://127.0.0.1:8080/encuestas.aspx (the host scripts/start starts),
+   /// as the client stand-in (stubs/client/gxgral.js) is: a GET draws the page and its grids; an
+   /// event posts the form's fields to the page's Ajax event call and applies the JSON answer to
+   /// the page (captions, combo lists, hidden fields and grids, values, messages, a redirect).
    public class PageClient
    {
       public const string Base = "http://127.0.0.1:8080/";
       public static readonly string DbFile = Path.Combine(TestDb.Root, "app", "App_Data", "encuestas.db");
       public CookieContainer Cookies = new CookieContainer();
+      public HtmlDocument Doc = new HtmlDocument();
       public string Html = "", Action = "", Location, ContentType, SetCookie;
       public int Status;
       public Dictionary<string, string> Fields = new Dictionary<string, string>();
+
+      static PageClient()
+      {
+         HtmlNode.ElementsFlags.Remove("form");
+         HtmlNode.ElementsFlags.Remove("option");
+      }
 
       /// The query `?<alias encrypted>,<key>` as Crypto.Decrypt64 reads it: AES-128-CBC, zero IV, PKCS7, base64.
       public static string Query(string alias)
@@ -34,10 +46,32 @@ namespace Tests
          }
       }
 
-      public string Get(string query) { return Send(Base + "encuestas.aspx" + query, null); }
+      /// Opens the page (or a call's answer, kept as it came): its grids drawn, each variable's last
+      /// value in GXState in its control.
+      public string Get(string query)
+      {
+         Html = Send(Base + "encuestas.aspx" + query, null);
+         if (!Regex.IsMatch(Html, "<form\\b", RegexOptions.IgnoreCase)) return Html;
+         Doc = new HtmlDocument();
+         Doc.LoadHtml(Html);
+         Action = HttpUtility.HtmlDecode(Doc.DocumentNode.SelectSingleNode("//form").GetAttributeValue("action", ""));
+         Fields = new Dictionary<string, string>();
+         Dictionary<string, object> hiddens = new Dictionary<string, object>();
+         foreach (HtmlNode h in Doc.DocumentNode.SelectNodes("//input[@type='hidden'][@name]"))
+            hiddens[h.GetAttributeValue("name", "")] = Attr(h, "value");
+         DrawGrids(hiddens);
+         Fields = ParseForm(Doc.DocumentNode);
+         HtmlNode state = ById("GXState");
+         if (state != null) ApplyValues((Dictionary<string, object>)Json.DeserializeObject(Attr(state, "value")));
+         Html = Doc.DocumentNode.OuterHtml;
+         return Html;
+      }
 
-      /// Posts the form back to its action, as a button, image or combo of the page does.
-      public string Post(string eventName, string gridId = "", string rowId = "", string action = null)
+      static readonly JavaScriptSerializer Json = new JavaScriptSerializer { MaxJsonLength = int.MaxValue };
+
+      /// Runs an event as the client does: the form's fields with _EventName, _EventGridId and
+      /// _EventRowId to encuestas.aspx?gxajaxEvt,<the page's parameters>, then its answer applied.
+      public string Post(string eventName, string gridId = "", string rowId = "")
       {
          Fields["_EventName"] = eventName;
          Fields["_EventGridId"] = gridId;
@@ -45,26 +79,83 @@ namespace Tests
          StringBuilder body = new StringBuilder();
          foreach (KeyValuePair<string, string> f in Fields)
             body.Append(body.Length > 0 ? "&" : "").Append(HttpUtility.UrlEncode(f.Key)).Append('=').Append(HttpUtility.UrlEncode(f.Value));
-         return Send(new Uri(new Uri(Base + "encuestas.aspx"), action ?? Action).ToString(), body.ToString());
+         string answer = Send(new Uri(new Uri(Base + "encuestas.aspx"), Action.Replace("?", "?gxajaxEvt,")).ToString(), body.ToString());
+         if (Status != 200 || !answer.TrimStart().StartsWith("{")) throw new InvalidOperationException("The event " + eventName + " answered " + Status + ": " + answer);
+         Dictionary<string, object> a = (Dictionary<string, object>)Json.DeserializeObject(answer);
+         foreach (KeyValuePair<string, object> c in (Dictionary<string, object>)a["gxProps"])
+         {
+            HtmlNode el = ById(c.Key);
+            if (el != null)
+               foreach (KeyValuePair<string, object> p in (Dictionary<string, object>)c.Value) SetProp(el, p.Key, (string)p.Value);
+         }
+         Dictionary<string, object> hiddens = (Dictionary<string, object>)a["gxHiddens"];
+         foreach (KeyValuePair<string, object> h in hiddens) Fields[h.Key] = (string)h.Value;
+         DrawGrids(hiddens);
+         ApplyValues((Dictionary<string, object>)a["gxValues"]);
+         HtmlNode viewer = ById("gxErrorViewer");
+         if (viewer != null)
+            viewer.InnerHtml = string.Concat(((object[])a["gxMessages"]).Select(m => "<span>" + HttpUtility.HtmlEncode(((Dictionary<string, object>)m)["text"]) + "</span><br/>"));
+         foreach (Dictionary<string, object> c in (object[])a["gxCommands"])
+            if (c.ContainsKey("redirect")) Location = (string)c["redirect"];
+         Html = Doc.DocumentNode.OuterHtml;
+         return Html;
       }
 
-      /// Clicks the control of id `id` (a button, image or label): posts the event it fires
-      /// (data-gx-evt, or the _EventName its onclick sets), confirmations accepted; a grid row's
-      /// control also posts its grid and row.
+      /// The properties that change what the page shows or lets a user change: a caption, whether a
+      /// control is enabled, a combo box's items.
+      void SetProp(HtmlNode el, string property, string value)
+      {
+         if (property == "Caption" && el.Name != "input") el.InnerHtml = value;
+         if (property == "Enabled" && value.Trim() == "0") el.SetAttributeValue("disabled", "disabled");
+         if (property == "Enabled" && value.Trim() != "0") el.Attributes.Remove("disabled");
+         if (property != "Values") return;
+         Dictionary<string, object> list = (Dictionary<string, object>)Json.DeserializeObject(value);
+         el.InnerHtml = string.Concat(((object[])list["v"]).Select(o => (object[])o).Select(o => "<option value=\"" + HttpUtility.HtmlAttributeEncode((string)o[0]) + "\">" + HttpUtility.HtmlEncode((string)o[1]) + "</option>"));
+         if (Fields.ContainsKey(el.Id)) Fields[el.Id] = (string)list["s"];
+      }
+
+      /// Puts each grid of the hidden fields <Grid>ContainerData[_<suffix>] (the Html of its JSON)
+      /// into its element <Grid>ContainerDiv[_<suffix>], outer grids first; the fields of the rows it
+      /// replaces go, those of its rows come.
+      void DrawGrids(Dictionary<string, object> hiddens)
+      {
+         List<string> pending = hiddens.Keys.Where(k => Regex.IsMatch(k, "ContainerData(_\\d+)?$")).OrderBy(k => k.Length - k.IndexOf("ContainerData")).ToList();
+         for (bool drawn = true; drawn && pending.Count > 0; )
+         {
+            drawn = false;
+            foreach (string name in pending.ToList())
+            {
+               HtmlNode div = ById(name.Replace("ContainerData", "ContainerDiv"));
+               if (div == null) continue;
+               foreach (string old in ParseForm(div).Keys) Fields.Remove(old);
+               div.InnerHtml = (string)((Dictionary<string, object>)Json.DeserializeObject((string)hiddens[name]))["Html"] ?? "";
+               foreach (KeyValuePair<string, string> f in ParseForm(div)) Fields[f.Key] = f.Value;
+               pending.Remove(name);
+               drawn = true;
+            }
+         }
+      }
+
+      /// Each variable's value (AV<n><Name>) into its posted control v<NAME>.
+      void ApplyValues(Dictionary<string, object> values)
+      {
+         foreach (KeyValuePair<string, object> v in values)
+         {
+            Match m = Regex.Match(v.Key, "^AV\\d+(\\w+)$");
+            string name = "v" + m.Groups[1].Value.ToUpperInvariant();
+            if (m.Success && Fields.ContainsKey(name)) Fields[name] = Convert.ToString(v.Value);
+         }
+      }
+
+      /// Clicks the control of id `id` (a button, image or label): runs the event it fires
+      /// (data-gx-evt), confirmations accepted, with the grid (gxgridid) and row (gxrow) around it.
       public string Click(string id)
       {
-         Match m = Regex.Match(Html, "<\\w+\\b[^>]*\\bid=\"" + Regex.Escape(id) + "\"[^>]*>");
-         if (!m.Success) throw new InvalidOperationException("The page has no control " + id);
-         Dictionary<string, string> a = Attrs(m.Value);
-         string evt = a["data-gx-evt"];
-         string before = Html.Substring(0, m.Index), grid = "", row = "";
-         if (Regex.IsMatch(id, "_\\d{4}$"))
-         {
-            MatchCollection g = Regex.Matches(before, "gxgridid=\"([^\"]*)\""), r = Regex.Matches(before, "gxrow=\"([^\"]*)\"");
-            if (g.Count > 0) grid = g[g.Count - 1].Groups[1].Value;
-            if (r.Count > 0) row = r[r.Count - 1].Groups[1].Value;
-         }
-         return Post(evt, grid, row);
+         HtmlNode el = ById(id);
+         if (el == null) throw new InvalidOperationException("The page has no control " + id);
+         HtmlNode grid = el.AncestorsAndSelf().FirstOrDefault(n => n.Attributes["gxgridid"] != null);
+         HtmlNode row = el.AncestorsAndSelf().FirstOrDefault(n => n.Attributes["gxrow"] != null);
+         return Post(Attr(el, "data-gx-evt"), grid == null ? "" : Attr(grid, "gxgridid"), row == null ? "" : Attr(row, "gxrow"));
       }
 
       string Send(string url, string body)
@@ -90,99 +181,42 @@ namespace Tests
             Location = resp.Headers["Location"];
             ContentType = resp.ContentType;
             SetCookie = resp.Headers["Set-Cookie"];
-            Html = ShowGrids(r.ReadToEnd());
+            return r.ReadToEnd();
          }
-         Match form = Regex.Match(Html, "<form\\b[^>]*\\baction=\"([^\"]*)\"", RegexOptions.IgnoreCase);
-         if (form.Success)
-         {
-            Action = HttpUtility.HtmlDecode(form.Groups[1].Value);
-            Fields = ParseForm(Html);
-         }
-         return Html;
       }
 
-      /// What the client script does with the page's grids: the Html of each hidden field
-      /// <Grid>ContainerData[_<suffix>] goes into the empty element <Grid>ContainerDiv[_<suffix>].
-      static string ShowGrids(string html)
-      {
-         for (bool again = true; again; )
-         {
-            again = false;
-            foreach (Match m in Regex.Matches(html, "<input\\b[^>]*\\bname=\"(\\w+)ContainerData(_\\d+)?\"[^>]*>"))
-            {
-               Match grid = Regex.Match(Attrs(m.Value)["value"], "\"Html\":\"((?:\\\\.|[^\"\\\\])*)\"");
-               Match div = Regex.Match(html, "<div\\b[^>]*\\bid=\"" + m.Groups[1].Value + "ContainerDiv" + m.Groups[2].Value + "\"[^>]*>(?=</div>)");
-               if (!grid.Success || !div.Success) continue;
-               html = html.Insert(div.Index + div.Length, Regex.Unescape(grid.Groups[1].Value));
-               again = true;
-               break;
-            }
-         }
-         return html;
-      }
+      HtmlNode ById(string id) { return Doc.DocumentNode.SelectSingleNode("//*[@id='" + id + "']"); }
 
-      static Dictionary<string, string> Attrs(string tag)
-      {
-         Dictionary<string, string> a = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-         foreach (Match m in Regex.Matches(tag, "([\\w:-]+)(?:\\s*=\\s*(?:\"([^\"]*)\"|'([^']*)'|([^\\s>]+)))?"))
-            a[m.Groups[1].Value] = HttpUtility.HtmlDecode(m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Success ? m.Groups[3].Value : m.Groups[4].Value);
-         return a;
-      }
+      static string Attr(HtmlNode n, string name) { return HttpUtility.HtmlDecode(n.GetAttributeValue(name, "")); }
 
-      /// The fields a browser posts: inputs (checked ones only for radios and check boxes), each
-      /// select's selected option (else its first), textareas; disabled fields and buttons are left out.
-      public static Dictionary<string, string> ParseForm(string html)
+      /// The fields a browser posts from a part of the page: inputs (checked ones only for radios and
+      /// check boxes), each select's selected option (else its first), textareas; disabled fields and
+      /// buttons are left out.
+      static Dictionary<string, string> ParseForm(HtmlNode root)
       {
          Dictionary<string, string> f = new Dictionary<string, string>();
-         foreach (Match m in Regex.Matches(html, "<input\\b([^>]*)>", RegexOptions.IgnoreCase))
+         foreach (HtmlNode n in root.SelectNodes(".//input[@name]|.//select[@name]|.//textarea[@name]") ?? Enumerable.Empty<HtmlNode>())
          {
-            Dictionary<string, string> a = Attrs(m.Groups[1].Value);
-            string type = a.ContainsKey("type") ? a["type"].ToLowerInvariant() : "text";
-            if (!a.ContainsKey("name") || a.ContainsKey("disabled") || type == "button" || type == "submit" || type == "image" || type == "reset") continue;
-            if ((type == "radio" || type == "checkbox") && !a.ContainsKey("checked")) continue;
-            f[a["name"]] = a.ContainsKey("value") ? a["value"] : (type == "checkbox" || type == "radio" ? "on" : "");
+            string type = Attr(n, "type").ToLowerInvariant();
+            if (n.Attributes["disabled"] != null || type == "button" || type == "submit" || type == "image" || type == "reset") continue;
+            if ((type == "radio" || type == "checkbox") && n.Attributes["checked"] == null) continue;
+            string value = n.Name == "textarea" ? HttpUtility.HtmlDecode(n.InnerHtml) : Attr(n, "value");
+            if (n.Name == "select")
+            {
+               HtmlNode o = n.SelectSingleNode(".//option[@selected]") ?? n.SelectSingleNode(".//option");
+               if (o == null) continue;
+               value = Attr(o, "value");
+            }
+            f[Attr(n, "name")] = value;
          }
-         foreach (Match m in Regex.Matches(html, "<select\\b([^>]*)>(.*?)</select>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
-         {
-            Dictionary<string, string> a = Attrs(m.Groups[1].Value);
-            if (!a.ContainsKey("name") || a.ContainsKey("disabled")) continue;
-            List<KeyValuePair<string, string>> opts = Options(m.Groups[2].Value, true);
-            string sel = opts.Count > 0 ? opts[0].Value : null;
-            foreach (KeyValuePair<string, string> o in opts) if (o.Key == "selected") sel = o.Value;
-            if (sel != null) f[a["name"]] = sel;
-         }
-         foreach (Match m in Regex.Matches(html, "<textarea\\b([^>]*)>(.*?)</textarea>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
-         {
-            Dictionary<string, string> a = Attrs(m.Groups[1].Value);
-            if (a.ContainsKey("name") && !a.ContainsKey("disabled")) f[a["name"]] = HttpUtility.HtmlDecode(m.Groups[2].Value);
-         }
-         // As the client script does: each variable's last value in GXState (AV<n><Name>) goes into its control v<NAME>.
-         Match state = Regex.Match(html, "<input\\b[^>]*\\bname=\"GXState\"[^>]*>");
-         if (state.Success)
-            foreach (Match v in Regex.Matches(Attrs(state.Value)["value"], "\"AV\\d+(\\w+)\":\"((?:\\\\.|[^\"\\\\])*)\""))
-               if (f.ContainsKey("v" + v.Groups[1].Value.ToUpperInvariant())) f["v" + v.Groups[1].Value.ToUpperInvariant()] = Regex.Unescape(v.Groups[2].Value);
          return f;
       }
 
-      /// The options of an HTML fragment: (value, text), or ("selected"/"", value) when marks is set.
-      static List<KeyValuePair<string, string>> Options(string inner, bool marks)
-      {
-         List<KeyValuePair<string, string>> l = new List<KeyValuePair<string, string>>();
-         foreach (Match o in Regex.Matches(inner, "<option\\b([^>]*)>(.*?)</option>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
-         {
-            Dictionary<string, string> a = Attrs(o.Groups[1].Value);
-            string text = HttpUtility.HtmlDecode(o.Groups[2].Value).Trim();
-            string value = a.ContainsKey("value") ? a["value"] : text;
-            l.Add(marks ? new KeyValuePair<string, string>(a.ContainsKey("selected") ? "selected" : "", value) : new KeyValuePair<string, string>(value.Trim(), text));
-         }
-         return l;
-      }
-
-      /// The options (trimmed value, text) of the select named `name` in the last page.
+      /// The options (trimmed value, text) of the select `name` in the page.
       public List<KeyValuePair<string, string>> Select(string name)
       {
-         Match m = Regex.Match(Html, "<select\\b[^>]*\\bname=\"" + Regex.Escape(name) + "\"[^>]*>(.*?)</select>", RegexOptions.IgnoreCase | RegexOptions.Singleline);
-         return m.Success ? Options(m.Groups[1].Value, false) : new List<KeyValuePair<string, string>>();
+         HtmlNodeCollection options = Doc.DocumentNode.SelectNodes("//select[@id='" + name + "']/option");
+         return options == null ? new List<KeyValuePair<string, string>>() : options.Select(o => new KeyValuePair<string, string>(Attr(o, "value").Trim(), HttpUtility.HtmlDecode(o.InnerText).Trim())).ToList();
       }
 
       /// The posted value of a field (trimmed), or null when the page has no such field.
@@ -191,23 +225,16 @@ namespace Tests
       /// The values the radio group `name` offers.
       public List<string> Radios(string name)
       {
-         List<string> l = new List<string>();
-         foreach (Match m in Regex.Matches(Html, "<input\\b([^>]*)>", RegexOptions.IgnoreCase))
-         {
-            Dictionary<string, string> a = Attrs(m.Groups[1].Value);
-            if (a.ContainsKey("type") && a["type"].ToLowerInvariant() == "radio" && a.ContainsKey("name") && a["name"] == name) l.Add(a.ContainsKey("value") ? a["value"].Trim() : "");
-         }
-         return l;
+         HtmlNodeCollection radios = Doc.DocumentNode.SelectNodes("//input[@type='radio'][@name='" + name + "']");
+         return radios == null ? new List<string>() : radios.Select(r => Attr(r, "value").Trim()).ToList();
       }
 
       /// What the page shows for the control `name`: an input's value, else the text of the element
       /// with that id (or span_<name>); null when there is none.
       public string Shown(string name)
       {
-         string v = Val(name);
-         if (v != null) return v;
-         Match m = Regex.Match(Html, "<(\\w+)\\b[^>]*\\bid=\"(?:span_)?" + Regex.Escape(name) + "\"[^>]*>(.*?)</\\1>", RegexOptions.Singleline);
-         return m.Success ? HttpUtility.HtmlDecode(Regex.Replace(m.Groups[2].Value, "<[^>]*>", "")).Trim() : null;
+         HtmlNode el = ById(name) ?? ById("span_" + name);
+         return Val(name) ?? (el == null ? null : HttpUtility.HtmlDecode(el.InnerText).Trim());
       }
 
       /// The page's text without tags (entities decoded), for what a user reads.

@@ -61,7 +61,7 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
          page.Fields["vSELECCIONMESSERVICIO"] = "3";
          page.Fields["vSELECCIONANIOSERVICIO"] = "2024";
          page.Fields["vCONSULTAESTATUS"] = estatus;
-         page.Post("");
+         page.Click("BTNACTUALIZAR");
       }
 
       // Issue 6: the page with the user's data, and the access log.
@@ -117,6 +117,11 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
          Assert.Equal("12", page.Shown("vGRDCATENCUESTAADMID_0002"));
          Assert.StartsWith("Uniformes de personal (01/03/", page.Shown("vFORMULARIODESCRIPCION_0002"));
          Assert.Null(page.Shown("vGRDCATENCUESTAADMID_0003"));
+         // The hidden columns (form, supplier) hide their cells too: each shown cell under its header.
+         Func<string, string[]> shown = xpath => page.Doc.DocumentNode.SelectNodes(xpath).Where(n => !n.GetAttributeValue("style", "").Contains("display:none")).Select(n => System.Web.HttpUtility.HtmlDecode(n.InnerText).Trim()).ToArray();
+         Assert.Equal(new[] { "Año", "Mes", "Id", "Encuesta", "Inicio", "Finalizada", "" }, shown("//table[@id='GrdcatalogoTable']//th"));
+         Assert.Equal(7, shown("//table[@id='GrdcatalogoTable']//tr[@gxrow='0001']/td").Length);
+         Assert.Equal("vFORMULARIODESCRIPCION_0001", page.Doc.DocumentNode.SelectNodes("//table[@id='GrdcatalogoTable']//tr[@gxrow='0001']/td[not(contains(@style,'display:none'))]")[3].SelectSingleNode("input").Id);
       }
 
       [Fact]
@@ -166,18 +171,6 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
       // Issue 5: the user's actions.
 
       [Fact]
-      public void SaveStoresTheAnswers()
-      {
-         OpenFromCatalogue("0001");
-         page.Fields["vRESPUESTAID_00020001"] = "NO";
-         page.Fields["vRESPUESTAID_00010002"] = "SI";
-         page.Click("BUTTON1");
-         Assert.Contains("Se han registrado los cambios", page.Html);
-         Assert.Equal("SI NO SI", string.Join(" ", Enumerable.Range(0, 3).Select(i => PageClient.Scalar("SELECT EAPRespuestaId FROM EncuestaAreaPregunta WHERE EncuestaId = 4 ORDER BY EAreaId, EAPreguntaId LIMIT 1 OFFSET " + i))));
-         Assert.Equal(0, PageClient.Count("SELECT COUNT(*) FROM Encuesta WHERE EncuestaId > 4"));
-      }
-
-      [Fact]
       public void SaveAndFinishAlertsWhileAQuestionIsUnansweredThenFinishes()
       {
          OpenFromCatalogue("0001");
@@ -220,6 +213,42 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
          Assert.Contains("aencuestasxls.aspx?1020044,3,2024,F1,SI", page.Location ?? page.Html);
       }
 
+      // Issue 11: events run through the Ajax event call; the browser keeps what they leave alone.
+
+      [Fact]
+      public void SupplierAlertKeepsTheTitleAndTheSupplierListThenSavesTheChosenSupplier()
+      {
+         OpenFromCatalogue("0001");
+         page.Fields["vPROVEEDORID"] = "   0";
+         page.Click("BUTTON1");
+         Assert.Contains("Selecciona un proveedor por favor...", page.Html);
+         Assert.Equal("Servicio de limpieza", page.Shown("TXTTITULOENCUESTA"));
+         Assert.Equal(new[] { "6", "5", "0" }, page.Select("vPROVEEDORID").Select(o => o.Key));
+         Assert.Null(page.Doc.GetElementbyId("vPROVEEDORID").Attributes["disabled"]);
+         Assert.Equal(5, PageClient.Count("SELECT ProveedorId FROM Encuesta WHERE EncuestaId = 4"));
+         page.Fields["vPROVEEDORID"] = "   6";
+         page.Fields["vRESPUESTAID_00020001"] = "NO";
+         page.Fields["vRESPUESTAID_00010002"] = "SI";
+         page.Click("BUTTON1");
+         Assert.Contains("Se han registrado los cambios", page.Html);
+         Assert.Equal(6, PageClient.Count("SELECT ProveedorId FROM Encuesta WHERE EncuestaId = 4"));
+         Assert.Equal("SI NO SI", string.Join(" ", Enumerable.Range(0, 3).Select(i => PageClient.Scalar("SELECT EAPRespuestaId FROM EncuestaAreaPregunta WHERE EncuestaId = 4 ORDER BY EAreaId, EAPreguntaId LIMIT 1 OFFSET " + i))));
+         Assert.Equal(0, PageClient.Count("SELECT COUNT(*) FROM Encuesta WHERE EncuestaId > 4"));
+         Assert.Equal("Servicio de limpieza", page.Shown("TXTTITULOENCUESTA"));
+         Assert.Equal(3, page.Select("vPROVEEDORID").Count);
+      }
+
+      // Issue 13: the runtime's own messages have a text.
+
+      [Fact]
+      public void BadDateShowsAMessageNamingTheField()
+      {
+         OpenFromCatalogue("0001");
+         page.Fields["vENCUESTADATE"] = "45/13/26";
+         page.Click("BUTTON1");
+         Assert.Equal("Encuesta Date no es una fecha válida", page.Shown("gxErrorViewer"));
+      }
+
       // Issue 7: the calls the page's client makes without reloading the page.
 
       [Fact]
@@ -257,18 +286,6 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
          Assert.DoesNotContain("_0001", row);
          Assert.DoesNotContain("_0003", row);
          Assert.DoesNotContain("<form", row);
-      }
-
-      [Fact]
-      public void AjaxEventAnswersJson()
-      {
-         page.Get(PageClient.Query(Gerente));
-         string query = page.Action.Substring(page.Action.IndexOf('?') + 1);
-         page.Post("EVMODIFICAR.CLICK.0001", "130", "0001", "encuestas.aspx?gxajaxEvt," + query);
-         Assert.StartsWith("{", page.Html.Trim());
-         Assert.Contains("\"AV38FormularioId\":\"F1\"", page.Html);
-         Assert.Contains("\"AV52EncuestaId\":\"4\"", page.Html);
-         Assert.DoesNotContain("<form", page.Html);
       }
 
       [Fact]

@@ -51,10 +51,14 @@ namespace GeneXus.WebControls
 
       public string CurrentValue { get; set; }
 
+      /// Whether this request set the items (the control is new in each request): an Ajax answer
+      /// sends only such a list, and the browser keeps the others.
+      internal bool ItemsSet { get; private set; }
+
       public GXListControl() { CurrentValue = ""; }
 
-      public void addItem(string value, string text, int pos) { items.Add(new KeyValuePair<string, string>(value, text)); }
-      public void removeAllItems() { items.Clear(); }
+      public void addItem(string value, string text, int pos) { items.Add(new KeyValuePair<string, string>(value, text)); ItemsSet = true; }
+      public void removeAllItems() { items.Clear(); ItemsSet = true; }
       public int ItemCount { get { return items.Count; } }
       public string getItemValue(int i) { return items[i - 1].Key; }
       public string getItemText(int i) { return items[i - 1].Value; }

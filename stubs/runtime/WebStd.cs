@@ -15,7 +15,8 @@
 //   row's suffix, e.g. 0001, as its controls' names end); "" when there is none. (The page writes
 //   the same attributes on the grids and rows it writes itself.)
 // - Posting: set the three hidden fields (written by the page's form: _EventName, _EventGridId,
-//   _EventRowId) and submit the form MAINFORM.
+//   _EventRowId) and post the form MAINFORM's fields to the page's Ajax event call
+//   (<page>.aspx?gxajaxEvt,<the page's parameters>), whose JSON answer the client applies.
 // A control that is not enabled is written read-only but still posts its value (an edit as a
 // readonly input, a combo box, check box or radio as a disabled control plus a hidden field of the
 // same name, a display-only text or image with a hidden field of its name).
@@ -173,9 +174,16 @@ namespace GeneXus.Utils
 
       /// A combo box of the control's items, the item of value selected (values compared without
       /// leading and trailing blanks, as numbers are written padded); it fires eventName on change
-      /// when given.
+      /// when given. An Ajax answer gets the items and the value as the control's property
+      /// "Values" ({"s": value, "v": [[value, text], ...]}) when this request set the items.
       public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string name, string value, int p4, string jsonclick, int eventType, string eventName, string dataType, string tooltip, int visible, int enabled, int p12, int p13, int width, string widthUnit, int height, string heightUnit, string style, string cssClass, string tags, string p21, bool p22)
       {
+         if (context.isAjaxRequest())
+         {
+            combo.CurrentValue = value;
+            if (combo.ItemsSet) context.httpAjaxContext.ajax_rsp_assign_prop("", false, name, "Values", combo.ToJavascriptSource());
+            return;
+         }
          context.WriteHtmlText(combobox_html(combo, name, value, jsonclick, eventName, tooltip, visible, enabled, width, widthUnit, style, cssClass, tags));
       }
 
