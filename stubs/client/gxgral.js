@@ -54,7 +54,7 @@ var gx = {
         var el = document.getElementById(id);
         if (el) Object.keys(a.gxProps[id]).forEach(function (p) { gx.ajax.setProp(el, p, a.gxProps[id][p]); });
       });
-      var form = document.forms.MAINFORM, grids = [];
+      var form = document.forms.MAINFORM, updated = [];
       Object.keys(a.gxHiddens).forEach(function (name) {
         var fields = form.querySelectorAll("input[type=hidden][name='" + name + "']");
         if (!fields.length) {
@@ -63,9 +63,9 @@ var gx = {
           form.appendChild(fields[0]);
         }
         fields.forEach(function (f) { f.value = a.gxHiddens[name]; });
-        if (/ContainerData(_\d+)?$/.test(name)) grids.push(fields[0]);
+        updated.push(fields[0]);
       });
-      gx.drawGrids(grids);
+      gx.drawGrids(updated);
       gx.applyState(a.gxValues);
       gx.usercontrols.render.forEach(function (u) { u.draw(); });
       Object.keys(a.gxComponents).forEach(function (id) {
@@ -99,9 +99,10 @@ var gx = {
           break;
         case "Visible": el.style.display = v.trim() === "0" ? "none" : ""; break;
         case "Enabled":
+          var off = v.trim() === "0";
           (el.tagName === "SPAN" ? el.querySelectorAll("input") : [el]).forEach(function (c) {
-            if (c.tagName === "INPUT" && c.type !== "radio" && c.type !== "checkbox" && c.type !== "button") { c.readOnly = v.trim() === "0"; return; }
-            c.disabled = v.trim() === "0";
+            if (c.tagName === "INPUT" && c.type !== "radio" && c.type !== "checkbox" && c.type !== "button") { c.readOnly = off; return; }
+            c.disabled = off;
             /* A control drawn disabled posts through a hidden field of its name: it takes the name back. */
             var name = el.tagName === "SPAN" ? el.id : c.id;
             if (!c.disabled && !c.name) { c.name = name; document.querySelectorAll("input[type=hidden][name='" + name + "']:not([id])").forEach(function (h) { h.remove(); }); }
@@ -131,7 +132,7 @@ var gx = {
     }
   },
   /* Puts each grid's rows (the Html of its ContainerData JSON field) into its ContainerDiv, outer
-     grids (shorter row suffix) first: the given fields, or all of them. */
+     grids (shorter row suffix) first: the grids among the given hidden fields, or all of them. */
   drawGrids: function (fields) {
     var suffix = function (f) { return /ContainerData(_\d+)?$/.exec(f.name)[0].length; };
     var pending = Array.prototype.slice.call(fields || document.querySelectorAll("input[type=hidden][name*=ContainerData]"))

@@ -11,8 +11,8 @@
 // - Otherwise the rows are kept, each as HTML: <tr gxrow="<row suffix>"> with one <td> per control
 //   (display:none where its column has Visible 0; free-style: one <td> holding a table of the row's
 //   layout; a nested layout table is closed when a cell or row follows a cell of it that has
-//   content). ToJavascriptSource() answers the grid as
-//   JSON: its object properties (GridName, ...), "Rows" (the row count) and "Html" (the grid as a
+//   content). ToJavascriptSource() answers the grid as JSON: its object properties (GridName,
+//   ...), "Rows" (the row count) and "Html" (the grid as a
 //   <table class="gx-grid" gxgridid="<grid number>"> with a title row when columns have Title,
 //   then the rows). The page writes it in the hidden field <GridName>ContainerData[_<row suffix of
 //   the outer grid>]: the client puts Html into the element of id <GridName>ContainerDiv[_<suffix>]
