@@ -7,7 +7,7 @@ CREATE TABLE IF NOT EXISTS Usuario (
   PaisUsuario CHAR(3) COLLATE RTRIM,
   UsuarioZonaId CHAR(2) COLLATE RTRIM,
   UsuarioRegionId INTEGER,
-  UsuarioRegionFijo CHAR(1) COLLATE RTRIM
+  UsuarioRegionFijo CHAR(2) COLLATE RTRIM
 );
 CREATE TABLE IF NOT EXISTS UsuarioAcceso (
   UsuarioId INTEGER NOT NULL,

@@ -104,7 +104,8 @@ namespace GeneXus.Programs {
 								ref string aP8_RolId ,
 								ref IGxCollection aP9_MenuDataCollection ,
 								ref string aP10_Usuario ,
-								ref string aP11_Llave )
+								ref string aP11_Llave ,
+								string aP12_UsuarioPaginaVista )
 		   {
 				execute(ref aP0_EsGerenteZona, ref aP1_EsGerenteRegional, ref aP2_UsuarioId, ref aP3_UsuarioAlias, ref aP4_PaisId, ref aP5_PaisZonaId, ref aP6_RegionId, ref aP7_Gerente, ref aP8_RolId, ref aP9_MenuDataCollection, ref aP10_Usuario, ref aP11_Llave, ref aP12_UsuarioPaginaVista);
 				return AV34UsuarioPaginaVista ;
@@ -250,8 +251,9 @@ namespace GeneXus.Programs {
 				{
 					/* Using cursor P001I5 */
 					pr_default.execute(3, new Object[] {AV30UsuarioId});
-					// Rows come newest date first. The loop stops at the first row dated today and
-					// keeps its page id as the base for the next one.
+					// Rows come newest date first, the highest page id first within a date. The loop
+					// stops at the first row dated today and keeps its page id as the base for the
+					// next one.
 					while ( (pr_default.getStatus(3) != 101) )
 					{
 						A1799UsuarioId = P001I5_A1799UsuarioId[0];
@@ -266,8 +268,8 @@ namespace GeneXus.Programs {
 					}
 					pr_default.close(3);
 					// When no row dated today was found, the page id keeps its starting value of
-					// 0, so the first page of the day is stored as 1. Otherwise the id of the
-					// first today row returned is incremented, e.g. 3 becomes 4.
+					// 0, so the first page of the day is stored as 1. Otherwise today's highest
+					// page id is incremented, e.g. 3 becomes 4.
 					AV35UsuarioPaginaId = (short)(AV35UsuarioPaginaId+1);
 					A1799UsuarioId = AV30UsuarioId;
 					A1761UsuarioAccesoFecha = DateTimeUtil.ServerDate( context, "DEFAULT");
@@ -1069,7 +1071,7 @@ namespace GeneXus.Programs {
 						new CursorDef("P001I2", "SELECT UsuarioAlias, UsuarioId, UsuarioIdioma, RolId FROM dbo.Usuario WITH (UPDLOCK) WHERE UsuarioAlias = ( ?) ORDER BY UsuarioAlias ",false, GxErrorMask.GX_NOMASK, false, this,prmP001I2,1, GxCacheFrequency.OFF ,false,false )
 						,new CursorDef("P001I3", "INSERT INTO dbo.UsuarioAcceso(UsuarioId, UsuarioAccesoFecha) VALUES(?, ?)", GxErrorMask.GX_NOMASK,prmP001I3)
 						,new CursorDef("P001I4", "SELECT UsuarioPaginaVista, UsuarioAccesoFecha, UsuarioId, UsuarioPaginaId FROM dbo.UsuarioPagina WHERE UsuarioId = ( ?) AND UsuarioPaginaVista = ( ?) ORDER BY UsuarioPaginaHora DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP001I4,100, GxCacheFrequency.OFF ,false,false )
-						,new CursorDef("P001I5", "SELECT UsuarioId, UsuarioAccesoFecha, UsuarioPaginaId FROM dbo.UsuarioPagina WHERE UsuarioId = ( ?) ORDER BY UsuarioAccesoFecha DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP001I5,1, GxCacheFrequency.OFF ,false,false )
+						,new CursorDef("P001I5", "SELECT UsuarioId, UsuarioAccesoFecha, UsuarioPaginaId FROM dbo.UsuarioPagina WHERE UsuarioId = ( ?) ORDER BY UsuarioAccesoFecha DESC, UsuarioPaginaId DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP001I5,1, GxCacheFrequency.OFF ,false,false )
 						,new CursorDef("P001I6", "INSERT INTO dbo.UsuarioPagina(UsuarioId, UsuarioAccesoFecha, UsuarioPaginaId, UsuarioPaginaVista, UsuarioPaginaHora) VALUES(?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmP001I6)
 						,new CursorDef("P001I7", "SELECT GerenteZona, PaisId, PaisZonaId FROM dbo.GerenteZona WHERE UsuarioId = ? ORDER BY GerenteZona ",true, GxErrorMask.GX_NOMASK, false, this,prmP001I7,1, GxCacheFrequency.OFF ,false,false )
 						,new CursorDef("P001I8", "SELECT Gerente, PaisId, PaisZonaId, RegionId, GerenteRol FROM dbo.Gerente WITH (UPDLOCK) WHERE UsuarioId = ( ?) ORDER BY Gerente ",true, GxErrorMask.GX_NOMASK, false, this,prmP001I8,1, GxCacheFrequency.OFF ,false,false )
@@ -1143,7 +1145,7 @@ namespace GeneXus.Programs {
 						((long[]) buf[3])[0] = rslt.getLong(4);
 						return;
 					case 9 :
-						((string[]) buf[0])[0] = rslt.getString(1, 1);
+						((string[]) buf[0])[0] = rslt.getString(1, 2);
 						((bool[]) buf[1])[0] = rslt.wasNull();
 						((long[]) buf[2])[0] = rslt.getLong(2);
 						((string[]) buf[3])[0] = rslt.getString(3, 3);

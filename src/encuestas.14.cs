@@ -353,8 +353,7 @@ namespace GeneXus.Programs {
                pr_default.readNext(30);
             }
             pr_default.close(30);
-            // Rows alternate between the shades 223/224 and 225. The flag is set to false after a
-            // shaded row, but nothing here sets it back to true, so later rows all get 225.
+            // Rows alternate between the shades 223/224 and 225: the flag turns after each row.
             if ( AV112ColorBoolean )
             {
                cellCell1_Backcolor = GXUtil.RGB( 223, 223, 223);
@@ -373,6 +372,7 @@ namespace GeneXus.Programs {
                AssignProp("", false, cellCell3_Internalname, "Backcolor", StringUtil.LTrimStr( (decimal)(cellCell3_Backcolor), 9, 0), true);
                cellCell4_Backcolor = GXUtil.RGB( 225, 225, 225);
                AssignProp("", false, cellCell4_Internalname, "Backcolor", StringUtil.LTrimStr( (decimal)(cellCell4_Backcolor), 9, 0), true);
+               AV112ColorBoolean = true;
             }
             if ( wbStart != -1 )
             {

@@ -29,9 +29,8 @@ namespace GeneXus.Programs
 			// "" rather than null until the request is read.
 			gxfirstwebparm = "";
 			gxfirstwebparm_bkp = "";
-			// Unlike the other numeric fields, this one does not start at zero. Code that reads it
-			// before it is assigned sees 483.
-			AV28UsuarioId = 483;
+			// Zero until the user is found: datosgenerales records no access for it.
+			AV28UsuarioId = 0;
 			AV32TcPaisId = "";
 			AV33TcPaisZonaId = "";
 			AV133Evidencia = "";
@@ -263,9 +262,7 @@ namespace GeneXus.Programs
 			AV11EsGerenteRegional = "";
 			AV19PaisId = "";
 			AV20PaisZonaId = "";
-			// Like AV28UsuarioId, this starts at 483 rather than zero, so a zero test does not
-			// detect "not yet set".
-			AV13Gerente = 483;
+			AV13Gerente = 0;
 			// The collection is created empty and typed by name as JSCookMenuItem in the
 			// CineAudita module, under the GeneXus.Programs namespace. These names must match the
 			// structured type or its items cannot be created.

@@ -259,9 +259,10 @@ namespace GeneXus.Programs
 		private void E21CM2( )
 		{
 			// Only admin id 20 gets an evidence link. If several answers are read, the last one
-			// read forms the path under "Cortesias/".
+			// read forms the path under "Cortesias/"; with none, the row gets no path.
 			if ( A1944EncuestaAdmId == 20 )
 			{
+				AV135RutaCortesias = "";
 				/* Using cursor H00CM12 */
 				pr_default.execute(10, new Object[] {A1921EncuestaId});
 				while ( (pr_default.getStatus(10) != 101) )
@@ -274,8 +275,6 @@ namespace GeneXus.Programs
 				}
 				pr_default.close(10);
 				edtavEvidencia_Linktarget = context.GetMessage( "_blank", "");
-				// When no answer row is found, the route keeps its earlier value, which may be
-				// left over from a previous grid row.
 				edtavEvidencia_Link = formatLink(StringUtil.Trim( AV135RutaCortesias));
 			}
 			edtavEncuestaestado_Enabled = 0;

@@ -117,7 +117,8 @@ namespace GeneXus.Programs {
                                 ref string aP16_EAPRespuestaAdicional ,
                                 ref long aP17_UsuarioId ,
                                 ref string aP18_EncuestaPresento ,
-                                ref DateTime aP19_EncuestaAsistencia )
+                                ref DateTime aP19_EncuestaAsistencia ,
+                                string aP20_Proceso )
       {
          this.AV9EncuestaId = aP0_EncuestaId;
          this.AV36EncuestaAdmId = aP1_EncuestaAdmId;
@@ -480,7 +481,7 @@ namespace GeneXus.Programs {
                      }
                      pr_default.close(7);
                      /* Using cursor P004J11 */
-                     pr_default.execute(9, new Object[] {n1957EAreaPreguntas, AV28TotalPreguntas, AV9EncuestaId, AV21FormularioArea});
+                     pr_default.execute(9, new Object[] {n1957EAreaPreguntas, AV28TotalPreguntas, AV9EncuestaId, StringUtil.Trim( A574FormularioArea)});
                      pr_default.close(9);
                      pr_default.readNext(5);
                   }
@@ -1427,7 +1428,7 @@ namespace GeneXus.Programs {
                         }
                         pr_default.close(76);
                         /* Using cursor P004J80 */
-                        pr_default.execute(78, new Object[] {n1957EAreaPreguntas, AV28TotalPreguntas, AV9EncuestaId, AV21FormularioArea});
+                        pr_default.execute(78, new Object[] {n1957EAreaPreguntas, AV28TotalPreguntas, AV9EncuestaId, StringUtil.Trim( A574FormularioArea)});
                         pr_default.close(78);
                         A611FormularioId = W611FormularioId;
                         pr_default.readNext(74);

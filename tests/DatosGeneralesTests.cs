@@ -53,6 +53,14 @@ namespace Tests
       }
 
       [Fact]
+      public void ExecuteUdpLogsThePageItIsGiven()
+      {
+         alias = "ana";
+         Assert.Equal("encuestas", new datosgenerales(context).executeUdp(ref esGerenteZona, ref esGerenteRegional, ref usuarioId, ref alias, ref paisId, ref zonaId, ref regionId, ref gerente, ref rolId, ref menu, ref usuario, ref llave, "encuestas"));
+         Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UsuarioPagina WHERE UsuarioId = 7 AND UsuarioPaginaVista = 'encuestas'"));
+      }
+
+      [Fact]
       public void SecondVisitTheSameDayAddsNoPageRow()
       {
          alias = "ana";

@@ -61,6 +61,26 @@ namespace Tests
       }
 
       [Fact]
+      public void AltaAndAltaCortesiasCountTheQuestionsOfEachAreaWhenOneHasNone()
+      {
+         db.Exec("INSERT INTO FormularioArea VALUES ('F1', 'A3', 'Vacia', 0, 3), ('ECC', 'C2', 'Vacia', 0, 2)");
+         Run("ALTA");
+         Assert.Equal(1, db.Count("SELECT EAreaPreguntas FROM EncuestaArea WHERE EncuestaId = 1 AND EAreaId = 'A2'"));
+         Assert.Equal(0, db.Count("SELECT EAreaPreguntas FROM EncuestaArea WHERE EncuestaId = 1 AND EAreaId = 'A3'"));
+         encuestaId = 0; admId = 20; formularioId = "ECC";
+         Run("AltaCortesias");
+         Assert.Equal(1, db.Count("SELECT EAreaPreguntas FROM EncuestaArea WHERE EncuestaId = 2 AND EAreaId = 'C1'"));
+      }
+
+      [Fact]
+      public void ExecuteUdpRunsTheVerbItIsGiven()
+      {
+         Assert.Equal("ALTA", new encuestasabc(context).executeUdp(ref encuestaId, ref admId, ref proveedorId, ref complejoId, ref faltas, ref retardos, ref mes, ref anio, ref inicio, ref fin, ref notas, ref rolId, ref formularioId, ref area, ref reactivo, ref respuestaId, ref adicional, ref usuarioId, ref presento, ref asistencia, "ALTA"));
+         Assert.Equal(1, encuestaId);
+         Assert.Equal(3, db.Count("SELECT COUNT(*) FROM EncuestaAreaPregunta WHERE EncuestaId = 1"));
+      }
+
+      [Fact]
       public void AltaRespuestaStoresAnswerAndValue()
       {
          Run("ALTA");

@@ -54,10 +54,10 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
       }
 
       /// Signs in as the consulting user and asks for the surveys of form F1, 03/2024.
-      void Consult(string estatus = "TODOS")
+      void Consult(string estatus = "TODOS", string formulario = "F1")
       {
          page.Get(PageClient.Query(Corporativo));
-         page.Fields["vSELECCIONFORMULARIOID"] = "F1";
+         page.Fields["vSELECCIONFORMULARIOID"] = formulario;
          page.Fields["vSELECCIONMESSERVICIO"] = "3";
          page.Fields["vSELECCIONANIOSERVICIO"] = "2024";
          page.Fields["vCONSULTAESTATUS"] = estatus;
@@ -92,6 +92,7 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
          page.Get("?" + Uri.EscapeDataString("gerente"));
          Assert.Equal(200, page.Status);
          Assert.Contains("No has escrito tus datos, por favor registrate", page.Text);
+         Assert.Equal(0, PageClient.Count("SELECT COUNT(*) FROM UsuarioAcceso"));
       }
 
       // Issue 4: what the page shows of the rows in the database.
@@ -135,6 +136,18 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
          Consult("PENDIENTE");
          Assert.Equal("3", page.Shown("ENCUESTAID_0001"));
          Assert.Null(page.Shown("ENCUESTAID_0002"));
+      }
+
+      [Fact]
+      public void ConsultGridLinksEachCourtesySurveyToItsOwnEvidence()
+      {
+         PageClient.Sql(@"INSERT INTO EncuestaAdm VALUES (20, 'Cortesias', NULL, 1, NULL, NULL, 'F2');
+INSERT INTO Encuesta (EncuestaId, EncuestaAdmId, ProveedorId, ComplejoId, EncuestaMes, EncuestaAnio, EncuestaInicio, EncuestaFormularioId) VALUES (5, 20, 5, '1020044', 3, 2024, '2024-03-04 10:00:00', 'F2'), (6, 20, 5, '1020044', 3, 2024, '2024-03-05 10:00:00', 'F2');
+INSERT INTO EncuestaAreaPregunta (EncuestaId, EAreaId, EAPreguntaId, EAPRespuesta) VALUES (5, 'B1', 1, 'foto5.jpg');");
+         Consult(formulario: "F2");
+         Func<string, string> link = row => page.Doc.GetElementbyId("vEVIDENCIA_" + row).ParentNode.GetAttributeValue("href", null);
+         Assert.Equal("Cortesias/foto5.jpg", link("0001"));
+         Assert.Null(link("0002"));
       }
 
       [Fact]
