@@ -64,7 +64,7 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
          page.Click("BTNACTUALIZAR");
       }
 
-      // Issue 6: the page with the user's data, and the access log.
+      // The page with the user's data, and the access log.
 
       [Fact]
       public void GetWithAliasAndKeyShowsThePageAndLogsTheAccess()
@@ -95,7 +95,7 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
          Assert.Equal(0, PageClient.Count("SELECT COUNT(*) FROM UsuarioAcceso"));
       }
 
-      // Issue 4: what the page shows of the rows in the database.
+      // What the page shows of the rows in the database.
 
       [Fact]
       public void LocationListsShowTheUsersCountriesZonesRegionsAndSites()
@@ -181,7 +181,7 @@ INSERT INTO EncuestaAreaPregunta (EncuestaId, EAreaId, EAPreguntaId, EAPRespuest
          Assert.Equal(1, PageClient.Count("SELECT COUNT(*) FROM Encuesta WHERE EncuestaAdmId = 12 AND ComplejoId = '1020033'"));
       }
 
-      // Issue 5: the user's actions.
+      // The user's actions.
 
       [Fact]
       public void SaveAndFinishAlertsWhileAQuestionIsUnansweredThenFinishes()
@@ -226,7 +226,7 @@ INSERT INTO EncuestaAreaPregunta (EncuestaId, EAreaId, EAPreguntaId, EAPRespuest
          Assert.Contains("aencuestasxls.aspx?1020044,3,2024,F1,SI", page.Location ?? page.Html);
       }
 
-      // Issue 11: events run through the Ajax event call; the browser keeps what they leave alone.
+      // Events run through the Ajax event call; the browser keeps what they leave alone.
 
       [Fact]
       public void SupplierAlertKeepsTheTitleAndTheSupplierListThenSavesTheChosenSupplier()
@@ -251,7 +251,7 @@ INSERT INTO EncuestaAreaPregunta (EncuestaId, EAreaId, EAPreguntaId, EAPRespuest
          Assert.Equal(3, page.Select("vPROVEEDORID").Count);
       }
 
-      // Issue 13: the runtime's own messages have a text.
+      // The runtime's own messages have a text.
 
       [Fact]
       public void BadDateShowsAMessageNamingTheField()
@@ -262,7 +262,7 @@ INSERT INTO EncuestaAreaPregunta (EncuestaId, EAreaId, EAPreguntaId, EAPRespuest
          Assert.Equal("Encuesta Date no es una fecha válida", page.Shown("gxErrorViewer"));
       }
 
-      // Issue 7: the calls the page's client makes without reloading the page.
+      // The calls the page's client makes without reloading the page.
 
       [Fact]
       public void ListCallsAnswerTheUsersLists()
