@@ -1,4 +1,3 @@
-using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

@@ -1,11 +1,6 @@
 using System;
-using GeneXus.Application;
-using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using System.Web.SessionState;
-using System.Web.UI;
 namespace GeneXus.Programs {
 	public partial class encuestas : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{

@@ -1,13 +1,6 @@
 using System;
-using System.ComponentModel;
-using GeneXus.Application;
-using GeneXus.Data;
-using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Encryption;
-using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class encuestas : GXHttpHandler, System.Web.SessionState.IRequiresSessionState

@@ -1,17 +1,5 @@
 using System;
-using System.Resources;
-using System.Web;
-using System.Web.SessionState;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using System.Web.UI.HtmlControls;
-using System.Xml.Serialization;
-using GeneXus.Application;
-using GeneXus.Data;
-using GeneXus.Data.NTier;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Http;
 namespace GeneXus.Programs
 {
    public partial class encuestas : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState

@@ -1,12 +1,6 @@
 using System;
-using System.Web;
 using System.Web.SessionState;
-using System.Data.SqlClient;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Encryption;
-using GeneXus.WebControls;
-using GeneXus.Programs;
 using GeneXus.Http;
 namespace GeneXus.Programs {
 	public partial class encuestas : GXHttpHandler, IRequiresSessionState

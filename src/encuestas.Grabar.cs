@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

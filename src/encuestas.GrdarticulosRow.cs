@@ -1,13 +1,7 @@
-using GeneXus.Application;
-using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Procedure;
-using GeneXus;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using System;
-using System.Web;
-using System.Web.UI;
 namespace GeneXus.Programs {
    public partial class encuestas : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {

@@ -1,21 +1,8 @@
 using System;
-using System.Drawing;
-using System.Web;
 using System.Web.SessionState;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using System.Web.UI.HtmlControls;
-using GeneXus.Application;
-using GeneXus.Data;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Encryption;
 using GeneXus.Http;
-
-
-using System.Drawing.Printing;
-
 
 namespace GeneXus.Programs {
    public partial class encuestas : GXHttpHandler, IRequiresSessionState

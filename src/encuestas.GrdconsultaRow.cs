@@ -1,9 +1,6 @@
 using GeneXus.Utils;
-using GeneXus.Application;
-using GeneXus.Data;
 using GeneXus.WebControls;
 using System;
-using System.Web;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs {

@@ -1,18 +1,6 @@
 using System;
-using System.Data.SqlClient;
-using System.Web;
 using System.Web.SessionState;
-using System.Web.UI;
-using System.Web.UI.HtmlControls;
-using System.Web.UI.WebControls;
-using System.Web.UI.WebControls.WebParts;
-using System.Xml.Serialization;
-
-using GeneXus.Application;
-using GeneXus.Data;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.WebControls;
 namespace GeneXus.Programs

@@ -1,19 +1,7 @@
 using System;
-using GeneXus.Application;
-using GeneXus.Data;
-using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Encryption;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using System.Web.UI.HtmlControls;
-using System.Web.SessionState;
-using System.Web.Security;
-using System.Xml.Serialization;
 namespace GeneXus.Programs {
    public partial class encuestas : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {

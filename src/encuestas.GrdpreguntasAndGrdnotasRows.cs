@@ -1,19 +1,8 @@
-using GeneXus;
-using GeneXus.Application;
-using GeneXus.Data;
-using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using System;
-using System.Net.Security;
-using System.Net.Sockets;
-using System.Net.WebSockets;
-using System.Security;
-using System.Security.Principal;
 using System.Web.SessionState;
-using System.Xml.Serialization;
 
 namespace GeneXus.Programs {
 	public partial class encuestas : GXHttpHandler, IRequiresSessionState

@@ -1,18 +1,6 @@
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Data;
-using GeneXus.Data.NTier;
-using GeneXus.Procedure;
-using GeneXus.Application;
 using System;
-using System.Web.UI;
-using System.Xml.Serialization;
-using System.Web;
-using System.Web.SessionState;
-using System.Web.Security;
-using System.Web.UI.WebControls;
-using GeneXus.Encryption;
-using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
    public partial class encuestas : GXHttpHandler, System.Web.SessionState.IRequiresSessionState

@@ -1,8 +1,4 @@
 using System;
-using System.Web;
-using System.Web.Security;
-using System.Web.SessionState;
-using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Utils;

@@ -1,11 +1,6 @@
 using System;
-using GeneXus.Data;
-using GeneXus.Data.NTier;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Encryption;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
    public partial class encuestas : GXHttpHandler, IRequiresSessionState

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Http;
-using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -1,15 +1,7 @@
 using System;
-using GeneXus.Application;
-using GeneXus.Data;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Encryption;
 using System.Web.SessionState;
-using System.Web;
-using System.Web.UI;
-using GeneXus.Programs;
 
 namespace GeneXus.Programs {
    public partial class encuestas : GXHttpHandler, IRequiresSessionState

@@ -1,10 +1,6 @@
-using GeneXus.Application;
-using GeneXus.Procedure;
-using GeneXus.Programs;
 using GeneXus.Http;
 using GeneXus.Utils;
 using System;
-using System.Web;
 using System.Web.SessionState;
 namespace GeneXus.Programs
 {

@@ -1,10 +1,6 @@
-using GeneXus.Application;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.WebControls;
-using GeneXus.Programs;
-using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
    public partial class encuestas : GXHttpHandler, System.Web.SessionState.IRequiresSessionState

@@ -1,14 +1,7 @@
-using GeneXus.Procedure;
-using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using System;
-using System.Web;
 using System.Web.SessionState;
-using System.Web.UI;
-using System.Web.UI.HtmlControls;
-using System.Web.UI.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class encuestas : GXHttpHandler, IRequiresSessionState

@@ -1,9 +1,5 @@
 using GeneXus.Utils;
 using System;
-using GeneXus.Data;
-using GeneXus.Application;
-using GeneXus.Procedure;
-using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using System.Web.SessionState;
 namespace GeneXus.Programs {

@@ -1,9 +1,5 @@
 using System;
-using GeneXus.Application;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using System.Web.SessionState;
 
 namespace GeneXus.Programs
 {

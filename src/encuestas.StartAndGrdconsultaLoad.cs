@@ -1,17 +1,8 @@
 using System;
-using System.Web;
 using System.Web.SessionState;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using System.Web.UI.HtmlControls;
-using GeneXus.Application;
-using GeneXus.Data;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Encryption;
-using System.Xml.Serialization;
-using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class encuestas : GXHttpHandler, IRequiresSessionState

@@ -2,8 +2,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
-using GeneXus.Procedure;
-using System.Xml.Serialization;
 using GeneXus.WebControls;
 using System.Web.SessionState;
 namespace GeneXus.Programs {

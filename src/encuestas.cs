@@ -1,14 +1,9 @@
-using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using System;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class encuestas : GXHttpHandler, System.Web.SessionState.IRequiresSessionState

@@ -20,7 +20,6 @@
 // A control that is not enabled is written read-only but still posts its value (an edit as a
 // readonly input, a combo box, check box or radio as a disabled control plus a hidden field of the
 // same name, a display-only text or image with a hidden field of its name).
-using System;
 using System.Text;
 using System.Web;
 using GeneXus.Application;
