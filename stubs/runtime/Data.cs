@@ -1,6 +1,7 @@
 // Stand-in for the generator runtime's data layer (cursors, data stores), which cannot be had here.
 // Each cursor's SQL, written for SQL Server, runs on SQLite through Mono.Data.Sqlite on the database
-// file that the setting DatabaseFile names (attached as "dbo", so dbo.Table resolves).
+// file that the environment variable GX_DATABASE_FILE or else the setting DatabaseFile names (attached
+// as "dbo", so dbo.Table resolves).
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -164,8 +165,7 @@ namespace GeneXus.Data.NTier
             Object[] stmt = ((DataStoreHelperBase)helper).getDynamicStatement(cursor, context, dyn[cursor]);
             sql = (string)stmt[0]; parms = (Object[])stmt[1];
          }
-         SqliteConnection conn = context.GetDataStore("Default").Connection;
-         using (SqliteCommand cmd = conn.CreateCommand())
+         using (SqliteCommand cmd = context.GetDataStore("Default").Connection.CreateCommand())
          {
             cmd.CommandText = Hints.Replace(sql, "");
             helper.setParameters(cursor, new FieldSetter(cmd), parms);

@@ -4,7 +4,8 @@
 //
 // Output: what the page writes is kept in a buffer and written to the response at the end of the
 // request (flushBuffer), so that a redirect decided late can still drop it. While output is disabled
-// (Ajax requests) WriteHtmlText writes nothing; GX_webresponse.AddString always writes.
+// (Ajax requests) WriteHtmlText writes only into a component being captured (ajax_rspStartCmp);
+// GX_webresponse.AddString always writes.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -140,7 +141,7 @@ namespace GeneXus.Application
          HttpContext.Response.Redirect(url, false);
       }
 
-      /// Writes the JSON answer of an Ajax request (its values and commands).
+      /// Writes the JSON answer of an Ajax request (see HttpAjaxContext).
       public void DispatchAjaxCommands()
       {
          if (ajaxRequest) Append(getJSONResponse());

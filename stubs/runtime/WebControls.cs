@@ -265,7 +265,6 @@ namespace GeneXus.WebControls
       /// or a nested grid's element ("subfile"), from the page's property list of the part.
       public void AddColumnProperties(string type, int p, bool ajaxCallMode, Object[] props)
       {
-         IGxContext context = grid.Context;
          if (!Wrapped && parts.Count == 0) Open();
          if (props.Length > 0) Named(props[0] as string ?? (props.Length > 1 ? props[1] as string : null));
          switch (type)
@@ -297,7 +296,7 @@ namespace GeneXus.WebControls
                return;
             case "bitmap":
                Values.Add(new KeyValuePair<string, string>(S(props[0]), S(props[1])));
-               Control(GxWebStd.bitmap_html(context, S(props[0]), S(props[1]), S(props[2]), S(props[3]), S(props[4]), I(props[6]), S(props[8]), I(props[10]), I(props[12]), S(props[13]), I(props[14]), S(props[15]), S(props[19]), S(props[20]), S(props[21]), S(props[22]), S(props[24])));
+               Control(GxWebStd.bitmap_html(grid.Context, S(props[0]), S(props[1]), S(props[2]), S(props[3]), S(props[4]), I(props[6]), S(props[8]), I(props[10]), I(props[12]), S(props[13]), I(props[14]), S(props[15]), S(props[19]), S(props[20]), S(props[21]), S(props[22]), S(props[24])));
                return;
             case "label":
                Control(GxWebStd.label_html(S(props[0]), S(props[1]), S(props[2]), S(props[3]), S(props[4]), S(props[5]), S(props[6]), S(props[7]), S(props[9]), I(props[10]), I(props[12])));

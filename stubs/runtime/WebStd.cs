@@ -3,7 +3,7 @@
 // control comes back under the name the page reads with cgiGet. Grid rows use the same writers (see
 // GXWebRow), their controls' internal names carrying the row suffix (vGRDMESSERVICIO_0001).
 //
-// Events (for the client stand-in, gx.js):
+// Events (for the client stand-in, gxgral.js):
 // - An element that fires an event carries data-gx-evt="<event name>", the value to post as the
 //   hidden field _EventName, verbatim as the page gave it (e.g. EVMODIFICAR.CLICK.0001 for a grid
 //   row's image, or the event string a button, label or combo box was written with). Buttons,
