@@ -134,10 +134,10 @@ var gx = {
   /* Puts each grid's rows (the Html of its ContainerData JSON field) into its ContainerDiv, outer
      grids (shorter row suffix) first: the grids among the given hidden fields, or all of them. */
   drawGrids: function (fields) {
-    var suffix = function (f) { return /ContainerData(_\d+)?$/.exec(f.name)[0].length; };
+    var suffixLength = function (f) { return /ContainerData(_\d+)?$/.exec(f.name)[0].length; };
     var pending = Array.prototype.slice.call(fields || document.querySelectorAll("input[type=hidden][name*=ContainerData]"))
       .filter(function (f) { return /ContainerData(_\d+)?$/.test(f.name); })
-      .sort(function (a, b) { return suffix(a) - suffix(b); });
+      .sort(function (a, b) { return suffixLength(a) - suffixLength(b); });
     for (var drawn = true; drawn && pending.length; ) {
       drawn = false;
       pending = pending.filter(function (f) {

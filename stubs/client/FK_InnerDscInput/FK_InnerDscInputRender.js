@@ -11,17 +11,17 @@ gx.usercontrols.render.push({
       var m = /^CTRL_VAR_(\w+?)Container(_\d+)?$/.exec(div.id);
       if (!m) return;
       var form = document.forms.MAINFORM, suffix = m[2] || "";
-      var value = form.elements["v" + m[1] + suffix], hint = form.elements["CTRL_VAR_" + m[1] + "_Innertext" + suffix];
-      if (!value) return;
+      var field = form.elements["v" + m[1] + suffix], hint = form.elements["CTRL_VAR_" + m[1] + "_Innertext" + suffix];
+      if (!field) return;
       var area = div.querySelector("textarea");
       if (!area) {
         area = div.appendChild(document.createElement("textarea"));
         area.rows = 3; area.cols = 60;
       }
-      area.value = value.value;
+      area.value = field.value;
       if (hint) area.placeholder = hint.value;
-      self.areas.push({ area: area, value: value });
+      self.areas.push({ area: area, field: field });
     });
   },
-  save: function () { this.areas.forEach(function (a) { a.value.value = a.area.value; }); }
+  save: function () { this.areas.forEach(function (a) { a.field.value = a.area.value; }); }
 });
