@@ -89,7 +89,7 @@ INSERT INTO CinePmodelo VALUES ('1020033', 1, 1, 'M', 'Manga larga', 7, 2);");
       [Fact]
       public void GetWithoutKeyAsksToRegister()
       {
-         page.Get("?" + Uri.EscapeDataString("gerente"));
+         page.Get("?" + Uri.EscapeDataString(Gerente));
          Assert.Equal(200, page.Status);
          Assert.Contains("No has escrito tus datos, por favor registrate", page.Text);
          Assert.Equal(0, PageClient.Count("SELECT COUNT(*) FROM UsuarioAcceso"));
