@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
             {
                subGrdarticulos_Linesclass = subGrdarticulos_Class+"Odd";
             }
-            subGrdarticulos_Backcolor = (int)(0xFFFFFF);
+            subGrdarticulos_Backcolor = 0xFFFFFF;
             context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdarticulosContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdarticulos_Backcolor), 9, 0)));
          }
          else if ( ( subGrdarticulos_Backcolorstyle == 3 ) )
@@ -49,7 +49,7 @@ namespace GeneXus.Programs {
             // "Even" class, odd rows get 0xFFFFFF and "Odd".
             if ( ( ((int)((nGXsfl_355_idx) % (2))) == 0 ) )
             {
-               subGrdarticulos_Backcolor = (int)(0x0);
+               subGrdarticulos_Backcolor = 0x0;
                context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdarticulosContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdarticulos_Backcolor), 9, 0)));
                if ( StringUtil.StrCmp(subGrdarticulos_Class, "") != 0 )
                {
@@ -58,7 +58,7 @@ namespace GeneXus.Programs {
             }
             else
             {
-               subGrdarticulos_Backcolor = (int)(0xFFFFFF);
+               subGrdarticulos_Backcolor = 0xFFFFFF;
                context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdarticulosContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdarticulos_Backcolor), 9, 0)));
                if ( StringUtil.StrCmp(subGrdarticulos_Class, "") != 0 )
                {
@@ -84,19 +84,19 @@ namespace GeneXus.Programs {
          // The posted value uses the language's decimal point. The display uses mask "ZZZ9",
          // left-trimmed only when the field is editable, so read-only values keep the padding. The
          // identifier is limited to 4 digits.
-         GrdarticulosRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(string)edtavPrendaid_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV106PrendaId), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),((edtavPrendaid_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(AV106PrendaId), "ZZZ9")) : context.localUtil.Format( (decimal)(AV106PrendaId), "ZZZ9")),TempTags+((edtavPrendaid_Enabled!=0&&edtavPrendaid_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavPrendaid_Enabled!=0&&edtavPrendaid_Visible!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);"+";gx.evt.onblur(358);\"" : " "),"","","","",(string)edtavPrendaid_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(int)edtavPrendaid_Visible,(int)edtavPrendaid_Enabled,(short)0,(short)4,"chr",(short)1,"row",(short)4,(short)0,(short)0,(short)355,(short)1,(short)1,(bool)true,(string)"right"});
+         GrdarticulosRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {edtavPrendaid_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV106PrendaId), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),((edtavPrendaid_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(AV106PrendaId), "ZZZ9")) : context.localUtil.Format( (decimal)(AV106PrendaId), "ZZZ9")),TempTags+((edtavPrendaid_Enabled!=0&&edtavPrendaid_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavPrendaid_Enabled!=0&&edtavPrendaid_Visible!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);"+";gx.evt.onblur(358);\"" : " "),"","","","",edtavPrendaid_Jsonclick,(short)0,ClassString,StyleString,ROClassString,edtavPrendaid_Visible,edtavPrendaid_Enabled,(short)0,(short)4,"chr",(short)1,"row",(short)4,(short)0,(short)0,(short)355,(short)1,(short)1,true,"right"});
          TempTags = " " + ((edtavMarcaprendatipoid_Enabled!=0&&edtavMarcaprendatipoid_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 359,'',false,'"+sGXsfl_355_idx+"',355)\"" : " ");
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
-         GrdarticulosRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(string)edtavMarcaprendatipoid_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV107MarcaPrendaTipoId), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),((edtavMarcaprendatipoid_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(AV107MarcaPrendaTipoId), "ZZZ9")) : context.localUtil.Format( (decimal)(AV107MarcaPrendaTipoId), "ZZZ9")),TempTags+((edtavMarcaprendatipoid_Enabled!=0&&edtavMarcaprendatipoid_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavMarcaprendatipoid_Enabled!=0&&edtavMarcaprendatipoid_Visible!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);"+";gx.evt.onblur(359);\"" : " "),"","","","",(string)edtavMarcaprendatipoid_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(int)edtavMarcaprendatipoid_Visible,(int)edtavMarcaprendatipoid_Enabled,(short)0,(short)4,"chr",(short)1,"row",(short)4,(short)0,(short)0,(short)355,(short)1,(short)1,(bool)true,(string)"right"});
+         GrdarticulosRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {edtavMarcaprendatipoid_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV107MarcaPrendaTipoId), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),((edtavMarcaprendatipoid_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(AV107MarcaPrendaTipoId), "ZZZ9")) : context.localUtil.Format( (decimal)(AV107MarcaPrendaTipoId), "ZZZ9")),TempTags+((edtavMarcaprendatipoid_Enabled!=0&&edtavMarcaprendatipoid_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavMarcaprendatipoid_Enabled!=0&&edtavMarcaprendatipoid_Visible!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);"+";gx.evt.onblur(359);\"" : " "),"","","","",edtavMarcaprendatipoid_Jsonclick,(short)0,ClassString,StyleString,ROClassString,edtavMarcaprendatipoid_Visible,edtavMarcaprendatipoid_Enabled,(short)0,(short)4,"chr",(short)1,"row",(short)4,(short)0,(short)0,(short)355,(short)1,(short)1,true,"right"});
          TempTags = " " + ((edtavMarcaprendatipoclase_Enabled!=0&&edtavMarcaprendatipoclase_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 360,'',false,'"+sGXsfl_355_idx+"',355)\"" : " ");
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
          // Class and description are text fields, so they carry no numeric validation in the blur
          // handler. Trailing blanks are trimmed before they are shown.
-         GrdarticulosRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(string)edtavMarcaprendatipoclase_Internalname,StringUtil.RTrim( AV108MarcaPrendaTipoClase),"",TempTags+((edtavMarcaprendatipoclase_Enabled!=0&&edtavMarcaprendatipoclase_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavMarcaprendatipoclase_Enabled!=0&&edtavMarcaprendatipoclase_Visible!=0) ? " onblur=\";"+"gx.evt.onblur(360);\"" : " "),"","","","",(string)edtavMarcaprendatipoclase_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)1,(int)edtavMarcaprendatipoclase_Enabled,(short)0,(short)120,"px",(short)1,"row",(short)80,(short)0,(short)0,(short)355,(short)1,(short)1,(bool)true,(string)"center"});
+         GrdarticulosRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {edtavMarcaprendatipoclase_Internalname,StringUtil.RTrim( AV108MarcaPrendaTipoClase),"",TempTags+((edtavMarcaprendatipoclase_Enabled!=0&&edtavMarcaprendatipoclase_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavMarcaprendatipoclase_Enabled!=0&&edtavMarcaprendatipoclase_Visible!=0) ? " onblur=\";"+"gx.evt.onblur(360);\"" : " "),"","","","",edtavMarcaprendatipoclase_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)1,edtavMarcaprendatipoclase_Enabled,(short)0,(short)120,"px",(short)1,"row",(short)80,(short)0,(short)0,(short)355,(short)1,(short)1,true,"center"});
          // The first cell holds three edits: garment, brand type and class. It is closed only
          // after the class field is added.
          if ( GrdarticulosContainer.GetWrapped() == 1 )
@@ -108,7 +108,7 @@ namespace GeneXus.Programs {
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
-         GrdarticulosRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(string)edtavMarcaprendatipodescripcion_Internalname,StringUtil.RTrim( AV109MarcaPrendaTipoDescripcion),"",TempTags+((edtavMarcaprendatipodescripcion_Enabled!=0&&edtavMarcaprendatipodescripcion_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavMarcaprendatipodescripcion_Enabled!=0&&edtavMarcaprendatipodescripcion_Visible!=0) ? " onblur=\";"+"gx.evt.onblur(362);\"" : " "),"","","","",(string)edtavMarcaprendatipodescripcion_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)1,(int)edtavMarcaprendatipodescripcion_Enabled,(short)0,(short)80,"chr",(short)1,"row",(short)80,(short)0,(short)0,(short)355,(short)1,(short)1,(bool)true,(string)"left"});
+         GrdarticulosRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {edtavMarcaprendatipodescripcion_Internalname,StringUtil.RTrim( AV109MarcaPrendaTipoDescripcion),"",TempTags+((edtavMarcaprendatipodescripcion_Enabled!=0&&edtavMarcaprendatipodescripcion_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavMarcaprendatipodescripcion_Enabled!=0&&edtavMarcaprendatipodescripcion_Visible!=0) ? " onblur=\";"+"gx.evt.onblur(362);\"" : " "),"","","","",edtavMarcaprendatipodescripcion_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)1,edtavMarcaprendatipodescripcion_Enabled,(short)0,(short)80,"chr",(short)1,"row",(short)80,(short)0,(short)0,(short)355,(short)1,(short)1,true,"left"});
          if ( GrdarticulosContainer.GetWrapped() == 1 )
          {
             GrdarticulosContainer.CloseTag("cell");
@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
-         GrdarticulosRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(string)edtavCinepmodelototal_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV110CinePmodeloTotal), 10, 0, context.GetLanguageProperty( "decimal_point"), "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(AV110CinePmodeloTotal), "ZZZZZZZZZ9")),TempTags+((edtavCinepmodelototal_Enabled!=0&&edtavCinepmodelototal_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavCinepmodelototal_Enabled!=0&&edtavCinepmodelototal_Visible!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);"+";gx.evt.onblur(364);\"" : " "),"","","","",(string)edtavCinepmodelototal_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)1,(int)edtavCinepmodelototal_Enabled,(short)1,(short)60,"px",(short)1,"row",(short)10,(short)0,(short)0,(short)355,(short)1,(short)-1,(bool)true,(string)"right"});
+         GrdarticulosRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {edtavCinepmodelototal_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV110CinePmodeloTotal), 10, 0, context.GetLanguageProperty( "decimal_point"), "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(AV110CinePmodeloTotal), "ZZZZZZZZZ9")),TempTags+((edtavCinepmodelototal_Enabled!=0&&edtavCinepmodelototal_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavCinepmodelototal_Enabled!=0&&edtavCinepmodelototal_Visible!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);"+";gx.evt.onblur(364);\"" : " "),"","","","",edtavCinepmodelototal_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)1,edtavCinepmodelototal_Enabled,(short)1,(short)60,"px",(short)1,"row",(short)10,(short)0,(short)0,(short)355,(short)1,(short)-1,true,"right"});
          if ( GrdarticulosContainer.GetWrapped() == 1 )
          {
             GrdarticulosContainer.CloseTag("cell");
@@ -135,7 +135,7 @@ namespace GeneXus.Programs {
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
-         GrdarticulosRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(string)edtavCinepmodelonecesidad_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV146CinePmodeloNecesidad), 10, 0, context.GetLanguageProperty( "decimal_point"), "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(AV146CinePmodeloNecesidad), "ZZZZZZZZZ9")),TempTags+((edtavCinepmodelonecesidad_Enabled!=0&&edtavCinepmodelonecesidad_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavCinepmodelonecesidad_Enabled!=0&&edtavCinepmodelonecesidad_Visible!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);"+";gx.evt.onblur(369);\"" : " "),"","","","",(string)edtavCinepmodelonecesidad_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)1,(int)edtavCinepmodelonecesidad_Enabled,(short)1,(short)60,"px",(short)1,"row",(short)10,(short)0,(short)0,(short)355,(short)1,(short)-1,(bool)true,(string)"right"});
+         GrdarticulosRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {edtavCinepmodelonecesidad_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV146CinePmodeloNecesidad), 10, 0, context.GetLanguageProperty( "decimal_point"), "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(AV146CinePmodeloNecesidad), "ZZZZZZZZZ9")),TempTags+((edtavCinepmodelonecesidad_Enabled!=0&&edtavCinepmodelonecesidad_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavCinepmodelonecesidad_Enabled!=0&&edtavCinepmodelonecesidad_Visible!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);"+";gx.evt.onblur(369);\"" : " "),"","","","",edtavCinepmodelonecesidad_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)1,edtavCinepmodelonecesidad_Enabled,(short)1,(short)60,"px",(short)1,"row",(short)10,(short)0,(short)0,(short)355,(short)1,(short)-1,true,"right"});
          // The closing order is cell, row, table, then the outer cell. It mirrors the opening
          // order above and must stay reversed to keep the markup nested.
          if ( GrdarticulosContainer.GetWrapped() == 1 )
@@ -164,7 +164,7 @@ namespace GeneXus.Programs {
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
-         GrdarticulosRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(string)edtavCinepmodeloinventario_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV147CinePmodeloInventario), 10, 0, context.GetLanguageProperty( "decimal_point"), "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(AV147CinePmodeloInventario), "ZZZZZZZZZ9")),TempTags+((edtavCinepmodeloinventario_Enabled!=0&&edtavCinepmodeloinventario_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavCinepmodeloinventario_Enabled!=0&&edtavCinepmodeloinventario_Visible!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);"+";gx.evt.onblur(374);\"" : " "),"","","","",(string)edtavCinepmodeloinventario_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)1,(int)edtavCinepmodeloinventario_Enabled,(short)0,(short)60,"px",(short)1,"row",(short)10,(short)0,(short)0,(short)355,(short)1,(short)-1,(bool)true,(string)"right"});
+         GrdarticulosRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {edtavCinepmodeloinventario_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV147CinePmodeloInventario), 10, 0, context.GetLanguageProperty( "decimal_point"), "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(AV147CinePmodeloInventario), "ZZZZZZZZZ9")),TempTags+((edtavCinepmodeloinventario_Enabled!=0&&edtavCinepmodeloinventario_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavCinepmodeloinventario_Enabled!=0&&edtavCinepmodeloinventario_Visible!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);"+";gx.evt.onblur(374);\"" : " "),"","","","",edtavCinepmodeloinventario_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)1,edtavCinepmodeloinventario_Enabled,(short)0,(short)60,"px",(short)1,"row",(short)10,(short)0,(short)0,(short)355,(short)1,(short)-1,true,"right"});
          if ( GrdarticulosContainer.GetWrapped() == 1 )
          {
             GrdarticulosContainer.CloseTag("cell");

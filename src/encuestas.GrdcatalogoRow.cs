@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
                {
                   subGrdcatalogo_Linesclass = subGrdcatalogo_Class+"Odd";
                }
-               subGrdcatalogo_Backcolor = (int)(0xFFFFFF);
+               subGrdcatalogo_Backcolor = 0xFFFFFF;
                context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdcatalogoContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdcatalogo_Backcolor), 9, 0)));
             }
             else if ( subGrdcatalogo_Backcolorstyle == 3 )
@@ -57,7 +57,7 @@ namespace GeneXus.Programs {
                // the index is advanced at the end of this method.
                if ( ((int)((nGXsfl_130_idx) % (2))) == 0 )
                {
-                  subGrdcatalogo_Backcolor = (int)(0xE7E7E7);
+                  subGrdcatalogo_Backcolor = 0xE7E7E7;
                   context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdcatalogoContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdcatalogo_Backcolor), 9, 0)));
                   if ( StringUtil.StrCmp(subGrdcatalogo_Class, "") != 0 )
                   {
@@ -66,7 +66,7 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  subGrdcatalogo_Backcolor = (int)(0xFFFFFF);
+                  subGrdcatalogo_Backcolor = 0xFFFFFF;
                   context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdcatalogoContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdcatalogo_Backcolor), 9, 0)));
                   if ( StringUtil.StrCmp(subGrdcatalogo_Class, "") != 0 )
                   {
@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             /* Single line edit */
-            GrdcatalogoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtavGrdanioservicio_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV141GrdAnioServicio), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),((edtavGrdanioservicio_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(AV141GrdAnioServicio), "ZZZ9")) : context.localUtil.Format( (decimal)(AV141GrdAnioServicio), "ZZZ9")),(string)(TempTags+((edtavGrdanioservicio_Enabled!=0&&edtavGrdanioservicio_Visible!=0)&&(edtavGrdanioservicio_Enabled!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavGrdanioservicio_Enabled!=0&&edtavGrdanioservicio_Visible!=0)&&(edtavGrdanioservicio_Enabled!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);;gx.evt.onblur(131);\"" : " ")),(string)"",(string)"",(string)"",(string)"",(string)edtavGrdanioservicio_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtavGrdanioservicio_Enabled,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)4,(short)0,(short)0,(short)130,(short)1,(short)1,(bool)true,(string)"right"});
+            GrdcatalogoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavGrdanioservicio_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV141GrdAnioServicio), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),((edtavGrdanioservicio_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(AV141GrdAnioServicio), "ZZZ9")) : context.localUtil.Format( (decimal)(AV141GrdAnioServicio), "ZZZ9")),(string)(TempTags+((edtavGrdanioservicio_Enabled!=0&&edtavGrdanioservicio_Visible!=0)&&(edtavGrdanioservicio_Enabled!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavGrdanioservicio_Enabled!=0&&edtavGrdanioservicio_Visible!=0)&&(edtavGrdanioservicio_Enabled!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);;gx.evt.onblur(131);\"" : " ")),"","","","",edtavGrdanioservicio_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtavGrdanioservicio_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)130,(short)1,(short)1,true,"right"});
             if ( GrdcatalogoContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -104,7 +104,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             /* Single line edit */
-            GrdcatalogoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtavGrdmesservicio_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV140GrdMesServicio), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),((edtavGrdmesservicio_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(AV140GrdMesServicio), "ZZZ9")) : context.localUtil.Format( (decimal)(AV140GrdMesServicio), "ZZZ9")),(string)(TempTags+((edtavGrdmesservicio_Enabled!=0&&edtavGrdmesservicio_Visible!=0)&&(edtavGrdmesservicio_Enabled!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavGrdmesservicio_Enabled!=0&&edtavGrdmesservicio_Visible!=0)&&(edtavGrdmesservicio_Enabled!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);;gx.evt.onblur(132);\"" : " ")),(string)"",(string)"",(string)"",(string)"",(string)edtavGrdmesservicio_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtavGrdmesservicio_Enabled,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)4,(short)0,(short)0,(short)130,(short)1,(short)1,(bool)true,(string)"right"});
+            GrdcatalogoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavGrdmesservicio_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV140GrdMesServicio), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),((edtavGrdmesservicio_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(AV140GrdMesServicio), "ZZZ9")) : context.localUtil.Format( (decimal)(AV140GrdMesServicio), "ZZZ9")),(string)(TempTags+((edtavGrdmesservicio_Enabled!=0&&edtavGrdmesservicio_Visible!=0)&&(edtavGrdmesservicio_Enabled!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavGrdmesservicio_Enabled!=0&&edtavGrdmesservicio_Visible!=0)&&(edtavGrdmesservicio_Enabled!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);;gx.evt.onblur(132);\"" : " ")),"","","","",edtavGrdmesservicio_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtavGrdmesservicio_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)130,(short)1,(short)1,true,"right"});
             if ( GrdcatalogoContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -114,7 +114,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             /* Single line edit */
-            GrdcatalogoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtavGrdcatencuestaadmid_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV72GrdCatEncuestaAdmId), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),((edtavGrdcatencuestaadmid_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(AV72GrdCatEncuestaAdmId), "ZZZ9")) : context.localUtil.Format( (decimal)(AV72GrdCatEncuestaAdmId), "ZZZ9")),(string)(TempTags+((edtavGrdcatencuestaadmid_Enabled!=0&&edtavGrdcatencuestaadmid_Visible!=0)&&(edtavGrdcatencuestaadmid_Enabled!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavGrdcatencuestaadmid_Enabled!=0&&edtavGrdcatencuestaadmid_Visible!=0)&&(edtavGrdcatencuestaadmid_Enabled!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);;gx.evt.onblur(133);\"" : " ")),(string)"",(string)"",(string)"",(string)"",(string)edtavGrdcatencuestaadmid_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtavGrdcatencuestaadmid_Enabled,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)4,(short)0,(short)0,(short)130,(short)1,(short)1,(bool)true,(string)"right"});
+            GrdcatalogoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavGrdcatencuestaadmid_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV72GrdCatEncuestaAdmId), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),((edtavGrdcatencuestaadmid_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(AV72GrdCatEncuestaAdmId), "ZZZ9")) : context.localUtil.Format( (decimal)(AV72GrdCatEncuestaAdmId), "ZZZ9")),(string)(TempTags+((edtavGrdcatencuestaadmid_Enabled!=0&&edtavGrdcatencuestaadmid_Visible!=0)&&(edtavGrdcatencuestaadmid_Enabled!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavGrdcatencuestaadmid_Enabled!=0&&edtavGrdcatencuestaadmid_Visible!=0)&&(edtavGrdcatencuestaadmid_Enabled!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);;gx.evt.onblur(133);\"" : " ")),"","","","",edtavGrdcatencuestaadmid_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtavGrdcatencuestaadmid_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)130,(short)1,(short)1,true,"right"});
             if ( GrdcatalogoContainer.GetWrapped() == 1 )
             {
                // This column is emitted with display:none. The form id is still written into the
@@ -126,7 +126,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             /* Single line edit */
-            GrdcatalogoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtavGrdformularioid_Internalname,StringUtil.RTrim( AV75GrdFormularioId),"",(string)(TempTags+((edtavGrdformularioid_Enabled!=0&&edtavGrdformularioid_Visible!=0)&&(edtavGrdformularioid_Enabled!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavGrdformularioid_Enabled!=0&&edtavGrdformularioid_Visible!=0)&&(edtavGrdformularioid_Enabled!=0) ? " onblur=\";gx.evt.onblur(134);\"" : " ")),(string)"",(string)"",(string)"",(string)"",(string)edtavGrdformularioid_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)0,(int)edtavGrdformularioid_Enabled,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)50,(short)0,(short)1,(short)130,(short)1,(short)1,(bool)true,(string)"left"});
+            GrdcatalogoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavGrdformularioid_Internalname,StringUtil.RTrim( AV75GrdFormularioId),"",(string)(TempTags+((edtavGrdformularioid_Enabled!=0&&edtavGrdformularioid_Visible!=0)&&(edtavGrdformularioid_Enabled!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavGrdformularioid_Enabled!=0&&edtavGrdformularioid_Visible!=0)&&(edtavGrdformularioid_Enabled!=0) ? " onblur=\";gx.evt.onblur(134);\"" : " ")),"","","","",edtavGrdformularioid_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)0,edtavGrdformularioid_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)50,(short)0,(short)1,(short)130,(short)1,(short)1,true,"left"});
             if ( GrdcatalogoContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\"\">") ;
@@ -136,7 +136,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             /* Single line edit */
-            GrdcatalogoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtavFormulariodescripcion_Internalname,StringUtil.RTrim( AV39FormularioDescripcion),"",(string)(TempTags+((edtavFormulariodescripcion_Enabled!=0&&edtavFormulariodescripcion_Visible!=0)&&(edtavFormulariodescripcion_Enabled!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavFormulariodescripcion_Enabled!=0&&edtavFormulariodescripcion_Visible!=0)&&(edtavFormulariodescripcion_Enabled!=0) ? " onblur=\";gx.evt.onblur(135);\"" : " ")),(string)"",(string)"",(string)"",(string)"",(string)edtavFormulariodescripcion_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtavFormulariodescripcion_Enabled,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)100,(short)0,(short)0,(short)130,(short)1,(short)1,(bool)true,(string)"left"});
+            GrdcatalogoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavFormulariodescripcion_Internalname,StringUtil.RTrim( AV39FormularioDescripcion),"",(string)(TempTags+((edtavFormulariodescripcion_Enabled!=0&&edtavFormulariodescripcion_Visible!=0)&&(edtavFormulariodescripcion_Enabled!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavFormulariodescripcion_Enabled!=0&&edtavFormulariodescripcion_Visible!=0)&&(edtavFormulariodescripcion_Enabled!=0) ? " onblur=\";gx.evt.onblur(135);\"" : " ")),"","","","",edtavFormulariodescripcion_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtavFormulariodescripcion_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)100,(short)0,(short)0,(short)130,(short)1,(short)1,true,"left"});
             if ( GrdcatalogoContainer.GetWrapped() == 1 )
             {
                // The provider column is hidden the same way. It is rendered with a width of 40.
@@ -147,7 +147,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             /* Single line edit */
-            GrdcatalogoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtavGrdencuestaadmproveedor_Internalname,StringUtil.RTrim( AV74GrdEncuestaAdmProveedor),"",(string)(TempTags+((edtavGrdencuestaadmproveedor_Enabled!=0&&edtavGrdencuestaadmproveedor_Visible!=0)&&(edtavGrdencuestaadmproveedor_Enabled!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavGrdencuestaadmproveedor_Enabled!=0&&edtavGrdencuestaadmproveedor_Visible!=0)&&(edtavGrdencuestaadmproveedor_Enabled!=0) ? " onblur=\";gx.evt.onblur(136);\"" : " ")),(string)"",(string)"",(string)"",(string)"",(string)edtavGrdencuestaadmproveedor_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)0,(int)edtavGrdencuestaadmproveedor_Enabled,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)40,(short)0,(short)0,(short)130,(short)1,(short)1,(bool)true,(string)"left"});
+            GrdcatalogoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavGrdencuestaadmproveedor_Internalname,StringUtil.RTrim( AV74GrdEncuestaAdmProveedor),"",(string)(TempTags+((edtavGrdencuestaadmproveedor_Enabled!=0&&edtavGrdencuestaadmproveedor_Visible!=0)&&(edtavGrdencuestaadmproveedor_Enabled!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavGrdencuestaadmproveedor_Enabled!=0&&edtavGrdencuestaadmproveedor_Visible!=0)&&(edtavGrdencuestaadmproveedor_Enabled!=0) ? " onblur=\";gx.evt.onblur(136);\"" : " ")),"","","","",edtavGrdencuestaadmproveedor_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)0,edtavGrdencuestaadmproveedor_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)130,(short)1,(short)1,true,"left"});
             if ( GrdcatalogoContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -160,7 +160,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             /* Single line edit */
-            GrdcatalogoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtavGrdencuestainicio_Internalname,context.localUtil.Format(AV139GrdEncuestaInicio, "99/99/99 99:99"),context.localUtil.Format( AV139GrdEncuestaInicio, "99/99/99 99:99"),(string)(TempTags+((edtavGrdencuestainicio_Enabled!=0&&edtavGrdencuestainicio_Visible!=0)&&(edtavGrdencuestainicio_Enabled!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavGrdencuestainicio_Enabled!=0&&edtavGrdencuestainicio_Visible!=0)&&(edtavGrdencuestainicio_Enabled!=0) ? " onblur=\"gx.date.valid_date(this, 8,'"+context.GetLanguageProperty( "date_fmt")+"',5,"+context.GetLanguageProperty( "time_fmt")+",'"+context.GetLanguageProperty( "code")+"',false,0);;gx.evt.onblur(137);\"" : " ")),(string)"",(string)"",(string)"",(string)"",(string)edtavGrdencuestainicio_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtavGrdencuestainicio_Enabled,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)14,(short)0,(short)0,(short)130,(short)1,(short)1,(bool)true,(string)"right"});
+            GrdcatalogoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavGrdencuestainicio_Internalname,context.localUtil.Format(AV139GrdEncuestaInicio, "99/99/99 99:99"),context.localUtil.Format( AV139GrdEncuestaInicio, "99/99/99 99:99"),(string)(TempTags+((edtavGrdencuestainicio_Enabled!=0&&edtavGrdencuestainicio_Visible!=0)&&(edtavGrdencuestainicio_Enabled!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavGrdencuestainicio_Enabled!=0&&edtavGrdencuestainicio_Visible!=0)&&(edtavGrdencuestainicio_Enabled!=0) ? " onblur=\"gx.date.valid_date(this, 8,'"+context.GetLanguageProperty( "date_fmt")+"',5,"+context.GetLanguageProperty( "time_fmt")+",'"+context.GetLanguageProperty( "code")+"',false,0);;gx.evt.onblur(137);\"" : " ")),"","","","",edtavGrdencuestainicio_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtavGrdencuestainicio_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)14,(short)0,(short)0,(short)130,(short)1,(short)1,true,"right"});
             if ( GrdcatalogoContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -170,7 +170,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             /* Single line edit */
-            GrdcatalogoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtavFinalizadadatetime_Internalname,context.localUtil.Format(AV69FinalizadaDateTime, "99/99/99 99:99"),context.localUtil.Format( AV69FinalizadaDateTime, "99/99/99 99:99"),(string)(TempTags+((edtavFinalizadadatetime_Enabled!=0&&edtavFinalizadadatetime_Visible!=0)&&(edtavFinalizadadatetime_Enabled!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavFinalizadadatetime_Enabled!=0&&edtavFinalizadadatetime_Visible!=0)&&(edtavFinalizadadatetime_Enabled!=0) ? " onblur=\"gx.date.valid_date(this, 8,'"+context.GetLanguageProperty( "date_fmt")+"',5,"+context.GetLanguageProperty( "time_fmt")+",'"+context.GetLanguageProperty( "code")+"',false,0);;gx.evt.onblur(138);\"" : " ")),(string)"",(string)"",(string)"",(string)"",(string)edtavFinalizadadatetime_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtavFinalizadadatetime_Enabled,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)14,(short)0,(short)0,(short)130,(short)1,(short)1,(bool)true,(string)"right"});
+            GrdcatalogoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavFinalizadadatetime_Internalname,context.localUtil.Format(AV69FinalizadaDateTime, "99/99/99 99:99"),context.localUtil.Format( AV69FinalizadaDateTime, "99/99/99 99:99"),(string)(TempTags+((edtavFinalizadadatetime_Enabled!=0&&edtavFinalizadadatetime_Visible!=0)&&(edtavFinalizadadatetime_Enabled!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavFinalizadadatetime_Enabled!=0&&edtavFinalizadadatetime_Visible!=0)&&(edtavFinalizadadatetime_Enabled!=0) ? " onblur=\"gx.date.valid_date(this, 8,'"+context.GetLanguageProperty( "date_fmt")+"',5,"+context.GetLanguageProperty( "time_fmt")+",'"+context.GetLanguageProperty( "code")+"',false,0);;gx.evt.onblur(138);\"" : " ")),"","","","",edtavFinalizadadatetime_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtavFinalizadadatetime_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)14,(short)0,(short)0,(short)130,(short)1,(short)1,true,"right"});
             if ( GrdcatalogoContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"\" style=\"\">") ;
@@ -184,7 +184,7 @@ namespace GeneXus.Programs {
             ClassString = "Image";
             StyleString = "";
             /* Static Bitmap Variable */
-            GrdcatalogoRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(string)edtavModificar_Internalname,(string)AV18Modificar,"","","","GeneXusX",(short)-1,(short)1,"","",(short)0,(short)-1,(short)0,"px",(short)0,"px",(short)0,(short)0,(short)5,(string)edtavModificar_Jsonclick,"EVMODIFICAR.CLICK."+sGXsfl_130_idx,(string)StyleString,(string)ClassString,"",(string)(""+TempTags),"''",""});
+            GrdcatalogoRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {edtavModificar_Internalname,AV18Modificar,"","","","GeneXusX",(short)-1,(short)1,"","",(short)0,(short)-1,(short)0,"px",(short)0,"px",(short)0,(short)0,(short)5,edtavModificar_Jsonclick,"EVMODIFICAR.CLICK."+sGXsfl_130_idx,StyleString,ClassString,"",(string)(""+TempTags),"''",""});
             // The row is added before the index and names change, so it keeps the names computed
             // for this row.
             GrdcatalogoContainer.AddRow(GrdcatalogoRow);

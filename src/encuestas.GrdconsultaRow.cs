@@ -50,7 +50,7 @@ namespace GeneXus.Programs {
 				{
 					subGrdconsulta_Linesclass = subGrdconsulta_Class+"Odd" ;
 				}
-				subGrdconsulta_Backcolor = (int)(0xFFFFFF) ;
+				subGrdconsulta_Backcolor = 0xFFFFFF ;
 				context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdconsultaContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdconsulta_Backcolor), 9, 0)));
 			}
 			else if ( subGrdconsulta_Backcolorstyle == 3 )
@@ -61,7 +61,7 @@ namespace GeneXus.Programs {
 				// and the "Even" class, odd ones get 0xFFFFFF and the "Odd" class.
 				if ( ((int)((nGXsfl_109_idx) % (2))) == 0 )
 				{
-					subGrdconsulta_Backcolor = (int)(0xE7E7E7) ;
+					subGrdconsulta_Backcolor = 0xE7E7E7 ;
 					context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdconsultaContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdconsulta_Backcolor), 9, 0)));
 					if ( StringUtil.StrCmp(subGrdconsulta_Class, "") != 0 )
 					{
@@ -70,7 +70,7 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					subGrdconsulta_Backcolor = (int)(0xFFFFFF) ;
+					subGrdconsulta_Backcolor = 0xFFFFFF ;
 					context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdconsultaContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdconsulta_Backcolor), 9, 0)));
 					if ( StringUtil.StrCmp(subGrdconsulta_Class, "") != 0 )
 					{
@@ -98,7 +98,7 @@ namespace GeneXus.Programs {
 			ROClassString = ClassString;
 			// Each edit cell gets the raw value as well as a formatted display value. The survey
 			// id uses up to 10 integer digits, matching the "ZZZZZZZZZ9" picture.
-			GrdconsultaRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtEncuestaId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A1921EncuestaId), 10, 0, context.GetLanguageProperty( "decimal_point"), "")),context.localUtil.Format( (decimal)(A1921EncuestaId), "ZZZZZZZZZ9"),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtEncuestaId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)10,(short)0,(short)0,(short)109,(short)1,(short)1,(bool)true,(string)"right"});
+			GrdconsultaRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtEncuestaId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A1921EncuestaId), 10, 0, context.GetLanguageProperty( "decimal_point"), "")),context.localUtil.Format( (decimal)(A1921EncuestaId), "ZZZZZZZZZ9"),"","","","","",edtEncuestaId_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)109,(short)1,(short)1,true,"right"});
 			if ( GrdconsultaContainer.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"center\" style=\"\">") ;
@@ -107,7 +107,7 @@ namespace GeneXus.Programs {
 			ClassString = "Attribute";
 			StyleString = "";
 			ROClassString = ClassString;
-			GrdconsultaRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtEncuestaMes_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A1922EncuestaMes), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),context.localUtil.Format( (decimal)(A1922EncuestaMes), "ZZZ9"),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtEncuestaMes_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)4,(short)0,(short)1,(short)109,(short)1,(short)1,(bool)true,(string)"center"});
+			GrdconsultaRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtEncuestaMes_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A1922EncuestaMes), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),context.localUtil.Format( (decimal)(A1922EncuestaMes), "ZZZ9"),"","","","","",edtEncuestaMes_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,(short)0,"px",(short)17,"px",(short)4,(short)0,(short)1,(short)109,(short)1,(short)1,true,"center"});
 			if ( GrdconsultaContainer.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\"\">") ;
@@ -118,7 +118,7 @@ namespace GeneXus.Programs {
 			ClassString = "Attribute";
 			StyleString = "";
 			ROClassString = ClassString;
-			GrdconsultaRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtavEncuestaestado_Internalname,StringUtil.RTrim( AV98EncuestaEstado),(string)"",TempTags+((edtavEncuestaestado_Enabled!=0)&&(edtavEncuestaestado_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavEncuestaestado_Enabled!=0)&&(edtavEncuestaestado_Visible!=0) ? " onblur=\";gx.evt.onblur(112);\"" : " "),(string)"",(string)"",(string)"",(string)"",(string)edtavEncuestaestado_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtavEncuestaestado_Enabled,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)40,(short)0,(short)0,(short)109,(short)1,(short)-1,(bool)true,(string)"left"});
+			GrdconsultaRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavEncuestaestado_Internalname,StringUtil.RTrim( AV98EncuestaEstado),"",TempTags+((edtavEncuestaestado_Enabled!=0)&&(edtavEncuestaestado_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavEncuestaestado_Enabled!=0)&&(edtavEncuestaestado_Visible!=0) ? " onblur=\";gx.evt.onblur(112);\"" : " "),"","","","",edtavEncuestaestado_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtavEncuestaestado_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)109,(short)1,(short)-1,true,"left"});
 			if ( GrdconsultaContainer.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\"\">") ;
@@ -128,7 +128,7 @@ namespace GeneXus.Programs {
 			ClassString = "Attribute";
 			StyleString = "";
 			ROClassString = ClassString;
-			GrdconsultaRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtComplejoId_Internalname,StringUtil.RTrim( A288ComplejoId),StringUtil.RTrim( context.localUtil.Format( A288ComplejoId, "XXXXXXXXXXXXXXX")),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtComplejoId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)15,(short)0,(short)1,(short)109,(short)1,(short)1,(bool)true,(string)"left"});
+			GrdconsultaRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtComplejoId_Internalname,StringUtil.RTrim( A288ComplejoId),StringUtil.RTrim( context.localUtil.Format( A288ComplejoId, "XXXXXXXXXXXXXXX")),"","","","","",edtComplejoId_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,(short)0,"px",(short)17,"px",(short)15,(short)0,(short)1,(short)109,(short)1,(short)1,true,"left"});
 			if ( GrdconsultaContainer.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\"\">") ;
@@ -139,7 +139,7 @@ namespace GeneXus.Programs {
 			ClassString = "Attribute";
 			StyleString = "";
 			ROClassString = ClassString;
-			GrdconsultaRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtavComplejodescripcion_Internalname,StringUtil.RTrim( AV61ComplejoDescripcion),(string)"",TempTags+((edtavComplejodescripcion_Enabled!=0)&&(edtavComplejodescripcion_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavComplejodescripcion_Enabled!=0)&&(edtavComplejodescripcion_Visible!=0) ? " onblur=\";gx.evt.onblur(114);\"" : " "),(string)"",(string)"",(string)"",(string)"",(string)edtavComplejodescripcion_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtavComplejodescripcion_Enabled,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)50,(short)0,(short)0,(short)109,(short)1,(short)1,(bool)true,(string)"left"});
+			GrdconsultaRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavComplejodescripcion_Internalname,StringUtil.RTrim( AV61ComplejoDescripcion),"",TempTags+((edtavComplejodescripcion_Enabled!=0)&&(edtavComplejodescripcion_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavComplejodescripcion_Enabled!=0)&&(edtavComplejodescripcion_Visible!=0) ? " onblur=\";gx.evt.onblur(114);\"" : " "),"","","","",edtavComplejodescripcion_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtavComplejodescripcion_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)50,(short)0,(short)0,(short)109,(short)1,(short)1,true,"left"});
 			if ( GrdconsultaContainer.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
 			ROClassString = ClassString;
 			// The score uses 10 positions with 2 decimals, and the server's language decimal point
 			// is used when converting it to text.
-			GrdconsultaRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtEncuestaObtenido_Internalname,StringUtil.LTrim( StringUtil.NToC( A1959EncuestaObtenido, 10, 2, context.GetLanguageProperty( "decimal_point"), "")),context.localUtil.Format( A1959EncuestaObtenido, "ZZZZZZ9.99"),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtEncuestaObtenido_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)10,(short)0,(short)0,(short)109,(short)1,(short)1,(bool)true,(string)"right"});
+			GrdconsultaRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtEncuestaObtenido_Internalname,StringUtil.LTrim( StringUtil.NToC( A1959EncuestaObtenido, 10, 2, context.GetLanguageProperty( "decimal_point"), "")),context.localUtil.Format( A1959EncuestaObtenido, "ZZZZZZ9.99"),"","","","","",edtEncuestaObtenido_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)109,(short)1,(short)1,true,"right"});
 			if ( GrdconsultaContainer.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -161,7 +161,7 @@ namespace GeneXus.Programs {
 			ROClassString = ClassString;
 			// The start and end dates are formatted with the "99/99/99 99:99" picture for both the
 			// raw value and the displayed value.
-			GrdconsultaRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtEncuestaInicio_Internalname,context.localUtil.Format( A1953EncuestaInicio, "99/99/99 99:99"),context.localUtil.Format( A1953EncuestaInicio, "99/99/99 99:99"),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtEncuestaInicio_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)14,(short)0,(short)0,(short)109,(short)1,(short)1,(bool)true,(string)"right"});
+			GrdconsultaRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtEncuestaInicio_Internalname,context.localUtil.Format( A1953EncuestaInicio, "99/99/99 99:99"),context.localUtil.Format( A1953EncuestaInicio, "99/99/99 99:99"),"","","","","",edtEncuestaInicio_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,(short)0,"px",(short)17,"px",(short)14,(short)0,(short)0,(short)109,(short)1,(short)1,true,"right"});
 			if ( GrdconsultaContainer.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -170,7 +170,7 @@ namespace GeneXus.Programs {
 			ClassString = "Attribute";
 			StyleString = "";
 			ROClassString = ClassString;
-			GrdconsultaRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtEncuestaFin_Internalname,context.localUtil.Format( A1954EncuestaFin, "99/99/99 99:99"),context.localUtil.Format( A1954EncuestaFin, "99/99/99 99:99"),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtEncuestaFin_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)14,(short)0,(short)0,(short)109,(short)1,(short)1,(bool)true,(string)"right"});
+			GrdconsultaRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtEncuestaFin_Internalname,context.localUtil.Format( A1954EncuestaFin, "99/99/99 99:99"),context.localUtil.Format( A1954EncuestaFin, "99/99/99 99:99"),"","","","","",edtEncuestaFin_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,(short)0,"px",(short)17,"px",(short)14,(short)0,(short)0,(short)109,(short)1,(short)1,true,"right"});
 			if ( GrdconsultaContainer.GetWrapped() == 1 )
 			{
 				// This cell is hidden with display:none when the status button is not visible, so
@@ -182,7 +182,7 @@ namespace GeneXus.Programs {
 			StyleString = "";
 			TempTags = " " + ((edtavCambiarestatus_Enabled!=0)&&(edtavCambiarestatus_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 118,'',false,'',109)\"" : " ");
 			/* Subfile cell */
-			GrdconsultaRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(string)edtavCambiarestatus_Internalname,(string)AV101CambiarEstatus,(string)"",(string)"",(string)"",(string)"GeneXusX",(int)edtavCambiarestatus_Visible,(int)edtavCambiarestatus_Enabled,(string)"",(string)"",(short)0,(short)-1,(short)0,(string)"px",(short)0,(string)"px",(short)0,(short)0,(short)5,(string)edtavCambiarestatus_Jsonclick,"EVCAMBIARESTATUS.CLICK."+sGXsfl_109_idx,StyleString,ClassString,"",""+TempTags,"''",""});
+			GrdconsultaRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {edtavCambiarestatus_Internalname,AV101CambiarEstatus,"","","","GeneXusX",edtavCambiarestatus_Visible,edtavCambiarestatus_Enabled,"","",(short)0,(short)-1,(short)0,"px",(short)0,"px",(short)0,(short)0,(short)5,edtavCambiarestatus_Jsonclick,"EVCAMBIARESTATUS.CLICK."+sGXsfl_109_idx,StyleString,ClassString,"",""+TempTags,"''",""});
 			if ( GrdconsultaContainer.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"\" style=\"" + ((edtavEvidencia_Visible==0) ? "display:none;" : "") + "\">") ;
@@ -191,7 +191,7 @@ namespace GeneXus.Programs {
 			ClassString = "Image";
 			StyleString = "";
 			/* Subfile cell */
-			GrdconsultaRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(string)edtavEvidencia_Internalname,(string)AV133Evidencia,(string)edtavEvidencia_Link,(string)edtavEvidencia_Linktarget,(string)"",(string)"GeneXusX",(int)edtavEvidencia_Visible,(short)1,(string)"",(string)"",(short)0,(short)-1,(short)0,(string)"px",(short)0,(string)"px",(short)0,(short)0,(short)0,(string)"","",StyleString,ClassString,"","","''",""});
+			GrdconsultaRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {edtavEvidencia_Internalname,AV133Evidencia,edtavEvidencia_Link,edtavEvidencia_Linktarget,"","GeneXusX",edtavEvidencia_Visible,(short)1,"","",(short)0,(short)-1,(short)0,"px",(short)0,"px",(short)0,(short)0,(short)0,"","",StyleString,ClassString,"","","''",""});
 			// The row is added to the container only after every cell has been set. Any cell added
 			// after this point would not appear in the row.
 			GrdconsultaContainer.AddRow(GrdconsultaRow);

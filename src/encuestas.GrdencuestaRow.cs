@@ -47,7 +47,7 @@ namespace GeneXus.Programs
             {
                subGrdencuesta_Linesclass = subGrdencuesta_Class+"Odd";
             }
-            subGrdencuesta_Backcolor = (int)(0xFFFFFF);
+            subGrdencuesta_Backcolor = 0xFFFFFF;
             context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdencuestaContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdencuesta_Backcolor), 9, 0)));
          }
          else if ( subGrdencuesta_Backcolorstyle == 3 )
@@ -66,7 +66,7 @@ namespace GeneXus.Programs
             }
             else
             {
-               subGrdencuesta_Backcolor = (int)(0xFFFFFF);
+               subGrdencuesta_Backcolor = 0xFFFFFF;
                context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdencuestaContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdencuesta_Backcolor), 9, 0)));
                if ( StringUtil.StrCmp(subGrdencuesta_Class, "") != 0 )
                {
@@ -81,9 +81,9 @@ namespace GeneXus.Programs
          {
             context.WriteHtmlText( "<tr class=\""+subGrdencuesta_Linesclass+"\" style=\"\" gxrow=\""+sGXsfl_240_idx+"\">") ;
          }
-         GrdencuestaRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {(String)"",(String)subGrdencuesta_Linesclass,(String)""});
+         GrdencuestaRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {"",subGrdencuesta_Linesclass,""});
          // A thin 5px centered spacer row comes before the section title.
-         GrdencuestaRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)" style=\"text-align:"+context.GetCssProperty("Align", "center")+";height:5px\""});
+         GrdencuestaRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {""," style=\"text-align:"+context.GetCssProperty("Align", "center")+";height:5px\""});
          if ( GrdencuestaContainer.GetWrapped() == 1 )
          {
             GrdencuestaContainer.CloseTag("cell");
@@ -92,14 +92,14 @@ namespace GeneXus.Programs
          {
             GrdencuestaContainer.CloseTag("row");
          }
-         GrdencuestaRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {(String)"",(String)subGrdencuesta_Linesclass,(String)""});
-         GrdencuestaRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)" style=\"text-align:"+context.GetCssProperty("Align", "center")+"\""});
+         GrdencuestaRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {"",subGrdencuesta_Linesclass,""});
+         GrdencuestaRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {""," style=\"text-align:"+context.GetCssProperty("Align", "center")+"\""});
          ClassString = "Attribute";
          StyleString = "font-family:'Arial'; font-size:12.0pt; font-weight:bold; font-style:normal; color:#FFFFFF;";
          ROClassString = ClassString;
          // The section title is shown as a read-only edit in bold white Arial 12pt, so the
          // surrounding row class has to give it a dark background for it to stay readable.
-         GrdencuestaRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(String)edtFormularioAreaDescripcion_Internalname,(String)StringUtil.RTrim( A575FormularioAreaDescripcion),(String)"",(String)"",(String)"",(String)"",(String)"",(String)"",(String)edtFormularioAreaDescripcion_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)1,(short)0,(short)0,(short)80,(String)"chr",(short)1,(String)"row",(short)150,(short)0,(short)1,(short)240,(short)1,(short)1,(bool)true,(String)"center"});
+         GrdencuestaRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {edtFormularioAreaDescripcion_Internalname,StringUtil.RTrim( A575FormularioAreaDescripcion),"","","","","","",edtFormularioAreaDescripcion_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)1,(short)0,(short)0,(short)80,"chr",(short)1,"row",(short)150,(short)0,(short)1,(short)240,(short)1,(short)1,true,"center"});
          if ( GrdencuestaContainer.GetWrapped() == 1 )
          {
             GrdencuestaContainer.CloseTag("cell");
@@ -109,8 +109,8 @@ namespace GeneXus.Programs
             GrdencuestaContainer.CloseTag("row");
          }
          // A 10px spacer row separates the title from the questions grid.
-         GrdencuestaRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {(String)"",(String)subGrdencuesta_Linesclass,(String)""});
-         GrdencuestaRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)" style=\"height:10px\""});
+         GrdencuestaRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {"",subGrdencuesta_Linesclass,""});
+         GrdencuestaRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {""," style=\"height:10px\""});
          if ( GrdencuestaContainer.GetWrapped() == 1 )
          {
             GrdencuestaContainer.CloseTag("cell");
@@ -119,11 +119,11 @@ namespace GeneXus.Programs
          {
             GrdencuestaContainer.CloseTag("row");
          }
-         GrdencuestaRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {(String)"",(String)subGrdencuesta_Linesclass,(String)""});
+         GrdencuestaRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {"",subGrdencuesta_Linesclass,""});
          // The questions grid sits in a cell set to 75% width, and the "subfile" entry links the
          // cell to GrdpreguntasContainer by name.
-         GrdencuestaRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)" style=\"width:75%\""});
-         GrdencuestaRow.AddColumnProperties("subfile", -1, isAjaxCallMode(), new Object[] {(String)"GrdpreguntasContainer"});
+         GrdencuestaRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {""," style=\"width:75%\""});
+         GrdencuestaRow.AddColumnProperties("subfile", -1, isAjaxCallMode(), new Object[] {"GrdpreguntasContainer"});
          // In an AJAX call a fresh grid object is created for each section row, because the row
          // keeps a reference to it through AddGrid further down. Reusing one instance would make
          // every row share the last section's questions. On a full page the single container is
@@ -279,9 +279,9 @@ namespace GeneXus.Programs
          {
             GrdencuestaContainer.CloseTag("row");
          }
-         GrdencuestaRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {(String)"",(String)subGrdencuesta_Linesclass,(String)""});
-         GrdencuestaRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)""});
-         GrdencuestaRow.AddColumnProperties("subfile", -1, isAjaxCallMode(), new Object[] {(String)"GrdnotasContainer"});
+         GrdencuestaRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {"",subGrdencuesta_Linesclass,""});
+         GrdencuestaRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {"",""});
+         GrdencuestaRow.AddColumnProperties("subfile", -1, isAjaxCallMode(), new Object[] {"GrdnotasContainer"});
          if ( isAjaxCallMode( ) )
          {
             GrdnotasContainer = new GXWebGrid( context);

@@ -47,7 +47,7 @@ namespace GeneXus.Programs {
             {
                subGrdencuestaprendas_Linesclass = subGrdencuestaprendas_Class+"Odd";
             }
-            subGrdencuestaprendas_Backcolor = (int)(0xFFFFFF);
+            subGrdencuestaprendas_Backcolor = 0xFFFFFF;
             context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdencuestaprendasContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdencuestaprendas_Backcolor), 9, 0)));
          }
          else if ( subGrdencuestaprendas_Backcolorstyle == 3 )
@@ -57,7 +57,7 @@ namespace GeneXus.Programs {
             // class. Row 2 is Even and row 3 is Odd.
             if ( ( ((int)((nGXsfl_327_idx) % (2))) == 0 ) )
             {
-               subGrdencuestaprendas_Backcolor = (int)(0x0);
+               subGrdencuestaprendas_Backcolor = 0x0;
                context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdencuestaprendasContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdencuestaprendas_Backcolor), 9, 0)));
                if ( StringUtil.StrCmp(subGrdencuestaprendas_Class, "") != 0 )
                {
@@ -66,7 +66,7 @@ namespace GeneXus.Programs {
             }
             else
             {
-               subGrdencuestaprendas_Backcolor = (int)(0xFFFFFF);
+               subGrdencuestaprendas_Backcolor = 0xFFFFFF;
                context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdencuestaprendasContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdencuestaprendas_Backcolor), 9, 0)));
                if ( StringUtil.StrCmp(subGrdencuestaprendas_Class, "") != 0 )
                {
@@ -79,9 +79,9 @@ namespace GeneXus.Programs {
          {
             context.WriteHtmlText( "<tr class=\""+subGrdencuestaprendas_Linesclass+"\" style=\"\" gxrow=\""+sGXsfl_327_idx+"\">") ;
          }
-         GrdencuestaprendasRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {(String)"",(String)subGrdencuestaprendas_Linesclass,(String)""});
+         GrdencuestaprendasRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {"",subGrdencuestaprendas_Linesclass,""});
          /* Div Control */
-         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)" style=\"text-align:"+context.GetCssProperty("Align", "center")+"\""});
+         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {""," style=\"text-align:"+context.GetCssProperty("Align", "center")+"\""});
          // Focus, change and blur handlers are attached only when the control is both enabled and
          // visible. The numbers 330 and 327 tie these events to the control and the grid on the
          // client.
@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
          StyleString = "";
          ROClassString = ClassString;
          // This edit is rendered with max length 80 and is aligned center.
-         GrdencuestaprendasRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(String)edtavMarcaprendadescripcion_Internalname,(String)StringUtil.RTrim( AV104MarcaPrendaDescripcion),(String)"",(String)TempTags+((edtavMarcaprendadescripcion_Enabled==0) || (edtavMarcaprendadescripcion_Visible==0) ? " " : " onchange=\"gx.evt.onchange(this)\" ")+((edtavMarcaprendadescripcion_Enabled==0) || (edtavMarcaprendadescripcion_Visible==0) ? " " : " onblur=\";gx.evt.onblur(330);\""),(String)"",(String)"",(String)"",(String)"",edtavMarcaprendadescripcion_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)1,edtavMarcaprendadescripcion_Enabled,(short)0,(short)80,(String)"chr",(short)1,(String)"row",(short)80,(short)0,(short)1,(short)327,(short)1,(short)1,(bool)true,(String)"center"});
+         GrdencuestaprendasRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {edtavMarcaprendadescripcion_Internalname,StringUtil.RTrim( AV104MarcaPrendaDescripcion),"",TempTags+((edtavMarcaprendadescripcion_Enabled==0) || (edtavMarcaprendadescripcion_Visible==0) ? " " : " onchange=\"gx.evt.onchange(this)\" ")+((edtavMarcaprendadescripcion_Enabled==0) || (edtavMarcaprendadescripcion_Visible==0) ? " " : " onblur=\";gx.evt.onblur(330);\""),"","","","",edtavMarcaprendadescripcion_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)1,edtavMarcaprendadescripcion_Enabled,(short)0,(short)80,"chr",(short)1,"row",(short)80,(short)0,(short)1,(short)327,(short)1,(short)1,true,"center"});
          if ( GrdencuestaprendasContainer.GetWrapped() == 1 )
          {
             GrdencuestaprendasContainer.CloseTag("cell");
@@ -102,50 +102,50 @@ namespace GeneXus.Programs {
          /* End div Control */
          /* End of Columns property logic. */
          /* Div Control */
-         GrdencuestaprendasRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {(String)"",(String)subGrdencuestaprendas_Linesclass,(String)""});
+         GrdencuestaprendasRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {"",subGrdencuestaprendas_Linesclass,""});
          /* Div Control */
-         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)""});
+         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {"",""});
          /* Control Table */
-         GrdencuestaprendasRow.AddColumnProperties("table", -1, isAjaxCallMode(), new Object[] {(String)(tblTable13_Internalname+"_"+sGXsfl_327_idx),(short)1,(String)"Table",(String)"",(int)27107,(String)"",(String)"",(String)"",(String)"",(short)1,(short)2,(String)"",(String)"",(String)"",(String)"px",(String)"px"});
-         GrdencuestaprendasRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {(String)"",(String)"",(String)""});
-         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)" style=\"width:120px\""});
+         GrdencuestaprendasRow.AddColumnProperties("table", -1, isAjaxCallMode(), new Object[] {(String)(tblTable13_Internalname+"_"+sGXsfl_327_idx),(short)1,"Table","",(int)27107,"","","","",(short)1,(short)2,"","","","px","px"});
+         GrdencuestaprendasRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {"","",""});
+         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {""," style=\"width:120px\""});
          /* Static images/pictures */
          ClassString = "TextBlock";
          StyleString = "font-family:'Arial'; font-size:10.0pt; font-weight:bold; font-style:normal; color:#FFFFFF;";
          // Column header captions go through GetMessage so they can be translated. The inventory
          // header is the exception and uses a caption field instead.
-         GrdencuestaprendasRow.AddColumnProperties("label", 1, isAjaxCallMode(), new Object[] {(String)lblTextblock16_Internalname,(String)context.GetMessage( "ID Artículo", ""),(String)"",(String)"",(String)lblTextblock16_Jsonclick,(String)"",(String)StyleString,(String)ClassString,(short)0,(String)"",(short)1,(short)1,(short)1});
+         GrdencuestaprendasRow.AddColumnProperties("label", 1, isAjaxCallMode(), new Object[] {lblTextblock16_Internalname,context.GetMessage( "ID Artículo", ""),"","",lblTextblock16_Jsonclick,"",StyleString,ClassString,(short)0,"",(short)1,(short)1,(short)1});
          if ( GrdencuestaprendasContainer.GetWrapped() == 1 )
          {
             GrdencuestaprendasContainer.CloseTag("cell");
          }
-         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)" style=\"width:350px\""});
+         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {""," style=\"width:350px\""});
          /* Static images/pictures */
          ClassString = "TextBlock";
          StyleString = "font-family:'Arial'; font-size:10.0pt; font-weight:bold; font-style:normal; color:#FFFFFF;";
-         GrdencuestaprendasRow.AddColumnProperties("label", 1, isAjaxCallMode(), new Object[] {(String)lblTextblock17_Internalname,(String)context.GetMessage( "Descripción", ""),(String)"",(String)"",(String)lblTextblock17_Jsonclick,(String)"",(String)StyleString,(String)ClassString,(short)0,(String)"",(short)1,(short)1,(short)1});
+         GrdencuestaprendasRow.AddColumnProperties("label", 1, isAjaxCallMode(), new Object[] {lblTextblock17_Internalname,context.GetMessage( "Descripción", ""),"","",lblTextblock17_Jsonclick,"",StyleString,ClassString,(short)0,"",(short)1,(short)1,(short)1});
          if ( GrdencuestaprendasContainer.GetWrapped() == 1 )
          {
             GrdencuestaprendasContainer.CloseTag("cell");
          }
-         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)" style=\"text-align:"+context.GetCssProperty("Align", "center")+";width:70px\""});
+         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {""," style=\"text-align:"+context.GetCssProperty("Align", "center")+";width:70px\""});
          /* Static images/pictures */
          ClassString = "TextBlock";
          StyleString = "font-family:'Arial'; font-size:10.0pt; font-weight:bold; font-style:normal; color:#FFFFFF;";
-         GrdencuestaprendasRow.AddColumnProperties("label", 1, isAjaxCallMode(), new Object[] {(String)lblTxtinventario_Internalname,(String)lblTxtinventario_Caption,(String)"",(String)"",(String)lblTxtinventario_Jsonclick,(String)"",(String)StyleString,(String)ClassString,(short)0,(String)"",(short)1,(short)1,(short)1});
+         GrdencuestaprendasRow.AddColumnProperties("label", 1, isAjaxCallMode(), new Object[] {lblTxtinventario_Internalname,lblTxtinventario_Caption,"","",lblTxtinventario_Jsonclick,"",StyleString,ClassString,(short)0,"",(short)1,(short)1,(short)1});
          if ( GrdencuestaprendasContainer.GetWrapped() == 1 )
          {
             GrdencuestaprendasContainer.CloseTag("cell");
          }
-         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)" style=\"text-align:"+context.GetCssProperty("Align", "center")+";width:70px\""});
+         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {""," style=\"text-align:"+context.GetCssProperty("Align", "center")+";width:70px\""});
          /* Control Table */
-         GrdencuestaprendasRow.AddColumnProperties("table", -1, isAjaxCallMode(), new Object[] {(String)(tblTblnecesidad_Internalname+"_"+sGXsfl_327_idx),(int)tblTblnecesidad_Visible,(String)"Table",(String)"",(String)"",(String)"",(String)"",(String)"",(String)"",(short)0,(short)0,(String)"",(String)"",(String)"",(String)"px",(String)"px"});
-         GrdencuestaprendasRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {(String)"",(String)"",(String)""});
-         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)""});
+         GrdencuestaprendasRow.AddColumnProperties("table", -1, isAjaxCallMode(), new Object[] {(String)(tblTblnecesidad_Internalname+"_"+sGXsfl_327_idx),tblTblnecesidad_Visible,"Table","","","","","","",(short)0,(short)0,"","","","px","px"});
+         GrdencuestaprendasRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {"","",""});
+         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {"",""});
          /* Static images/pictures */
          ClassString = "TextBlock";
          StyleString = "font-family:'Arial'; font-size:10.0pt; font-weight:bold; font-style:normal; color:#FFFFFF;";
-         GrdencuestaprendasRow.AddColumnProperties("label", 1, isAjaxCallMode(), new Object[] {(String)lblTextblock22_Internalname,(String)context.GetMessage( "Necesidad", ""),(String)"",(String)"",(String)lblTextblock22_Jsonclick,(String)"",(String)StyleString,(String)ClassString,(short)0,(String)"",(short)1,(short)1,(short)1});
+         GrdencuestaprendasRow.AddColumnProperties("label", 1, isAjaxCallMode(), new Object[] {lblTextblock22_Internalname,context.GetMessage( "Necesidad", ""),"","",lblTextblock22_Jsonclick,"",StyleString,ClassString,(short)0,"",(short)1,(short)1,(short)1});
          if ( GrdencuestaprendasContainer.GetWrapped() == 1 )
          {
             GrdencuestaprendasContainer.CloseTag("cell");
@@ -163,15 +163,15 @@ namespace GeneXus.Programs {
          {
             GrdencuestaprendasContainer.CloseTag("cell");
          }
-         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)" style=\"text-align:"+context.GetCssProperty("Align", "center")+";width:70px\""});
+         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {""," style=\"text-align:"+context.GetCssProperty("Align", "center")+";width:70px\""});
          /* Control Table */
-         GrdencuestaprendasRow.AddColumnProperties("table", -1, isAjaxCallMode(), new Object[] {(String)(tblTblcantidad_Internalname+"_"+sGXsfl_327_idx),(int)tblTblcantidad_Visible,(String)"Table",(String)"",(String)"",(String)"",(String)"",(String)"",(String)"",(short)0,(short)0,(String)"",(String)"",(String)"",(String)"px",(String)"px"});
-         GrdencuestaprendasRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {(String)"",(String)"",(String)""});
-         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)""});
+         GrdencuestaprendasRow.AddColumnProperties("table", -1, isAjaxCallMode(), new Object[] {(String)(tblTblcantidad_Internalname+"_"+sGXsfl_327_idx),tblTblcantidad_Visible,"Table","","","","","","",(short)0,(short)0,"","","","px","px"});
+         GrdencuestaprendasRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {"","",""});
+         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {"",""});
          /* Static images/pictures */
          ClassString = "TextBlock";
          StyleString = "font-family:'Arial'; font-size:10.0pt; font-weight:bold; font-style:normal; color:#FFFFFF;";
-         GrdencuestaprendasRow.AddColumnProperties("label", 1, isAjaxCallMode(), new Object[] {(String)lblTextblock18_Internalname,(String)context.GetMessage( "Cantidad", ""),(String)"",(String)"",(String)lblTextblock18_Jsonclick,(String)"",(String)StyleString,(String)ClassString,(short)0,(String)"",(short)1,(short)1,(short)1});
+         GrdencuestaprendasRow.AddColumnProperties("label", 1, isAjaxCallMode(), new Object[] {lblTextblock18_Internalname,context.GetMessage( "Cantidad", ""),"","",lblTextblock18_Jsonclick,"",StyleString,ClassString,(short)0,"",(short)1,(short)1,(short)1});
          if ( GrdencuestaprendasContainer.GetWrapped() == 1 )
          {
             GrdencuestaprendasContainer.CloseTag("cell");
@@ -189,7 +189,7 @@ namespace GeneXus.Programs {
          {
             GrdencuestaprendasContainer.CloseTag("cell");
          }
-         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)""});
+         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {"",""});
          TempTags = " " + ((edtavMarcaprendaid_Enabled==0) || (edtavMarcaprendaid_Visible==0) ? " " : " onfocus=\"gx.evt.onfocus(this, 352,'',false,'"+sGXsfl_327_idx+"',327)\"");
          ClassString = "Attribute";
          StyleString = "color:#FFFFFF;";
@@ -197,7 +197,7 @@ namespace GeneXus.Programs {
          // The id value is written as a 4-digit number with the ZZZ9 picture. When the control is
          // disabled the formatted text is not trimmed, so its leading blanks stay; for example 7
          // shows as "   7".
-         GrdencuestaprendasRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(String)edtavMarcaprendaid_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV105MarcaPrendaId), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),((edtavMarcaprendaid_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(AV105MarcaPrendaId), "ZZZ9")) : context.localUtil.Format( (decimal)(AV105MarcaPrendaId), "ZZZ9")),(String)TempTags+((edtavMarcaprendaid_Enabled==0) || (edtavMarcaprendaid_Visible==0) ? " " : " onchange=\"gx.evt.onchange(this)\" ")+((edtavMarcaprendaid_Enabled==0) || (edtavMarcaprendaid_Visible==0) ? " " : " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);;gx.evt.onblur(352);\""),(String)"",(String)"",(String)"",(String)"",(String)edtavMarcaprendaid_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,edtavMarcaprendaid_Visible,edtavMarcaprendaid_Enabled,(short)0,(short)4,(String)"chr",(short)1,(String)"row",(short)4,(short)0,(short)0,(short)327,(short)1,(short)1,(bool)true,(String)"right"});
+         GrdencuestaprendasRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {edtavMarcaprendaid_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV105MarcaPrendaId), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),((edtavMarcaprendaid_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(AV105MarcaPrendaId), "ZZZ9")) : context.localUtil.Format( (decimal)(AV105MarcaPrendaId), "ZZZ9")),TempTags+((edtavMarcaprendaid_Enabled==0) || (edtavMarcaprendaid_Visible==0) ? " " : " onchange=\"gx.evt.onchange(this)\" ")+((edtavMarcaprendaid_Enabled==0) || (edtavMarcaprendaid_Visible==0) ? " " : " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);;gx.evt.onblur(352);\""),"","","","",edtavMarcaprendaid_Jsonclick,(short)0,ClassString,StyleString,ROClassString,edtavMarcaprendaid_Visible,edtavMarcaprendaid_Enabled,(short)0,(short)4,"chr",(short)1,"row",(short)4,(short)0,(short)0,(short)327,(short)1,(short)1,true,"right"});
          if ( GrdencuestaprendasContainer.GetWrapped() == 1 )
          {
             GrdencuestaprendasContainer.CloseTag("cell");
@@ -220,12 +220,12 @@ namespace GeneXus.Programs {
             GrdencuestaprendasContainer.CloseTag("row");
          }
          /* Div Control */
-         GrdencuestaprendasRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {(String)"",(String)subGrdencuestaprendas_Linesclass,(String)""});
+         GrdencuestaprendasRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {"",subGrdencuestaprendas_Linesclass,""});
          /* Div Control */
-         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)" style=\"height:12px\""});
+         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {""," style=\"height:12px\""});
          // The nested articles grid is placed inside this cell, so its HTML or data must be
          // produced before the cell is closed below.
-         GrdencuestaprendasRow.AddColumnProperties("subfile", -1, isAjaxCallMode(), new Object[] {(String)"GrdarticulosContainer"});
+         GrdencuestaprendasRow.AddColumnProperties("subfile", -1, isAjaxCallMode(), new Object[] {"GrdarticulosContainer"});
          /* Subfile titles */
          if ( isAjaxCallMode( ) )
          {
@@ -373,9 +373,9 @@ namespace GeneXus.Programs {
             GrdencuestaprendasContainer.CloseTag("row");
          }
          /* Div Control */
-         GrdencuestaprendasRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {(String)"",(String)subGrdencuestaprendas_Linesclass,(String)""});
+         GrdencuestaprendasRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {"",subGrdencuestaprendas_Linesclass,""});
          /* Div Control */
-         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)" style=\"height:15px\""});
+         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {""," style=\"height:15px\""});
          if ( GrdencuestaprendasContainer.GetWrapped() == 1 )
          {
             GrdencuestaprendasContainer.CloseTag("cell");
@@ -385,9 +385,9 @@ namespace GeneXus.Programs {
             GrdencuestaprendasContainer.CloseTag("row");
          }
          /* Div Control */
-         GrdencuestaprendasRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {(String)"",(String)subGrdencuestaprendas_Linesclass,(String)""});
+         GrdencuestaprendasRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {"",subGrdencuestaprendas_Linesclass,""});
          /* Div Control */
-         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)" style=\"height:1px\""});
+         GrdencuestaprendasRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {""," style=\"height:1px\""});
          if ( GrdencuestaprendasContainer.GetWrapped() == 1 )
          {
             GrdencuestaprendasContainer.CloseTag("cell");

@@ -44,7 +44,7 @@ namespace GeneXus.Programs {
 					{
 						subGrdpreguntas_Linesclass = subGrdpreguntas_Class+"Odd";
 					}
-					subGrdpreguntas_Backcolor = (int)(0xDCDCDC);
+					subGrdpreguntas_Backcolor = 0xDCDCDC;
 					context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdpreguntasContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdpreguntas_Backcolor), 9, 0)));
 				}
 				else if ( subGrdpreguntas_Backcolorstyle == 3 )
@@ -55,7 +55,7 @@ namespace GeneXus.Programs {
 					// dark and row 2 is light.
 					if ( ((int)(((decimal)(nGXsfl_250_idx)) % (2))) == 0 )
 					{
-						subGrdpreguntas_Backcolor = (int)(0xF5F5F5);
+						subGrdpreguntas_Backcolor = 0xF5F5F5;
 						context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdpreguntasContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdpreguntas_Backcolor), 9, 0)));
 						if ( StringUtil.StrCmp(subGrdpreguntas_Class, "") != 0 )
 						{
@@ -64,7 +64,7 @@ namespace GeneXus.Programs {
 					}
 					else
 					{
-						subGrdpreguntas_Backcolor = (int)(0xDCDCDC);
+						subGrdpreguntas_Backcolor = 0xDCDCDC;
 						context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdpreguntasContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdpreguntas_Backcolor), 9, 0)));
 						if ( StringUtil.StrCmp(subGrdpreguntas_Class, "") != 0 )
 						{
@@ -78,12 +78,12 @@ namespace GeneXus.Programs {
 				{
 					context.WriteHtmlText( "<tr class=\""+subGrdpreguntas_Linesclass+"\" style=\"background:"+context.BuildHTMLColor( subGrdpreguntas_Backcolor)+";\" gxrow=\""+sGXsfl_250_idx+"\">") ;
 				}
-				GrdpreguntasRow.AddColumnProperties("row", -1, isAjaxCallMode( ), new Object[] {(String)"",(String)subGrdpreguntas_Linesclass,(String)"background:"+context.BuildHTMLColor( subGrdpreguntas_Backcolor)+";"});
-				GrdpreguntasRow.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {(String)"",(String)" style=\"width:60%\""});
+				GrdpreguntasRow.AddColumnProperties("row", -1, isAjaxCallMode( ), new Object[] {"",subGrdpreguntas_Linesclass,"background:"+context.BuildHTMLColor( subGrdpreguntas_Backcolor)+";"});
+				GrdpreguntasRow.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {""," style=\"width:60%\""});
 				ClassString = "Attribute";
 				StyleString = "";
 				/* Div Control */
-				GrdpreguntasRow.AddColumnProperties("html_textarea", 1, isAjaxCallMode( ), new Object[] {(String)edtFormularioAreaReactivoDescripcion_Internalname,(String)A585FormularioAreaReactivoDescripcion,(String)"",(String)"",(short)0,(short)1,(short)0,(short)0,(short)80,(String)"chr",(short)10,(String)"row",(String)StyleString,(String)ClassString,(String)"1024",(short)-1,(String)"",(bool)true});
+				GrdpreguntasRow.AddColumnProperties("html_textarea", 1, isAjaxCallMode( ), new Object[] {edtFormularioAreaReactivoDescripcion_Internalname,A585FormularioAreaReactivoDescripcion,"","",(short)0,(short)1,(short)0,(short)0,(short)80,"chr",(short)10,"row",StyleString,ClassString,"1024",(short)-1,"",true});
 				// Each CloseTag closes the last element opened by AddColumnProperties, so the
 				// checks must stay in the same order as the cell, row and table openings they pair
 				// with.
@@ -91,10 +91,10 @@ namespace GeneXus.Programs {
 				{
 					GrdpreguntasContainer.CloseTag("cell");
 				}
-				GrdpreguntasRow.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {(String)"",(String)" style=\"width:40%\""});
-				GrdpreguntasRow.AddColumnProperties("table", -1, isAjaxCallMode( ), new Object[] {(String)(tblTable3_Internalname+"_"+sGXsfl_250_idx),(short)1,(String)"Table",(String)"",(String)"",(String)"",(String)"",(String)"",(String)"",(short)1,(short)2,(String)"",(String)"",(String)"",(String)"px",(String)"px"});
-				GrdpreguntasRow.AddColumnProperties("row", -1, isAjaxCallMode( ), new Object[] {(String)"",(String)"",(String)""});
-				GrdpreguntasRow.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {(String)"",(String)""});
+				GrdpreguntasRow.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {""," style=\"width:40%\""});
+				GrdpreguntasRow.AddColumnProperties("table", -1, isAjaxCallMode( ), new Object[] {(String)(tblTable3_Internalname+"_"+sGXsfl_250_idx),(short)1,"Table","","","","","","",(short)1,(short)2,"","","","px","px"});
+				GrdpreguntasRow.AddColumnProperties("row", -1, isAjaxCallMode( ), new Object[] {"","",""});
+				GrdpreguntasRow.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {"",""});
 				ClassString = "Check";
 				StyleString = "";
 				// Focus, click and blur handlers are attached only when the radio is both enabled
@@ -104,18 +104,18 @@ namespace GeneXus.Programs {
 				GXCCtl = "vRESPUESTAID_" + sGXsfl_250_idx;
 				((GeneXus.WebControls.GXWebControl)(radavRespuestaid)).Name = GXCCtl;
 				((GeneXus.WebControls.GXWebControl)(radavRespuestaid)).WebTags = "";
-				GrdpreguntasRow.AddColumnProperties("radio", 2, isAjaxCallMode(), new Object[] {radavRespuestaid,(String)radavRespuestaid_Internalname,AV40RespuestaId,(String)"",(short)(1),radavRespuestaid.Enabled,(short)(0),(short)(0),(String)StyleString,(String)ClassString,(short)(0),(String)radavRespuestaid_Jsonclick,(String)"",(String)(TempTags+((radavRespuestaid.Enabled!=0) && (radavRespuestaid.Visible!=0) ? " onclick=\"gx.evt.onchange(this);\" " : " ")+((radavRespuestaid.Enabled!=0) && (radavRespuestaid.Visible!=0) ? " onblur=\";gx.evt.onblur(258);\"" : " "))});
+				GrdpreguntasRow.AddColumnProperties("radio", 2, isAjaxCallMode(), new Object[] {radavRespuestaid,radavRespuestaid_Internalname,AV40RespuestaId,"",(short)(1),radavRespuestaid.Enabled,(short)(0),(short)(0),StyleString,ClassString,(short)(0),radavRespuestaid_Jsonclick,"",(String)(TempTags+((radavRespuestaid.Enabled!=0) && (radavRespuestaid.Visible!=0) ? " onclick=\"gx.evt.onchange(this);\" " : " ")+((radavRespuestaid.Enabled!=0) && (radavRespuestaid.Visible!=0) ? " onblur=\";gx.evt.onblur(258);\"" : " "))});
 				if ( GrdpreguntasContainer.GetWrapped() == 1 )
 				{
 					GrdpreguntasContainer.CloseTag("cell");
 				}
-				GrdpreguntasRow.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {(String)"",(String)""});
+				GrdpreguntasRow.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {"",""});
 				// This nested table holds the "other" text control and is shown or hidden through
 				// its visibility flag rather than left out, so the row keeps the same structure
 				// either way.
-				GrdpreguntasRow.AddColumnProperties("table", -1, isAjaxCallMode( ), new Object[] {(String)(tblTblotro_Internalname+"_"+sGXsfl_250_idx),tblTblotro_Visible,(String)"Table",(String)"",(String)"",(String)"",(String)"",(String)"",(String)"",(short)1,(short)2,(String)"",(String)"",(String)"",(String)"px",(String)"px"});
-				GrdpreguntasRow.AddColumnProperties("row", -1, isAjaxCallMode( ), new Object[] {(String)"",(String)"",(String)""});
-				GrdpreguntasRow.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {(String)"",(String)""});
+				GrdpreguntasRow.AddColumnProperties("table", -1, isAjaxCallMode( ), new Object[] {(String)(tblTblotro_Internalname+"_"+sGXsfl_250_idx),tblTblotro_Visible,"Table","","","","","","",(short)1,(short)2,"","","","px","px"});
+				GrdpreguntasRow.AddColumnProperties("row", -1, isAjaxCallMode( ), new Object[] {"","",""});
+				GrdpreguntasRow.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {"",""});
 				GrdpreguntasRow.AddColumnProperties("usercontrol", -1, isAjaxCallMode( ), new Object[] {(String)("CTRL_VAR_OTROVARCHARContainer_"+sGXsfl_250_idx)});
 				if ( GrdpreguntasContainer.GetWrapped() == 1 )
 				{
@@ -133,13 +133,13 @@ namespace GeneXus.Programs {
 				{
 					GrdpreguntasContainer.CloseTag("cell");
 				}
-				GrdpreguntasRow.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {(String)"",(String)""});
+				GrdpreguntasRow.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {"",""});
 				TempTags = " " + ((edtavFormularioareareactivo_Enabled!=0) && (edtavFormularioareareactivo_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 265,'',false,'"+sGXsfl_250_idx+"',250)\"" : " ");
 				ClassString = "Attribute";
 				StyleString = "";
 				ROClassString = ClassString;
 				/* Single line edit */
-				GrdpreguntasRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavFormularioareareactivo_Internalname,(String)StringUtil.LTrim( StringUtil.NToC( (decimal)(AV58FormularioAreaReactivo), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),(String)StringUtil.LTrim( context.localUtil.Format( (decimal)(AV58FormularioAreaReactivo), "ZZZ9")),(String)TempTags+((edtavFormularioareareactivo_Enabled!=0) && (edtavFormularioareareactivo_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavFormularioareareactivo_Enabled!=0) && (edtavFormularioareareactivo_Visible!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);;gx.evt.onblur(265);\"" : " "),(String)"",(String)"",(String)"",(String)"",(String)edtavFormularioareareactivo_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,edtavFormularioareareactivo_Visible,(short)1,(short)0,(short)4,(String)"chr",(short)1,(String)"row",(short)4,(short)0,(short)0,(short)250,(short)1,(short)-1,(bool)true,(String)"right"});
+				GrdpreguntasRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavFormularioareareactivo_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV58FormularioAreaReactivo), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(AV58FormularioAreaReactivo), "ZZZ9")),TempTags+((edtavFormularioareareactivo_Enabled!=0) && (edtavFormularioareareactivo_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavFormularioareareactivo_Enabled!=0) && (edtavFormularioareareactivo_Visible!=0) ? " onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);;gx.evt.onblur(265);\"" : " "),"","","","",edtavFormularioareareactivo_Jsonclick,(short)0,ClassString,StyleString,ROClassString,edtavFormularioareareactivo_Visible,(short)1,(short)0,(short)4,"chr",(short)1,"row",(short)4,(short)0,(short)0,(short)250,(short)1,(short)-1,true,"right"});
 				ClassString = "Attribute";
 				StyleString = "";
 				TempTags = " " + ((cmbavFormularioareareactivotipo.Enabled!=0) && (cmbavFormularioareareactivotipo.Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 266,'',false,'"+sGXsfl_250_idx+"',250)\"" : " ");
@@ -156,7 +156,7 @@ namespace GeneXus.Programs {
 						AV88FormularioAreaReactivoTipo = cmbavFormularioareareactivotipo.getItemValue(1);
 					}
 				}
-				GrdpreguntasRow.AddColumnProperties("combobox", 2, isAjaxCallMode(), new Object[] {cmbavFormularioareareactivotipo,(String)cmbavFormularioareareactivotipo_Internalname,(String)AV88FormularioAreaReactivoTipo,(short)1,(String)cmbavFormularioareareactivotipo_Jsonclick,(short)0,(String)"",(String)"svchar",(String)"",cmbavFormularioareareactivotipo.Visible,(short)1,(short)0,(short)0,(short)20,(String)"chr",(short)0,(String)"",(String)StyleString,(String)ClassString,(String)(TempTags+((cmbavFormularioareareactivotipo.Enabled!=0) && (cmbavFormularioareareactivotipo.Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((cmbavFormularioareareactivotipo.Enabled!=0) && (cmbavFormularioareareactivotipo.Visible!=0) ? " onblur=\";gx.evt.onblur(266);\"" : " ")),(String)"",(bool)true});
+				GrdpreguntasRow.AddColumnProperties("combobox", 2, isAjaxCallMode(), new Object[] {cmbavFormularioareareactivotipo,cmbavFormularioareareactivotipo_Internalname,AV88FormularioAreaReactivoTipo,(short)1,cmbavFormularioareareactivotipo_Jsonclick,(short)0,"","svchar","",cmbavFormularioareareactivotipo.Visible,(short)1,(short)0,(short)0,(short)20,"chr",(short)0,"",StyleString,ClassString,(String)(TempTags+((cmbavFormularioareareactivotipo.Enabled!=0) && (cmbavFormularioareareactivotipo.Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((cmbavFormularioareareactivotipo.Enabled!=0) && (cmbavFormularioareareactivotipo.Visible!=0) ? " onblur=\";gx.evt.onblur(266);\"" : " ")),"",true});
 				// The current value is set after the combo is added, and its item list is sent to
 				// the client so the Ajax reply carries the values for this row.
 				cmbavFormularioareareactivotipo.CurrentValue = AV88FormularioAreaReactivoTipo;
@@ -166,12 +166,12 @@ namespace GeneXus.Programs {
 				StyleString = "";
 				ROClassString = ClassString;
 				/* Single line edit */
-				GrdpreguntasRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavFormularioarea_Internalname,(String)StringUtil.RTrim( AV57FormularioArea),(String)"",(String)TempTags+((edtavFormularioarea_Enabled!=0) && (edtavFormularioarea_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavFormularioarea_Enabled!=0) && (edtavFormularioarea_Visible!=0) ? " onblur=\";gx.evt.onblur(267);\"" : " "),(String)"",(String)"",(String)"",(String)"",(String)edtavFormularioarea_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,edtavFormularioarea_Visible,edtavFormularioarea_Enabled,(short)0,(short)80,(String)"chr",(short)1,(String)"row",(short)100,(short)0,(short)0,(short)250,(short)1,(short)1,(bool)true,(String)"left"});
+				GrdpreguntasRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavFormularioarea_Internalname,StringUtil.RTrim( AV57FormularioArea),"",TempTags+((edtavFormularioarea_Enabled!=0) && (edtavFormularioarea_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavFormularioarea_Enabled!=0) && (edtavFormularioarea_Visible!=0) ? " onblur=\";gx.evt.onblur(267);\"" : " "),"","","","",edtavFormularioarea_Jsonclick,(short)0,ClassString,StyleString,ROClassString,edtavFormularioarea_Visible,edtavFormularioarea_Enabled,(short)0,(short)80,"chr",(short)1,"row",(short)100,(short)0,(short)0,(short)250,(short)1,(short)1,true,"left"});
 				if ( GrdpreguntasContainer.GetWrapped() == 1 )
 				{
 					GrdpreguntasContainer.CloseTag("cell");
 				}
-				GrdpreguntasRow.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {(String)"",(String)""});
+				GrdpreguntasRow.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {"",""});
 				if ( GrdpreguntasContainer.GetWrapped() == 1 )
 				{
 					GrdpreguntasContainer.CloseTag("cell");
@@ -265,7 +265,7 @@ namespace GeneXus.Programs {
 					{
 						subGrdnotas_Linesclass = subGrdnotas_Class+"Odd";
 					}
-					subGrdnotas_Backcolor = (int)(0xF5F5F5);
+					subGrdnotas_Backcolor = 0xF5F5F5;
 					context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdnotasContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdnotas_Backcolor), 9, 0)));
 				}
 				else if ( subGrdnotas_Backcolorstyle == 3 )
@@ -275,7 +275,7 @@ namespace GeneXus.Programs {
 					// colour and the "Even" class, odd rows the lighter one.
 					if ( ((int)(((decimal)(nGXsfl_271_idx)) % (2))) == 0 )
 					{
-						subGrdnotas_Backcolor = (int)(0xDCDCDC);
+						subGrdnotas_Backcolor = 0xDCDCDC;
 						context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdnotasContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdnotas_Backcolor), 9, 0)));
 						if ( StringUtil.StrCmp(subGrdnotas_Class, "") != 0 )
 						{
@@ -284,7 +284,7 @@ namespace GeneXus.Programs {
 					}
 					else
 					{
-						subGrdnotas_Backcolor = (int)(0xF5F5F5);
+						subGrdnotas_Backcolor = 0xF5F5F5;
 						context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrdnotasContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrdnotas_Backcolor), 9, 0)));
 						if ( StringUtil.StrCmp(subGrdnotas_Class, "") != 0 )
 						{
@@ -296,8 +296,8 @@ namespace GeneXus.Programs {
 				{
 					context.WriteHtmlText( "<tr class=\""+subGrdnotas_Linesclass+"\" style=\"background:"+context.BuildHTMLColor( subGrdnotas_Backcolor)+";\" gxrow=\""+sGXsfl_271_idx+"\">") ;
 				}
-				GrdnotasRow.AddColumnProperties("row", -1, isAjaxCallMode( ), new Object[] {(String)"",(String)subGrdnotas_Linesclass,(String)"background:"+context.BuildHTMLColor( subGrdnotas_Backcolor)+";"});
-				GrdnotasRow.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {(String)"",(String)""});
+				GrdnotasRow.AddColumnProperties("row", -1, isAjaxCallMode( ), new Object[] {"",subGrdnotas_Linesclass,"background:"+context.BuildHTMLColor( subGrdnotas_Backcolor)+";"});
+				GrdnotasRow.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {"",""});
 				// Class and style are set twice to the same values; the note text is drawn in
 				// black.
 				ClassString = "Attribute";
@@ -305,7 +305,7 @@ namespace GeneXus.Programs {
 				ClassString = "Attribute";
 				StyleString = "color:#000000;";
 				/* Div Control */
-				GrdnotasRow.AddColumnProperties("html_textarea", 1, isAjaxCallMode( ), new Object[] {(String)edtFormularioAreaNotas_Internalname,(String)StringUtil.RTrim( A1950FormularioAreaNotas),(String)"",(String)"",(short)1,(short)1,(short)0,(short)0,(short)80,(String)"chr",(short)7,(String)"row",(String)StyleString,(String)ClassString,(String)"500",(short)-1,(String)"",(bool)true});
+				GrdnotasRow.AddColumnProperties("html_textarea", 1, isAjaxCallMode( ), new Object[] {edtFormularioAreaNotas_Internalname,StringUtil.RTrim( A1950FormularioAreaNotas),"","",(short)1,(short)1,(short)0,(short)0,(short)80,"chr",(short)7,"row",StyleString,ClassString,"500",(short)-1,"",true});
 				if ( GrdnotasContainer.GetWrapped() == 1 )
 				{
 					GrdnotasContainer.CloseTag("cell");

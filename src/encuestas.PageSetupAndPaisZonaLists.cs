@@ -247,7 +247,7 @@ namespace GeneXus.Programs
             // into a script literal; a quote or backslash in a description would otherwise break
             // the reply.
             context.GX_webresponse.AddString(gxwrpcisep+"{c:\""+GXUtil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\",d:\""+GXUtil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex))+"\"}") ;
-            gxdynajaxindex = (int)(gxdynajaxindex+1) ;
+            gxdynajaxindex = gxdynajaxindex+1 ;
             // The separator becomes a comma only after the first item, so no leading comma is
             // written. gxwrpcisep is not reset in this method, so its value on entry decides what
             // precedes the first item.
@@ -275,7 +275,7 @@ namespace GeneXus.Programs
          while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
             dynavTcpaisid.addItem(gxdynajaxctrlcodr.Item(gxdynajaxindex), gxdynajaxctrldescr.Item(gxdynajaxindex), 0);
-            gxdynajaxindex = (int)(gxdynajaxindex+1) ;
+            gxdynajaxindex = gxdynajaxindex+1 ;
          }
          // A default country is only preset on a full page load and only when none is chosen, so
          // an AJAX refresh never overwrites the user's selection.
@@ -329,7 +329,7 @@ namespace GeneXus.Programs
          while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
             context.GX_webresponse.AddString(gxwrpcisep+"{c:\""+GXUtil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\",d:\""+GXUtil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex))+"\"}") ;
-            gxdynajaxindex = (int)(gxdynajaxindex+1) ;
+            gxdynajaxindex = gxdynajaxindex+1 ;
             gxwrpcisep = ",";
          }
          context.GX_webresponse.AddString(")");
@@ -353,7 +353,7 @@ namespace GeneXus.Programs
          while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
             dynavTcpaiszonaid.addItem(gxdynajaxctrlcodr.Item(gxdynajaxindex), gxdynajaxctrldescr.Item(gxdynajaxindex), 0);
-            gxdynajaxindex = (int)(gxdynajaxindex+1) ;
+            gxdynajaxindex = gxdynajaxindex+1 ;
          }
          // As with countries, the first zone becomes the default only on a non-AJAX load with no
          // zone chosen.

@@ -31,7 +31,7 @@ namespace GeneXus.Programs
 				// placed inside double quotes, so any quote in a description cannot end the
 				// literal early.
 				context.GX_webresponse.AddString(gxwrpcisep+"{"+"c:\""+GXUtil.EncodeJSConstant(gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\""+",d:\""+GXUtil.EncodeJSConstant(gxdynajaxctrldescr.Item(gxdynajaxindex))+"\""+"}");
-				gxdynajaxindex = (int)(gxdynajaxindex+1);
+				gxdynajaxindex = gxdynajaxindex+1;
 				// The separator becomes a comma only after the first item is written. This field
 				// is not reset inside this method.
 				gxwrpcisep = ",";
@@ -68,7 +68,7 @@ namespace GeneXus.Programs
 				// unchanged. A code outside the short range would not fit.
 				gxdynajaxvalue = (short)(Math.Round(NumberUtil.Val( gxdynajaxctrlcodr.Item(gxdynajaxindex), "."), 18, MidpointRounding.ToEven));
 				dynavTcregionid.addItem(StringUtil.Str( (decimal)(gxdynajaxvalue), 4, 0), gxdynajaxctrldescr.Item(gxdynajaxindex), 0);
-				gxdynajaxindex = (int)(gxdynajaxindex+1);
+				gxdynajaxindex = gxdynajaxindex+1;
 			}
 			// The first item is chosen only on a full page load and only when no region is already
 			// set. Zero counts as unset, so an Ajax refresh never overwrites the user's choice.
@@ -120,7 +120,7 @@ namespace GeneXus.Programs
 			while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
 			{
 				context.GX_webresponse.AddString(gxwrpcisep+"{"+"c:\""+GXUtil.EncodeJSConstant(gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\""+",d:\""+GXUtil.EncodeJSConstant(gxdynajaxctrldescr.Item(gxdynajaxindex))+"\""+"}");
-				gxdynajaxindex = (int)(gxdynajaxindex+1);
+				gxdynajaxindex = gxdynajaxindex+1;
 				gxwrpcisep = ",";
 			}
 			context.GX_webresponse.AddString(")");
@@ -146,7 +146,7 @@ namespace GeneXus.Programs
 			{
 				gxdynajaxvalue = gxdynajaxctrlcodr.Item(gxdynajaxindex);
 				dynavTccomplejoid.addItem(gxdynajaxvalue, gxdynajaxctrldescr.Item(gxdynajaxindex), 0);
-				gxdynajaxindex = (int)(gxdynajaxindex+1);
+				gxdynajaxindex = gxdynajaxindex+1;
 			}
 			// A venue id counts as unset when it is empty after trimming trailing blanks. The
 			// first item is then chosen, but only on non-Ajax requests.

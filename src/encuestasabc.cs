@@ -359,7 +359,7 @@ namespace GeneXus.Programs {
                   break;
                }
                pr_default.close(2);
-               AV9EncuestaId = (long)(AV9EncuestaId+1);
+               AV9EncuestaId = AV9EncuestaId+1;
                /* Using cursor P004J5 */
                pr_default.execute(3, new Object[] {AV19FormularioId});
                while ( (pr_default.getStatus(3) != 101) )
@@ -742,18 +742,18 @@ namespace GeneXus.Programs {
                      c1930EAPreguntaValor = P004J32_A1930EAPreguntaValor[0];
                      n1930EAPreguntaValor = P004J32_n1930EAPreguntaValor[0];
                      pr_default.close(30);
-                     AV27ValorPregunta = (decimal)(AV27ValorPregunta+c1930EAPreguntaValor);
+                     AV27ValorPregunta = AV27ValorPregunta+c1930EAPreguntaValor;
                      if ( AV30PonderadoArea != Convert.ToDecimal( 0) )
                      {
-                        A1927EAreaObtenido = (decimal)(A1926EAreaValor*AV27ValorPregunta/ (decimal)(AV30PonderadoArea));
+                        A1927EAreaObtenido = A1926EAreaValor*AV27ValorPregunta/ AV30PonderadoArea;
                         n1927EAreaObtenido = false;
-                        AV25ValorFormulario = (decimal)(AV25ValorFormulario+(A1926EAreaValor*AV27ValorPregunta/ (decimal)(AV30PonderadoArea)));
+                        AV25ValorFormulario = AV25ValorFormulario+(A1926EAreaValor*AV27ValorPregunta/ AV30PonderadoArea);
                      }
                      else
                      {
                         A1927EAreaObtenido = 0;
                         n1927EAreaObtenido = false;
-                        AV25ValorFormulario = (decimal)(AV25ValorFormulario+0);
+                        AV25ValorFormulario = AV25ValorFormulario+0;
                      }
                      /* Using cursor P004J33 */
                      pr_default.execute(31, new Object[] {n1927EAreaObtenido, A1927EAreaObtenido, A1921EncuestaId, A1924EAreaId});
@@ -874,18 +874,18 @@ namespace GeneXus.Programs {
                   c1930EAPreguntaValor = P004J45_A1930EAPreguntaValor[0];
                   n1930EAPreguntaValor = P004J45_n1930EAPreguntaValor[0];
                   pr_default.close(43);
-                  AV27ValorPregunta = (decimal)(AV27ValorPregunta+c1930EAPreguntaValor);
+                  AV27ValorPregunta = AV27ValorPregunta+c1930EAPreguntaValor;
                   if ( AV30PonderadoArea != Convert.ToDecimal( 0) )
                   {
-                     A1927EAreaObtenido = (decimal)(A1926EAreaValor*AV27ValorPregunta/ (decimal)(AV30PonderadoArea));
+                     A1927EAreaObtenido = A1926EAreaValor*AV27ValorPregunta/ AV30PonderadoArea;
                      n1927EAreaObtenido = false;
-                     AV25ValorFormulario = (decimal)(AV25ValorFormulario+(A1926EAreaValor*AV27ValorPregunta/ (decimal)(AV30PonderadoArea)));
+                     AV25ValorFormulario = AV25ValorFormulario+(A1926EAreaValor*AV27ValorPregunta/ AV30PonderadoArea);
                   }
                   else
                   {
                      A1927EAreaObtenido = 0;
                      n1927EAreaObtenido = false;
-                     AV25ValorFormulario = (decimal)(AV25ValorFormulario+0);
+                     AV25ValorFormulario = AV25ValorFormulario+0;
                   }
                   /* Using cursor P004J46 */
                   pr_default.execute(44, new Object[] {n1927EAreaObtenido, A1927EAreaObtenido, A1921EncuestaId, A1924EAreaId});
@@ -1052,7 +1052,7 @@ namespace GeneXus.Programs {
                   break;
                }
                pr_default.close(56);
-               AV9EncuestaId = (long)(AV9EncuestaId+1);
+               AV9EncuestaId = AV9EncuestaId+1;
                A1921EncuestaId = AV9EncuestaId;
                A1944EncuestaAdmId = AV36EncuestaAdmId;
                A1920ProveedorId = AV10ProveedorId;
@@ -1301,7 +1301,7 @@ namespace GeneXus.Programs {
                   break;
                }
                pr_default.close(71);
-               AV9EncuestaId = (long)(AV9EncuestaId+1);
+               AV9EncuestaId = AV9EncuestaId+1;
                /* Using cursor P004J74 */
                pr_default.execute(72);
                while ( (pr_default.getStatus(72) != 101) )
