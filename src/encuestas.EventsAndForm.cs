@@ -50,7 +50,7 @@ namespace GeneXus.Programs {
                   context.wbHandled = 1;
                   if ( ! wbErr )
                   {
-                     /* Execute user event: E14CM2 */
+                     /* Execute user event: 'Guardar' */
                      E14CM2 ();
                   }
                }
@@ -68,7 +68,7 @@ namespace GeneXus.Programs {
                   context.wbHandled = 1;
                   if ( ! wbErr )
                   {
-                     /* Execute user event: E16CM2 */
+                     /* Execute user event: 'NuevaEncuesta' */
                      E16CM2 ();
                   }
                }
@@ -150,9 +150,9 @@ namespace GeneXus.Programs {
             else if ( ( StringUtil.StrCmp(sEvtType, "W") == 0 ) && ( StringUtil.Len( sEvt) >= 4 ) )
             {
                // An event of an embedded component: "W" and the component's four-digit number, then
-               // the component's own event. The header (W0006) and the footer (W0421) run their
-               // events themselves when RFCM2 starts them (componentstart); here the event is only
-               // marked as taken, so that it is not run as one of the page's.
+               // the component's own event. The header (W0006) and the footer (W0421) have no events
+               // of their own; here the event is only marked as taken, so that it is not run as one
+               // of the page's.
                nCmpId = (short)(NumberUtil.Val( StringUtil.Substring( sEvt, 1, 4), "."));
                if ( ( nCmpId == 6 ) || ( nCmpId == 421 ) )
                {
@@ -243,8 +243,8 @@ namespace GeneXus.Programs {
       /// the events left. The page is drawn once, on the first WBCM0 call (wbgen true); the rows
       /// of the four top-level grids are loaded by Refresh and kept in their containers, and when
       /// a grid's load ends (wbEnd holding its number, on a later WBCM0 call) its row count and
-      /// container data are written, as sendrow_2408 does for the nested grids. The row counts
-      /// themselves go out as hidden fields in RenderHtmlCloseFormCM2.
+      /// container data are written, as sendrow_2408 and sendrow_32712 do for the nested grids.
+      /// The row counts themselves go out as hidden fields in RenderHtmlCloseFormCM2.
       /// </summary>
       protected void wb_table2_9_CM2( bool wbgen )
       {
@@ -885,7 +885,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</table>") ;
          }
          // A grid whose rows have all been sent (wbEnd holds its number) gets its row count, and
-         // its container data goes out in hidden fields as sendrow_2408 does for the nested grids.
+         // SendGridContainer ends it.
          if ( wbEnd == 109 )
          {
             wbEnd = 0;
@@ -933,7 +933,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Ends a top-level grid whose rows have all been sent: a wrapped grid closes its table, any
-      /// other sends its container data in hidden fields, as sendrow_2408 does for the nested grids.
+      /// other sends its container data in hidden fields, as sendrow_2408 and sendrow_32712 do for
+      /// the nested grids.
       /// </summary>
       private void SendGridContainer( GXWebGrid gridContainer ,
                                       string sGridName )

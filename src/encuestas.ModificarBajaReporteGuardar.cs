@@ -190,13 +190,13 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// This fills the supplier grid. Admin ids 12 to 16 load through S152 without needing a
-      /// supplier. Any other id needs AV42ProveedorId to be nonzero, or else it only shows a
-      /// warning.
+      /// Saves the survey (the 'Guardar' button). Admin ids 12 to 16 save through S152 without
+      /// needing a supplier. Any other id needs AV42ProveedorId to be nonzero to save through S162,
+      /// or else it only shows a warning.
       /// </summary>
       protected void E14CM2( )
       {
-         /* Grdencuestaadmproveedor_Load Routine */
+         /* 'Guardar' Routine */
          if ( ( AV71EncuestaAdmId == 14 ) || ( AV71EncuestaAdmId == 12 ) || ( AV71EncuestaAdmId == 13 ) || ( AV71EncuestaAdmId == 15 ) || ( AV71EncuestaAdmId == 16 ) )
          {
             // If S152 or S162 set returnInSub, the handler returns at once. Nothing follows either
@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // A supplier id of 0 means none has been chosen. The grid is not loaded, an alert is
+            // A supplier id of 0 means none has been chosen. Nothing is saved, an alert is
             // shown, and focus moves to the supplier combo.
             if ( AV42ProveedorId == 0 )
             {
