@@ -722,7 +722,6 @@ namespace GeneXus.Programs {
 			A836MenuSubPaisVerTitulo = "";
 			AV22MenuSubPaisVerTitulo = "";
 			AV16JsCookMenuItemChild = new GeneXus.Programs.SdtJSCookMenuItem(context);
-			GXt_char1 = "";
 			// Each group of arrays must line up with a cursor index and with the buf positions
 			// used in getResults. Update cursors 1 and 4 return no columns, so their groups are
 			// empty.
@@ -821,7 +820,6 @@ namespace GeneXus.Programs {
 		private string AV12CargarSubRol ;
 		private string AV11CargarSubPais ;
 		private string A835MenuSubPaisId ;
-		private string GXt_char1 ;
 		private DateTime A1817UsuarioPaginaHora ;
 		private DateTime A1761UsuarioAccesoFecha ;
 		private bool n1763UsuarioAlias ;

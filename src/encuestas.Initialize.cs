@@ -448,13 +448,6 @@ namespace GeneXus.Programs
 			// The GXt_char fields are scratch strings for intermediate results. They start empty
 			// so a read never meets null.
 			GXt_char8 = "";
-			GXt_char7 = "";
-			GXt_char6 = "";
-			GXt_char5 = "";
-			GXt_char4 = "";
-			GXt_char3 = "";
-			GXt_char2 = "";
-			GXt_char1 = "";
 			GrdconsultaColumn = new GXWebColumn();
 			bttBtnactualizar_Jsonclick = "";
 			bttBtndescarga_Jsonclick = "";
@@ -495,8 +488,6 @@ namespace GeneXus.Programs
 			lblTextblock22_Jsonclick = "";
 			lblTextblock18_Jsonclick = "";
 			GrdarticulosColumn = new GXWebColumn();
-			GXt_char13 = "";
-			GXt_char14 = "";
 			// Holds the values returned when a field is validated. It starts empty on each
 			// request.
 			isValidOutput = new GxUnknownObjectCollection();

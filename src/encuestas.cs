@@ -612,13 +612,6 @@ namespace GeneXus.Programs
 		private string subGrdconsulta_Class;
 		private string subGrdconsulta_Linesclass;
 		private string GXt_char8;
-		private string GXt_char7;
-		private string GXt_char6;
-		private string GXt_char5;
-		private string GXt_char4;
-		private string GXt_char3;
-		private string GXt_char2;
-		private string GXt_char1;
 		private string tblTable10_Internalname;
 		private string tblTable8_Internalname;
 		private string bttBtnactualizar_Internalname;
@@ -708,9 +701,7 @@ namespace GeneXus.Programs
 		private string lblTextblock22_Jsonclick;
 		private string lblTextblock18_Jsonclick;
 		private string edtavMarcaprendaid_Jsonclick;
-		private string GXt_char13;
 		private string Ctrl_var_encuestanotas_Internalname;
-		private string GXt_char14;
 		/// <summary>
 		/// DateTime fields that have not been assigned hold DateTime.MinValue, so they compare
 		/// earlier than any real date. Ordering or range checks against these fields therefore

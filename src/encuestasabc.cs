@@ -1835,7 +1835,6 @@ namespace GeneXus.Programs {
          P004J88_A1924EAreaId = new string[] {""} ;
          P004J88_A1957EAreaPreguntas = new short[1] ;
          P004J88_n1957EAreaPreguntas = new bool[] {false} ;
-         GXt_char1 = "";
          pr_default = new DataStoreProvider(context, new encuestasabc__default(),
             new Object[][] {
                 new Object[] {
@@ -2134,7 +2133,6 @@ namespace GeneXus.Programs {
       private string AV37RegistroUsado ;
       private string A310ComplejoRegionPais ;
       private string W288ComplejoId ;
-      private string GXt_char1 ;
       private DateTime AV15EncuestaInicio ;
       private DateTime AV16EncuestaFin ;
       private DateTime A1953EncuestaInicio ;
